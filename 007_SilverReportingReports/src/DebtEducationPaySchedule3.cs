@@ -1,0 +1,20 @@
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+using ObreNo;
+using Silver.Business;
+using Silver.Data;
+using Silver.Documents;
+using Silver.Reporting.Business;
+using Microsoft.VisualBasic;
+
+
+namespace Silver.Reporting.Reports
+{
+    public partial class DebtEducationPaySchedule3 : SilverReportingBase
+    {
+        /// <summary>
+        /// Static, so one value is shared by every instance of this report, not per report.
+        /// </summary>
+        public static int numrows;
+    }
+}

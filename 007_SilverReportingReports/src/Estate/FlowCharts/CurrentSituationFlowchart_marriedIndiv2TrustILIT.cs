@@ -1,0 +1,1590 @@
+using GrapeCity.ActiveReports;
+using System;
+
+namespace Silver.Reporting.Reports.Estate.FlowCharts
+{
+    /// <summary>
+    /// Single-page section report laid out as two flowcharts, one for each order of death, filled
+    /// from the calculation data set during the detail section's Format event.
+    /// </summary>
+    public class CurrentSituationFlowchart_marriedIndiv2TrustILIT : SectionReport
+    {
+        Silver.Data.SilverCalcDataSet _silverCalcData;
+        /// <summary>
+        /// Write-only; the data set must be assigned before the report runs, because Detail_Format
+        /// reads it without a null check.
+        /// </summary>
+        public Silver.Data.SilverCalcDataSet SilverCalcData
+        {
+            set
+            {
+                _silverCalcData = value;
+            }
+        }
+        public CurrentSituationFlowchart_marriedIndiv2TrustILIT()
+        {
+            //
+            // Required for Windows Form Designer support
+            //
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Runs once for the single detail section; it copies the calculated amounts into the
+        /// flowchart boxes and replaces the placeholder wording with generated text and first
+        /// names.
+        /// </summary>
+        private void Detail_Format(object sender, EventArgs eArgs)
+        {
+            try
+            {
+                Data.SilverCalcDataSet.EstateFlowchartCalcRow indiv1 = null;
+                Data.SilverCalcDataSet.EstateFlowchartCalcRow indiv2 = null;
+
+                // Estate[0] and, further down, Contact[0] assume the data set holds at least one
+                // row of each; an empty table throws, and the catch below leaves the page partly
+                // filled.
+                Data.SilverCalcDataSet.EstateRow estateRow = _silverCalcData.Estate[0];
+
+                //Create flowchart for both individuals
+                var tempRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Silver.Calculations.Estates.EstateSituationDeathTypeCode.Indiv1FirstOption
+                    + " AND EstateSituationTypeCode=" + (int)Silver.Calculations.Estates.EstateFlowChartSituationTypeCodeEstate.Current);
+                if (tempRows.Length != 0)
+                {
+                    indiv1 = tempRows[0] as Data.SilverCalcDataSet.EstateFlowchartCalcRow;
+                }
+                tempRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Silver.Calculations.Estates.EstateSituationDeathTypeCode.Indiv2FirstOption
+                         + " AND EstateSituationTypeCode=" + (int)Silver.Calculations.Estates.EstateFlowChartSituationTypeCodeEstate.Current);
+                if (tempRows.Length != 0)
+                {
+                    indiv2 = tempRows[0] as Data.SilverCalcDataSet.EstateFlowchartCalcRow;
+                }
+
+                // Both scenario rows are required; if either is missing, every amount box keeps
+                // its designer default of "$0" while the explanatory paragraphs and names below
+                // are still filled in.
+                if (indiv1 != null && indiv2 != null)
+                {
+                    //Death 1
+                    tb_estate1.Value = indiv1.EstateAmount;
+                    tb_marital1.Value = indiv1.MaritalTrustOrTransfer;
+                    tb_estate21.Value = indiv1.RecipientEstateAmount;
+                    tb_toBen1.Value = indiv1.BeneficiaryAmount;
+                    tb_lifeInsTrust1.Value = indiv1.LifeInsuranceTrust;
+                    tb_lifeInsTrust21.Value = indiv1.RecipientLifeInsuranceTrust;
+                    // The format "$#,##0;($#,##0)" shows whole dollars with grouping and wraps
+                    // negatives in parentheses, e.g. 12345.6 gives "$12,346" and -500 gives
+                    // "($500)". ReplaceText swaps the "$amount" token in the designer text, so
+                    // that token must stay in the footnote text.
+                    ReportManager.ReplaceText(tb_costTaxes1, "$amount", indiv1.EstateExpenses.ToString("$#,##0;($#,##0)"));
+
+                    //Death 2
+                    tb_estate2.Value = indiv2.EstateAmount;
+                    tb_marital2.Value = indiv2.MaritalTrustOrTransfer;
+                    tb_estate12.Value = indiv2.RecipientEstateAmount;
+                    tb_toBen2.Value = indiv2.BeneficiaryAmount;
+                    tb_creditShelter2.Value = indiv2.CreditShelterTrust;
+                    tb_lifeInsTrust2.Value = indiv2.LifeInsuranceTrust;
+                    tb_lifeInsTrust12.Value = indiv2.RecipientLifeInsuranceTrust;
+                    ReportManager.ReplaceText(tb_costTaxes2, "$amount", indiv2.EstateExpenses.ToString("$#,##0;($#,##0)"));
+                }
+                //Life insurance text
+                Paragraph2.Text = FlowChartManager.GetCoupleInsuranceText1(_silverCalcData);
+                Paragraph4.Text = FlowChartManager.GetCoupleInsuranceText2(_silverCalcData);
+
+                Paragraph6.Text = FlowChartManager.GetCoupleInsuranceText3(_silverCalcData);
+                Paragraph8.Text = FlowChartManager.GetCoupleInsuranceText4(_silverCalcData);
+
+                // Without marital trust provisions the box label reads "Marital Transfer" instead
+                // of the designer default "Marital Trust"; the flag is checked separately for each
+                // spouse.
+                if (!estateRow.Indiv1MaritialTrustProvisions)
+                {
+                    TextBox4.Text = "Transfer";
+                }
+                if (!estateRow.Indiv2MaritialTrustProvisions)
+                {
+                    TextBox7.Text = "Transfer";
+                }
+
+                // The trust paragraphs are assigned from generated text even when the scenario
+                // rows are missing.
+                Paragraph1.Text = FlowChartManager.GetIndiv1RevocableMaritialCreditTrustText(_silverCalcData);
+                Paragraph5.Text = FlowChartManager.GetIndiv2RevocableMartialCreditTrustText(_silverCalcData);
+
+                // Name placeholders are replaced last, after all paragraph texts have been
+                // assigned, so that "Name1" and "Name2" tokens inside the generated paragraphs are
+                // substituted too. Moving these calls earlier would leave those tokens in the
+                // printed text.
+                FlowChartManager.ReplaceGlobalString(this, "Name1", _silverCalcData.Contact[0].Indiv1FirstName);
+                FlowChartManager.ReplaceGlobalString(this, "Name2", _silverCalcData.Contact[0].Indiv2FirstName);
+            }
+            catch (Exception ex)
+            {
+                Manager.Log.Write(ex, new Guid("{70597BC8-24B8-4AD9-BC27-FCA0A558EB66}"));
+            }
+        }
+
+        #region ActiveReports Designer generated code
+        private GrapeCity.ActiveReports.SectionReportModel.PageHeader PageHeader;
+        private GrapeCity.ActiveReports.SectionReportModel.Detail Detail;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape27;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape25;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape24;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape26;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape30;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape31;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name2PredName1;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape21;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape3;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape20;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape22;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape23;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape18;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape19;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape12;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape11;
+        private GrapeCity.ActiveReports.SectionReportModel.Label Label1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name1PredName2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name1Estate1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_estate1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name1Death1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph3;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name2Death1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph4;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox11;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_marital1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox15;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_toBen1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_costTaxes1;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line18;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line16;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line19;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line17;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line14;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line13;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line12;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line15;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape32;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape33;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape34;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape35;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph5;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name2Estate2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_estate2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name2Death2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph6;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph7;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name1Death2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox Paragraph8;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox50;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_marital2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox52;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_toBen2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_costTaxes2;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line20;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line21;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line22;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line23;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line24;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line25;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line26;
+        private GrapeCity.ActiveReports.SectionReportModel.Line Line27;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape6;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox3;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox4;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox7;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_lifeInsTrust1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox19;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape1;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape2;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape5;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape7;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_lifeInsTrust21;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox17;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape8;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape Shape9;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_creditShelter2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_lifeInsTrust2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox54;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox57;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_lifeInsTrust12;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name1Estate2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_estate12;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_name2Estate1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox5;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_estate21;
+        private GrapeCity.ActiveReports.SectionReportModel.PageFooter PageFooter;
+
+        public void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CurrentSituationFlowchart_marriedIndiv2TrustILIT));
+            this.Detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
+            this.Shape27 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape25 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape24 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape26 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape30 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape31 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.tb_name2PredName1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Shape21 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape3 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape20 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape22 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape23 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape18 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape19 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape12 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape11 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Label1 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.tb_name1PredName2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Paragraph1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name1Estate1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_estate1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name1Death1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Paragraph2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Paragraph3 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name2Death1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Paragraph4 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox11 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_marital1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox15 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_toBen1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_costTaxes1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Line18 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line16 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line19 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line17 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line14 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line13 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line12 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line15 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Shape32 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape33 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape34 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape35 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Paragraph5 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name2Estate2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_estate2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name2Death2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Paragraph6 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Paragraph7 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name1Death2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Paragraph8 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox50 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_marital2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox52 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_toBen2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_costTaxes2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Line20 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line21 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line22 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line23 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line24 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line25 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line26 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Line27 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.TextBox = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Shape6 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.TextBox3 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox4 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox7 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Shape = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.tb_lifeInsTrust1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox19 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Shape1 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape2 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape5 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape7 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.tb_lifeInsTrust21 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox17 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.Shape8 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.Shape9 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.tb_creditShelter2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_lifeInsTrust2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox54 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox57 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_lifeInsTrust12 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name1Estate2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_estate12 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_name2Estate1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.TextBox5 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.tb_estate21 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.PageHeader = new GrapeCity.ActiveReports.SectionReportModel.PageHeader();
+            this.PageFooter = new GrapeCity.ActiveReports.SectionReportModel.PageFooter();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2PredName1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1PredName2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Estate1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Death1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Death1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_marital1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_toBen1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_costTaxes1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Estate2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Death2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Death2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_marital2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox52)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_toBen2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_costTaxes2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_creditShelter2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox54)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox57)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Estate2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Estate1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // Detail
+            // 
+            this.Detail.ColumnSpacing = 0F;
+            this.Detail.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.Shape27,
+            this.Shape25,
+            this.Shape24,
+            this.Shape26,
+            this.Shape30,
+            this.Shape31,
+            this.tb_name2PredName1,
+            this.Shape21,
+            this.Shape3,
+            this.Shape20,
+            this.Shape22,
+            this.Shape23,
+            this.Shape18,
+            this.Shape19,
+            this.Shape12,
+            this.Shape11,
+            this.Label1,
+            this.tb_name1PredName2,
+            this.Paragraph1,
+            this.tb_name1Estate1,
+            this.tb_estate1,
+            this.tb_name1Death1,
+            this.Paragraph2,
+            this.Paragraph3,
+            this.tb_name2Death1,
+            this.Paragraph4,
+            this.TextBox11,
+            this.tb_marital1,
+            this.TextBox15,
+            this.tb_toBen1,
+            this.tb_costTaxes1,
+            this.Line18,
+            this.Line16,
+            this.Line19,
+            this.Line17,
+            this.Line14,
+            this.Line13,
+            this.Line12,
+            this.Line15,
+            this.Shape32,
+            this.Shape33,
+            this.Shape34,
+            this.Shape35,
+            this.Paragraph5,
+            this.tb_name2Estate2,
+            this.tb_estate2,
+            this.tb_name2Death2,
+            this.Paragraph6,
+            this.Paragraph7,
+            this.tb_name1Death2,
+            this.Paragraph8,
+            this.TextBox50,
+            this.tb_marital2,
+            this.TextBox52,
+            this.tb_toBen2,
+            this.tb_costTaxes2,
+            this.Line20,
+            this.Line21,
+            this.Line22,
+            this.Line23,
+            this.Line24,
+            this.Line25,
+            this.Line26,
+            this.Line27,
+            this.TextBox,
+            this.Shape6,
+            this.TextBox3,
+            this.TextBox4,
+            this.TextBox7,
+            this.Shape,
+            this.tb_lifeInsTrust1,
+            this.TextBox19,
+            this.Shape1,
+            this.Shape2,
+            this.Shape5,
+            this.Shape7,
+            this.tb_lifeInsTrust21,
+            this.TextBox17,
+            this.Shape8,
+            this.Shape9,
+            this.tb_creditShelter2,
+            this.TextBox2,
+            this.tb_lifeInsTrust2,
+            this.TextBox54,
+            this.TextBox57,
+            this.tb_lifeInsTrust12,
+            this.tb_name1Estate2,
+            this.TextBox1,
+            this.tb_estate12,
+            this.tb_name2Estate1,
+            this.TextBox5,
+            this.tb_estate21});
+            this.Detail.Height = 10F;
+            this.Detail.Name = "Detail";
+            this.Detail.Format += new System.EventHandler(this.Detail_Format);
+            // 
+            // Shape27
+            // 
+            this.Shape27.Height = 2.883333F;
+            this.Shape27.Left = 3.55F;
+            this.Shape27.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape27.LineWeight = 4F;
+            this.Shape27.Name = "Shape27";
+            this.Shape27.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape27.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape27.Top = 6.6875F;
+            this.Shape27.Width = 2.95F;
+            // 
+            // Shape25
+            // 
+            this.Shape25.Height = 1.3F;
+            this.Shape25.Left = 0.625F;
+            this.Shape25.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape25.LineWeight = 4F;
+            this.Shape25.Name = "Shape25";
+            this.Shape25.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape25.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape25.Top = 5.7625F;
+            this.Shape25.Width = 2.875F;
+            // 
+            // Shape24
+            // 
+            this.Shape24.Height = 2.779166F;
+            this.Shape24.Left = 0.625F;
+            this.Shape24.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape24.LineWeight = 4F;
+            this.Shape24.Name = "Shape24";
+            this.Shape24.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape24.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape24.Top = 6.8125F;
+            this.Shape24.Width = 2.875F;
+            // 
+            // Shape26
+            // 
+            this.Shape26.Height = 2.55F;
+            this.Shape26.Left = 3.5F;
+            this.Shape26.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape26.LineWeight = 4F;
+            this.Shape26.Name = "Shape26";
+            this.Shape26.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape26.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape26.Top = 5.7625F;
+            this.Shape26.Width = 3F;
+            // 
+            // Shape30
+            // 
+            this.Shape30.BackColor = System.Drawing.Color.White;
+            this.Shape30.Height = 3.19375F;
+            this.Shape30.Left = 0.9F;
+            this.Shape30.LineColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.Shape30.LineWeight = 0F;
+            this.Shape30.Name = "Shape30";
+            this.Shape30.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape30.Top = 6.0625F;
+            this.Shape30.Width = 5.471F;
+            // 
+            // Shape31
+            // 
+            this.Shape31.BackColor = System.Drawing.Color.White;
+            this.Shape31.Height = 1.462F;
+            this.Shape31.Left = 5.825F;
+            this.Shape31.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape31.LineWeight = 4F;
+            this.Shape31.Name = "Shape31";
+            this.Shape31.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape31.Top = 7.8125F;
+            this.Shape31.Width = 1.167F;
+            // 
+            // tb_name2PredName1
+            // 
+            this.tb_name2PredName1.Height = 0.3250001F;
+            this.tb_name2PredName1.Left = 0F;
+            this.tb_name2PredName1.Name = "tb_name2PredName1";
+            this.tb_name2PredName1.Style = "font-family: Segoe UI; font-size: 16.2pt; font-weight: bold; text-align: center";
+            this.tb_name2PredName1.Text = "Name2 Predeceases Name1";
+            this.tb_name2PredName1.Top = 5.175F;
+            this.tb_name2PredName1.Width = 7F;
+            // 
+            // Shape21
+            // 
+            this.Shape21.Height = 2.1875F;
+            this.Shape21.Left = 0.5F;
+            this.Shape21.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape21.LineWeight = 4F;
+            this.Shape21.Name = "Shape21";
+            this.Shape21.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape21.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape21.Top = 2.5F;
+            this.Shape21.Width = 3F;
+            // 
+            // Shape3
+            // 
+            this.Shape3.Height = 1.85F;
+            this.Shape3.Left = 0.5F;
+            this.Shape3.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape3.LineWeight = 4F;
+            this.Shape3.Name = "Shape3";
+            this.Shape3.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape3.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape3.Top = 1.025F;
+            this.Shape3.Width = 3F;
+            // 
+            // Shape20
+            // 
+            this.Shape20.Height = 2.5375F;
+            this.Shape20.Left = 3.5F;
+            this.Shape20.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape20.LineWeight = 4F;
+            this.Shape20.Name = "Shape20";
+            this.Shape20.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape20.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape20.Top = 1.025F;
+            this.Shape20.Width = 3F;
+            // 
+            // Shape22
+            // 
+            this.Shape22.Height = 1.75F;
+            this.Shape22.Left = 3.5F;
+            this.Shape22.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape22.LineWeight = 4F;
+            this.Shape22.Name = "Shape22";
+            this.Shape22.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape22.Style = GrapeCity.ActiveReports.SectionReportModel.ShapeType.RoundRect;
+            this.Shape22.Top = 2.9375F;
+            this.Shape22.Width = 3F;
+            // 
+            // Shape23
+            // 
+            this.Shape23.BackColor = System.Drawing.Color.White;
+            this.Shape23.Height = 3.1F;
+            this.Shape23.Left = 0.9F;
+            this.Shape23.LineColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.Shape23.LineWeight = 0F;
+            this.Shape23.Name = "Shape23";
+            this.Shape23.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape23.Top = 1.325F;
+            this.Shape23.Width = 5.471F;
+            // 
+            // Shape18
+            // 
+            this.Shape18.BackColor = System.Drawing.Color.White;
+            this.Shape18.Height = 1.462F;
+            this.Shape18.Left = 5.825F;
+            this.Shape18.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape18.LineWeight = 4F;
+            this.Shape18.Name = "Shape18";
+            this.Shape18.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape18.Top = 3F;
+            this.Shape18.Width = 1.167F;
+            // 
+            // Shape19
+            // 
+            this.Shape19.BackColor = System.Drawing.Color.White;
+            this.Shape19.Height = 0.5999994F;
+            this.Shape19.Left = 2.85F;
+            this.Shape19.LineColor = System.Drawing.Color.FromArgb(255, 0, 0);
+            this.Shape19.LineWeight = 4F;
+            this.Shape19.Name = "Shape19";
+            this.Shape19.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape19.Top = 4.3875F;
+            this.Shape19.Width = 1.4F;
+            // 
+            // Shape12
+            // 
+            this.Shape12.BackColor = System.Drawing.Color.White;
+            this.Shape12.Height = 0.75F;
+            this.Shape12.Left = 5.825F;
+            this.Shape12.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape12.LineWeight = 4F;
+            this.Shape12.Name = "Shape12";
+            this.Shape12.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape12.Top = 1.725F;
+            this.Shape12.Width = 1.167F;
+            // 
+            // Shape11
+            // 
+            this.Shape11.BackColor = System.Drawing.Color.White;
+            this.Shape11.Height = 0.6000001F;
+            this.Shape11.Left = 2.8F;
+            this.Shape11.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape11.LineWeight = 4F;
+            this.Shape11.Name = "Shape11";
+            this.Shape11.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape11.Top = 0.775F;
+            this.Shape11.Width = 1.4F;
+            // 
+            // Label1
+            // 
+            this.Label1.Height = 0.35F;
+            this.Label1.HyperLink = null;
+            this.Label1.Left = 0F;
+            this.Label1.Name = "Label1";
+            this.Label1.Style = "color: rgb(0,0,128); font-family: Segoe UI; font-size: 20pt; font-weight: bold; text-align: center";
+            this.Label1.Text = "Current Estate Flowchart";
+            this.Label1.Top = 0F;
+            this.Label1.Width = 7F;
+            // 
+            // tb_name1PredName2
+            // 
+            this.tb_name1PredName2.Height = 0.3250001F;
+            this.tb_name1PredName2.Left = 0F;
+            this.tb_name1PredName2.Name = "tb_name1PredName2";
+            this.tb_name1PredName2.Style = "font-family: Segoe UI; font-size: 16.2pt; font-weight: bold; text-align: center";
+            this.tb_name1PredName2.Text = "Name1 Predeceases Name2";
+            this.tb_name1PredName2.Top = 0.4375F;
+            this.tb_name1PredName2.Width = 7F;
+            // 
+            // Paragraph1
+            // 
+            this.Paragraph1.Height = 0.7125F;
+            this.Paragraph1.Left = 1.25F;
+            this.Paragraph1.Name = "Paragraph1";
+            this.Paragraph1.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph1.Text = resources.GetString("Paragraph1.Text");
+            this.Paragraph1.Top = 1.725F;
+            this.Paragraph1.Width = 4.5625F;
+            // 
+            // tb_name1Estate1
+            // 
+            this.tb_name1Estate1.Height = 0.1958333F;
+            this.tb_name1Estate1.Left = 2.875F;
+            this.tb_name1Estate1.Name = "tb_name1Estate1";
+            this.tb_name1Estate1.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_name1Estate1.Text = "Name1's";
+            this.tb_name1Estate1.Top = 0.790625F;
+            this.tb_name1Estate1.Width = 1.25F;
+            // 
+            // tb_estate1
+            // 
+            this.tb_estate1.Height = 0.1999999F;
+            this.tb_estate1.Left = 3F;
+            this.tb_estate1.Name = "tb_estate1";
+            this.tb_estate1.OutputFormat = resources.GetString("tb_estate1.OutputFormat");
+            this.tb_estate1.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_estate1.Text = "$0";
+            this.tb_estate1.Top = 1.140625F;
+            this.tb_estate1.Width = 1F;
+            // 
+            // tb_name1Death1
+            // 
+            this.tb_name1Death1.Height = 0.2500001F;
+            this.tb_name1Death1.Left = 1.25F;
+            this.tb_name1Death1.Name = "tb_name1Death1";
+            this.tb_name1Death1.Style = "color: Navy; font-family: Segoe UI; font-size: 12pt; font-weight: bold; text-align: center; text-decoration: underline";
+            this.tb_name1Death1.Text = "At Name1's Death";
+            this.tb_name1Death1.Top = 1.425F;
+            this.tb_name1Death1.Width = 4.5625F;
+            // 
+            // Paragraph2
+            // 
+            this.Paragraph2.Height = 0.5499999F;
+            this.Paragraph2.Left = 1.25F;
+            this.Paragraph2.Name = "Paragraph2";
+            this.Paragraph2.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph2.Text = "Proceeds from life insurance policies on Name1 would be paid directly to beneficiaries and ultimately may be subject to estate taxation.";
+            this.Paragraph2.Top = 2.434375F;
+            this.Paragraph2.Width = 4.5625F;
+            // 
+            // Paragraph3
+            // 
+            this.Paragraph3.Height = 0.4979165F;
+            this.Paragraph3.Left = 1.25F;
+            this.Paragraph3.Name = "Paragraph3";
+            this.Paragraph3.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph3.Text = "Name2's assets, the remaining assets held in the Marital Trust and Credit Shelter Trust would transfer to specified beneficiaries.";
+            this.Paragraph3.Top = 3.270833F;
+            this.Paragraph3.Width = 4.5625F;
+            // 
+            // tb_name2Death1
+            // 
+            this.tb_name2Death1.Height = 0.25F;
+            this.tb_name2Death1.Left = 1.25F;
+            this.tb_name2Death1.Name = "tb_name2Death1";
+            this.tb_name2Death1.Style = "color: Green; font-family: Segoe UI; font-size: 12pt; font-weight: bold; text-align: center; text-decoration: underline";
+            this.tb_name2Death1.Text = "At Name2's Death";
+            this.tb_name2Death1.Top = 2.9875F;
+            this.tb_name2Death1.Width = 4.5625F;
+            // 
+            // Paragraph4
+            // 
+            this.Paragraph4.Height = 0.5291666F;
+            this.Paragraph4.Left = 1.25F;
+            this.Paragraph4.Name = "Paragraph4";
+            this.Paragraph4.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph4.Text = "Proceeds from life insurance policies on Name2 owned by Life Insurance Trust escape taxation in the estate and are passed to beneficiaries as specified in the trust.";
+            this.Paragraph4.Top = 3.816667F;
+            this.Paragraph4.Width = 4.5625F;
+            // 
+            // TextBox11
+            // 
+            this.TextBox11.Height = 0.1749999F;
+            this.TextBox11.Left = 5.9125F;
+            this.TextBox11.Name = "TextBox11";
+            this.TextBox11.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox11.Text = "Marital";
+            this.TextBox11.Top = 1.7875F;
+            this.TextBox11.Width = 1F;
+            // 
+            // tb_marital1
+            // 
+            this.tb_marital1.Height = 0.1999999F;
+            this.tb_marital1.Left = 5.9125F;
+            this.tb_marital1.Name = "tb_marital1";
+            this.tb_marital1.OutputFormat = resources.GetString("tb_marital1.OutputFormat");
+            this.tb_marital1.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_marital1.Text = "$0";
+            this.tb_marital1.Top = 2.1375F;
+            this.tb_marital1.Width = 1F;
+            // 
+            // TextBox15
+            // 
+            this.TextBox15.Height = 0.1999999F;
+            this.TextBox15.Left = 2.9F;
+            this.TextBox15.Name = "TextBox15";
+            this.TextBox15.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox15.Text = "To Beneficiaries*";
+            this.TextBox15.Top = 4.4875F;
+            this.TextBox15.Width = 1.3F;
+            // 
+            // tb_toBen1
+            // 
+            this.tb_toBen1.Height = 0.1999999F;
+            this.tb_toBen1.Left = 2.9F;
+            this.tb_toBen1.Name = "tb_toBen1";
+            this.tb_toBen1.OutputFormat = resources.GetString("tb_toBen1.OutputFormat");
+            this.tb_toBen1.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_toBen1.Text = "$0";
+            this.tb_toBen1.Top = 4.6875F;
+            this.tb_toBen1.Width = 1.3F;
+            // 
+            // tb_costTaxes1
+            // 
+            this.tb_costTaxes1.Height = 0.2000003F;
+            this.tb_costTaxes1.Left = 4.422917F;
+            this.tb_costTaxes1.Name = "tb_costTaxes1";
+            this.tb_costTaxes1.Style = "font-family: Segoe UI; font-size: 10.2pt";
+            this.tb_costTaxes1.Text = "* After total costs and taxes of $amount";
+            this.tb_costTaxes1.Top = 4.808333F;
+            this.tb_costTaxes1.Width = 2.6F;
+            // 
+            // Line18
+            // 
+            this.Line18.Height = 0.1500006F;
+            this.Line18.Left = 4.259999F;
+            this.Line18.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line18.LineWeight = 4F;
+            this.Line18.Name = "Line18";
+            this.Line18.Top = 4.665499F;
+            this.Line18.Width = 0.150001F;
+            this.Line18.X1 = 4.41F;
+            this.Line18.X2 = 4.259999F;
+            this.Line18.Y1 = 4.8155F;
+            this.Line18.Y2 = 4.665499F;
+            // 
+            // Line16
+            // 
+            this.Line16.Height = 0.1499991F;
+            this.Line16.Left = 4.259999F;
+            this.Line16.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line16.LineWeight = 4F;
+            this.Line16.Name = "Line16";
+            this.Line16.Top = 4.5155F;
+            this.Line16.Width = 0.150001F;
+            this.Line16.X1 = 4.41F;
+            this.Line16.X2 = 4.259999F;
+            this.Line16.Y1 = 4.5155F;
+            this.Line16.Y2 = 4.665499F;
+            // 
+            // Line19
+            // 
+            this.Line19.Height = 0.1500001F;
+            this.Line19.Left = 2.677778F;
+            this.Line19.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line19.LineWeight = 4F;
+            this.Line19.Name = "Line19";
+            this.Line19.Top = 4.515278F;
+            this.Line19.Width = 0.1500001F;
+            this.Line19.X1 = 2.827778F;
+            this.Line19.X2 = 2.677778F;
+            this.Line19.Y1 = 4.665278F;
+            this.Line19.Y2 = 4.515278F;
+            // 
+            // Line17
+            // 
+            this.Line17.Height = 0.1499987F;
+            this.Line17.Left = 2.68F;
+            this.Line17.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line17.LineWeight = 4F;
+            this.Line17.Name = "Line17";
+            this.Line17.Top = 4.677501F;
+            this.Line17.Width = 0.1499999F;
+            this.Line17.X1 = 2.83F;
+            this.Line17.X2 = 2.68F;
+            this.Line17.Y1 = 4.677501F;
+            this.Line17.Y2 = 4.8275F;
+            // 
+            // Line14
+            // 
+            this.Line14.Height = 0.1500001F;
+            this.Line14.Left = 6.49375F;
+            this.Line14.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line14.LineWeight = 4F;
+            this.Line14.Name = "Line14";
+            this.Line14.Top = 2.853F;
+            this.Line14.Width = 0.1500001F;
+            this.Line14.X1 = 6.64375F;
+            this.Line14.X2 = 6.49375F;
+            this.Line14.Y1 = 2.853F;
+            this.Line14.Y2 = 3.003F;
+            // 
+            // Line13
+            // 
+            this.Line13.Height = 0.1500001F;
+            this.Line13.Left = 6.32375F;
+            this.Line13.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line13.LineWeight = 4F;
+            this.Line13.Name = "Line13";
+            this.Line13.Top = 2.853F;
+            this.Line13.Width = 0.1500001F;
+            this.Line13.X1 = 6.32375F;
+            this.Line13.X2 = 6.47375F;
+            this.Line13.Y1 = 2.853F;
+            this.Line13.Y2 = 3.003F;
+            // 
+            // Line12
+            // 
+            this.Line12.Height = 0.1499999F;
+            this.Line12.Left = 0.343125F;
+            this.Line12.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line12.LineWeight = 4F;
+            this.Line12.Name = "Line12";
+            this.Line12.Top = 2.213417F;
+            this.Line12.Width = 0.15F;
+            this.Line12.X1 = 0.343125F;
+            this.Line12.X2 = 0.493125F;
+            this.Line12.Y1 = 2.213417F;
+            this.Line12.Y2 = 2.363417F;
+            // 
+            // Line15
+            // 
+            this.Line15.Height = 0.1499999F;
+            this.Line15.Left = 0.5075F;
+            this.Line15.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line15.LineWeight = 4F;
+            this.Line15.Name = "Line15";
+            this.Line15.Top = 2.213417F;
+            this.Line15.Width = 0.15F;
+            this.Line15.X1 = 0.6575F;
+            this.Line15.X2 = 0.5075F;
+            this.Line15.Y1 = 2.213417F;
+            this.Line15.Y2 = 2.363417F;
+            // 
+            // Shape32
+            // 
+            this.Shape32.BackColor = System.Drawing.Color.White;
+            this.Shape32.Height = 0.5999994F;
+            this.Shape32.Left = 2.85F;
+            this.Shape32.LineColor = System.Drawing.Color.FromArgb(255, 0, 0);
+            this.Shape32.LineWeight = 4F;
+            this.Shape32.Name = "Shape32";
+            this.Shape32.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape32.Top = 9.25F;
+            this.Shape32.Width = 1.4F;
+            // 
+            // Shape33
+            // 
+            this.Shape33.BackColor = System.Drawing.Color.White;
+            this.Shape33.Height = 1.462F;
+            this.Shape33.Left = 0.02500001F;
+            this.Shape33.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape33.LineWeight = 4F;
+            this.Shape33.Name = "Shape33";
+            this.Shape33.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape33.Top = 6.404167F;
+            this.Shape33.Width = 1.167F;
+            // 
+            // Shape34
+            // 
+            this.Shape34.BackColor = System.Drawing.Color.White;
+            this.Shape34.Height = 0.75F;
+            this.Shape34.Left = 5.825F;
+            this.Shape34.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape34.LineWeight = 4F;
+            this.Shape34.Name = "Shape34";
+            this.Shape34.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape34.Top = 6.4F;
+            this.Shape34.Width = 1.167F;
+            // 
+            // Shape35
+            // 
+            this.Shape35.BackColor = System.Drawing.Color.White;
+            this.Shape35.Height = 0.6000001F;
+            this.Shape35.Left = 2.8F;
+            this.Shape35.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape35.LineWeight = 4F;
+            this.Shape35.Name = "Shape35";
+            this.Shape35.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape35.Top = 5.5125F;
+            this.Shape35.Width = 1.4F;
+            // 
+            // Paragraph5
+            // 
+            this.Paragraph5.Height = 0.725F;
+            this.Paragraph5.Left = 1.25F;
+            this.Paragraph5.Name = "Paragraph5";
+            this.Paragraph5.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph5.Text = resources.GetString("Paragraph5.Text");
+            this.Paragraph5.Top = 6.4625F;
+            this.Paragraph5.Width = 4.5625F;
+            // 
+            // tb_name2Estate2
+            // 
+            this.tb_name2Estate2.Height = 0.1750002F;
+            this.tb_name2Estate2.Left = 2.875F;
+            this.tb_name2Estate2.Name = "tb_name2Estate2";
+            this.tb_name2Estate2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_name2Estate2.Text = "Name2's";
+            this.tb_name2Estate2.Top = 5.528125F;
+            this.tb_name2Estate2.Width = 1.25F;
+            // 
+            // tb_estate2
+            // 
+            this.tb_estate2.Height = 0.1999999F;
+            this.tb_estate2.Left = 3F;
+            this.tb_estate2.Name = "tb_estate2";
+            this.tb_estate2.OutputFormat = resources.GetString("tb_estate2.OutputFormat");
+            this.tb_estate2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_estate2.Text = "$0";
+            this.tb_estate2.Top = 5.878125F;
+            this.tb_estate2.Width = 1F;
+            // 
+            // tb_name2Death2
+            // 
+            this.tb_name2Death2.Height = 0.25F;
+            this.tb_name2Death2.Left = 1.1875F;
+            this.tb_name2Death2.Name = "tb_name2Death2";
+            this.tb_name2Death2.Style = "color: Navy; font-family: Segoe UI; font-size: 12pt; font-weight: bold; text-align: center; text-decoration: underline";
+            this.tb_name2Death2.Text = "At Name2's Death";
+            this.tb_name2Death2.Top = 6.1625F;
+            this.tb_name2Death2.Width = 4.625F;
+            // 
+            // Paragraph6
+            // 
+            this.Paragraph6.Height = 0.5499999F;
+            this.Paragraph6.Left = 1.25F;
+            this.Paragraph6.Name = "Paragraph6";
+            this.Paragraph6.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph6.Text = "Proceeds from life insurance policies on Name2 would be paid directly to beneficiaries and ultimately may be subject to estate taxation.";
+            this.Paragraph6.Top = 7.1875F;
+            this.Paragraph6.Width = 4.5625F;
+            // 
+            // Paragraph7
+            // 
+            this.Paragraph7.Height = 0.5500001F;
+            this.Paragraph7.Left = 1.25F;
+            this.Paragraph7.Name = "Paragraph7";
+            this.Paragraph7.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph7.Text = "Name1's assets, the remaining assets held in the Marital Trust and Credit Shelter Trust would transfer to specified beneficiaries.";
+            this.Paragraph7.Top = 8.070833F;
+            this.Paragraph7.Width = 4.5625F;
+            // 
+            // tb_name1Death2
+            // 
+            this.tb_name1Death2.Height = 0.2500005F;
+            this.tb_name1Death2.Left = 1.25F;
+            this.tb_name1Death2.Name = "tb_name1Death2";
+            this.tb_name1Death2.Style = "color: Green; font-family: Segoe UI; font-size: 12pt; font-weight: bold; text-align: center; text-decoration: underline";
+            this.tb_name1Death2.Text = "At Name1's Death";
+            this.tb_name1Death2.Top = 7.7875F;
+            this.tb_name1Death2.Width = 4.5625F;
+            // 
+            // Paragraph8
+            // 
+            this.Paragraph8.Height = 0.5499999F;
+            this.Paragraph8.Left = 1.25F;
+            this.Paragraph8.Name = "Paragraph8";
+            this.Paragraph8.Style = "font-family: Segoe UI; font-size: 10pt";
+            this.Paragraph8.Text = "Proceeds from life insurance policies on Name1 owned by Life Insurance Trust escape taxation in the estate and are passed to beneficiaries as specified in the trust.";
+            this.Paragraph8.Top = 8.6375F;
+            this.Paragraph8.Width = 4.5625F;
+            // 
+            // TextBox50
+            // 
+            this.TextBox50.Height = 0.1749999F;
+            this.TextBox50.Left = 5.9125F;
+            this.TextBox50.Name = "TextBox50";
+            this.TextBox50.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox50.Text = "Marital";
+            this.TextBox50.Top = 6.4625F;
+            this.TextBox50.Width = 1F;
+            // 
+            // tb_marital2
+            // 
+            this.tb_marital2.Height = 0.1999999F;
+            this.tb_marital2.Left = 5.9125F;
+            this.tb_marital2.Name = "tb_marital2";
+            this.tb_marital2.OutputFormat = resources.GetString("tb_marital2.OutputFormat");
+            this.tb_marital2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_marital2.Text = "$0";
+            this.tb_marital2.Top = 6.8125F;
+            this.tb_marital2.Width = 1F;
+            // 
+            // TextBox52
+            // 
+            this.TextBox52.Height = 0.1999999F;
+            this.TextBox52.Left = 2.9F;
+            this.TextBox52.Name = "TextBox52";
+            this.TextBox52.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox52.Text = "To Beneficiaries*";
+            this.TextBox52.Top = 9.35F;
+            this.TextBox52.Width = 1.3F;
+            // 
+            // tb_toBen2
+            // 
+            this.tb_toBen2.Height = 0.1999999F;
+            this.tb_toBen2.Left = 2.9F;
+            this.tb_toBen2.Name = "tb_toBen2";
+            this.tb_toBen2.OutputFormat = resources.GetString("tb_toBen2.OutputFormat");
+            this.tb_toBen2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_toBen2.Text = "$0";
+            this.tb_toBen2.Top = 9.55F;
+            this.tb_toBen2.Width = 1.3F;
+            // 
+            // tb_costTaxes2
+            // 
+            this.tb_costTaxes2.Height = 0.2000003F;
+            this.tb_costTaxes2.Left = 4.422917F;
+            this.tb_costTaxes2.Name = "tb_costTaxes2";
+            this.tb_costTaxes2.Style = "font-family: Segoe UI; font-size: 10.2pt";
+            this.tb_costTaxes2.Text = "* After total costs and taxes of $amount";
+            this.tb_costTaxes2.Top = 9.691667F;
+            this.tb_costTaxes2.Width = 2.6F;
+            // 
+            // Line20
+            // 
+            this.Line20.Height = 0.1500006F;
+            this.Line20.Left = 4.259999F;
+            this.Line20.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line20.LineWeight = 4F;
+            this.Line20.Name = "Line20";
+            this.Line20.Top = 9.55925F;
+            this.Line20.Width = 0.150001F;
+            this.Line20.X1 = 4.41F;
+            this.Line20.X2 = 4.259999F;
+            this.Line20.Y1 = 9.70925F;
+            this.Line20.Y2 = 9.55925F;
+            // 
+            // Line21
+            // 
+            this.Line21.Height = 0.1499996F;
+            this.Line21.Left = 4.259999F;
+            this.Line21.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line21.LineWeight = 4F;
+            this.Line21.Name = "Line21";
+            this.Line21.Top = 9.40925F;
+            this.Line21.Width = 0.150001F;
+            this.Line21.X1 = 4.41F;
+            this.Line21.X2 = 4.259999F;
+            this.Line21.Y1 = 9.40925F;
+            this.Line21.Y2 = 9.55925F;
+            // 
+            // Line22
+            // 
+            this.Line22.Height = 0.1500006F;
+            this.Line22.Left = 2.677778F;
+            this.Line22.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line22.LineWeight = 4F;
+            this.Line22.Name = "Line22";
+            this.Line22.Top = 9.419444F;
+            this.Line22.Width = 0.1500001F;
+            this.Line22.X1 = 2.827778F;
+            this.Line22.X2 = 2.677778F;
+            this.Line22.Y1 = 9.569445F;
+            this.Line22.Y2 = 9.419444F;
+            // 
+            // Line23
+            // 
+            this.Line23.Height = 0.1500006F;
+            this.Line23.Left = 2.68F;
+            this.Line23.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Line23.LineWeight = 4F;
+            this.Line23.Name = "Line23";
+            this.Line23.Top = 9.581666F;
+            this.Line23.Width = 0.1499999F;
+            this.Line23.X1 = 2.83F;
+            this.Line23.X2 = 2.68F;
+            this.Line23.Y1 = 9.581666F;
+            this.Line23.Y2 = 9.731667F;
+            // 
+            // Line24
+            // 
+            this.Line24.Height = 0.1500001F;
+            this.Line24.Left = 6.49375F;
+            this.Line24.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line24.LineWeight = 4F;
+            this.Line24.Name = "Line24";
+            this.Line24.Top = 7.653F;
+            this.Line24.Width = 0.1500001F;
+            this.Line24.X1 = 6.64375F;
+            this.Line24.X2 = 6.49375F;
+            this.Line24.Y1 = 7.653F;
+            this.Line24.Y2 = 7.803F;
+            // 
+            // Line25
+            // 
+            this.Line25.Height = 0.1500001F;
+            this.Line25.Left = 6.339375F;
+            this.Line25.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line25.LineWeight = 4F;
+            this.Line25.Name = "Line25";
+            this.Line25.Top = 7.653F;
+            this.Line25.Width = 0.1500001F;
+            this.Line25.X1 = 6.339375F;
+            this.Line25.X2 = 6.489375F;
+            this.Line25.Y1 = 7.653F;
+            this.Line25.Y2 = 7.803F;
+            // 
+            // Line26
+            // 
+            this.Line26.Height = 0.1500001F;
+            this.Line26.Left = 0.468125F;
+            this.Line26.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line26.LineWeight = 4F;
+            this.Line26.Name = "Line26";
+            this.Line26.Top = 6.247792F;
+            this.Line26.Width = 0.15F;
+            this.Line26.X1 = 0.468125F;
+            this.Line26.X2 = 0.618125F;
+            this.Line26.Y1 = 6.247792F;
+            this.Line26.Y2 = 6.397792F;
+            // 
+            // Line27
+            // 
+            this.Line27.Height = 0.1500001F;
+            this.Line27.Left = 0.6325F;
+            this.Line27.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Line27.LineWeight = 4F;
+            this.Line27.Name = "Line27";
+            this.Line27.Top = 6.247792F;
+            this.Line27.Width = 0.15F;
+            this.Line27.X1 = 0.7825F;
+            this.Line27.X2 = 0.6325F;
+            this.Line27.Y1 = 6.247792F;
+            this.Line27.Y2 = 6.397792F;
+            // 
+            // TextBox
+            // 
+            this.TextBox.Height = 0.1750002F;
+            this.TextBox.Left = 3F;
+            this.TextBox.Name = "TextBox";
+            this.TextBox.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox.Text = "Estate";
+            this.TextBox.Top = 5.703125F;
+            this.TextBox.Width = 1F;
+            // 
+            // Shape6
+            // 
+            this.Shape6.BackColor = System.Drawing.Color.White;
+            this.Shape6.Height = 0.75F;
+            this.Shape6.Left = 0.03333334F;
+            this.Shape6.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape6.LineWeight = 4F;
+            this.Shape6.Name = "Shape6";
+            this.Shape6.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape6.Top = 2.375F;
+            this.Shape6.Width = 1.167F;
+            // 
+            // TextBox3
+            // 
+            this.TextBox3.Height = 0.1958333F;
+            this.TextBox3.Left = 3F;
+            this.TextBox3.Name = "TextBox3";
+            this.TextBox3.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox3.Text = "Estate";
+            this.TextBox3.Top = 0.9552084F;
+            this.TextBox3.Width = 1F;
+            // 
+            // TextBox4
+            // 
+            this.TextBox4.Height = 0.1749999F;
+            this.TextBox4.Left = 5.9125F;
+            this.TextBox4.Name = "TextBox4";
+            this.TextBox4.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox4.Text = "Trust";
+            this.TextBox4.Top = 1.9625F;
+            this.TextBox4.Width = 1F;
+            // 
+            // TextBox7
+            // 
+            this.TextBox7.Height = 0.1749999F;
+            this.TextBox7.Left = 5.9125F;
+            this.TextBox7.Name = "TextBox7";
+            this.TextBox7.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox7.Text = "Trust";
+            this.TextBox7.Top = 6.6375F;
+            this.TextBox7.Width = 1F;
+            // 
+            // Shape
+            // 
+            this.Shape.Height = 0.625F;
+            this.Shape.Left = 0.09375F;
+            this.Shape.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape.Name = "Shape";
+            this.Shape.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape.Top = 2.421875F;
+            this.Shape.Width = 1.01575F;
+            // 
+            // tb_lifeInsTrust1
+            // 
+            this.tb_lifeInsTrust1.Height = 0.1999999F;
+            this.tb_lifeInsTrust1.Left = 0.078125F;
+            this.tb_lifeInsTrust1.Name = "tb_lifeInsTrust1";
+            this.tb_lifeInsTrust1.OutputFormat = resources.GetString("tb_lifeInsTrust1.OutputFormat");
+            this.tb_lifeInsTrust1.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_lifeInsTrust1.Text = "$0";
+            this.tb_lifeInsTrust1.Top = 2.803125F;
+            this.tb_lifeInsTrust1.Width = 1F;
+            // 
+            // TextBox19
+            // 
+            this.TextBox19.Height = 0.3416666F;
+            this.TextBox19.Left = 0.078125F;
+            this.TextBox19.Name = "TextBox19";
+            this.TextBox19.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox19.Text = "Life Insurance Trust";
+            this.TextBox19.Top = 2.453125F;
+            this.TextBox19.Width = 1F;
+            // 
+            // Shape1
+            // 
+            this.Shape1.Height = 0.625F;
+            this.Shape1.Left = 0.078125F;
+            this.Shape1.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape1.Name = "Shape1";
+            this.Shape1.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape1.Top = 6.46875F;
+            this.Shape1.Width = 1.031375F;
+            // 
+            // Shape2
+            // 
+            this.Shape2.Height = 0.625F;
+            this.Shape2.Left = 0.078125F;
+            this.Shape2.LineColor = System.Drawing.Color.FromArgb(0, 0, 128);
+            this.Shape2.Name = "Shape2";
+            this.Shape2.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape2.Top = 7.15625F;
+            this.Shape2.Width = 1.031375F;
+            // 
+            // Shape5
+            // 
+            this.Shape5.Height = 0.625F;
+            this.Shape5.Left = 5.875F;
+            this.Shape5.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape5.Name = "Shape5";
+            this.Shape5.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape5.Top = 3.046875F;
+            this.Shape5.Width = 1.047F;
+            // 
+            // Shape7
+            // 
+            this.Shape7.Height = 0.625F;
+            this.Shape7.Left = 5.875F;
+            this.Shape7.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape7.Name = "Shape7";
+            this.Shape7.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape7.Top = 3.75F;
+            this.Shape7.Width = 1.047F;
+            // 
+            // tb_lifeInsTrust21
+            // 
+            this.tb_lifeInsTrust21.Height = 0.1999999F;
+            this.tb_lifeInsTrust21.Left = 5.90625F;
+            this.tb_lifeInsTrust21.Name = "tb_lifeInsTrust21";
+            this.tb_lifeInsTrust21.OutputFormat = resources.GetString("tb_lifeInsTrust21.OutputFormat");
+            this.tb_lifeInsTrust21.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_lifeInsTrust21.Text = "$0";
+            this.tb_lifeInsTrust21.Top = 4.1625F;
+            this.tb_lifeInsTrust21.Width = 1F;
+            // 
+            // TextBox17
+            // 
+            this.TextBox17.Height = 0.3416666F;
+            this.TextBox17.Left = 5.90625F;
+            this.TextBox17.Name = "TextBox17";
+            this.TextBox17.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox17.Text = "Life Insurance Trust";
+            this.TextBox17.Top = 3.8125F;
+            this.TextBox17.Width = 1F;
+            // 
+            // Shape8
+            // 
+            this.Shape8.Height = 0.625F;
+            this.Shape8.Left = 5.875F;
+            this.Shape8.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape8.Name = "Shape8";
+            this.Shape8.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape8.Top = 7.875F;
+            this.Shape8.Width = 1.047F;
+            // 
+            // Shape9
+            // 
+            this.Shape9.Height = 0.625F;
+            this.Shape9.Left = 5.875F;
+            this.Shape9.LineColor = System.Drawing.Color.FromArgb(0, 128, 0);
+            this.Shape9.Name = "Shape9";
+            this.Shape9.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            this.Shape9.Top = 8.578125F;
+            this.Shape9.Width = 1.047F;
+            // 
+            // tb_creditShelter2
+            // 
+            this.tb_creditShelter2.Height = 0.1999999F;
+            this.tb_creditShelter2.Left = 0.05208333F;
+            this.tb_creditShelter2.Name = "tb_creditShelter2";
+            this.tb_creditShelter2.OutputFormat = resources.GetString("tb_creditShelter2.OutputFormat");
+            this.tb_creditShelter2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_creditShelter2.Text = "$0";
+            this.tb_creditShelter2.Top = 6.886457F;
+            this.tb_creditShelter2.Width = 1F;
+            // 
+            // TextBox2
+            // 
+            this.TextBox2.Height = 0.3458331F;
+            this.TextBox2.Left = 0.078125F;
+            this.TextBox2.Name = "TextBox2";
+            this.TextBox2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox2.Text = "Credit Shelter Trust";
+            this.TextBox2.Top = 6.526042F;
+            this.TextBox2.Width = 1F;
+            // 
+            // tb_lifeInsTrust2
+            // 
+            this.tb_lifeInsTrust2.Height = 0.1999999F;
+            this.tb_lifeInsTrust2.Left = 0.125F;
+            this.tb_lifeInsTrust2.Name = "tb_lifeInsTrust2";
+            this.tb_lifeInsTrust2.OutputFormat = resources.GetString("tb_lifeInsTrust2.OutputFormat");
+            this.tb_lifeInsTrust2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_lifeInsTrust2.Text = "$0";
+            this.tb_lifeInsTrust2.Top = 7.521875F;
+            this.tb_lifeInsTrust2.Width = 1F;
+            // 
+            // TextBox54
+            // 
+            this.TextBox54.Height = 0.3416666F;
+            this.TextBox54.Left = 0.125F;
+            this.TextBox54.Name = "TextBox54";
+            this.TextBox54.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox54.Text = "Life Insurance Trust";
+            this.TextBox54.Top = 7.171875F;
+            this.TextBox54.Width = 1F;
+            // 
+            // TextBox57
+            // 
+            this.TextBox57.Height = 0.3416666F;
+            this.TextBox57.Left = 5.9375F;
+            this.TextBox57.Name = "TextBox57";
+            this.TextBox57.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox57.Text = "Life Insurance Trust";
+            this.TextBox57.Top = 8.625F;
+            this.TextBox57.Width = 1F;
+            // 
+            // tb_lifeInsTrust12
+            // 
+            this.tb_lifeInsTrust12.Height = 0.1999999F;
+            this.tb_lifeInsTrust12.Left = 5.9375F;
+            this.tb_lifeInsTrust12.Name = "tb_lifeInsTrust12";
+            this.tb_lifeInsTrust12.OutputFormat = resources.GetString("tb_lifeInsTrust12.OutputFormat");
+            this.tb_lifeInsTrust12.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_lifeInsTrust12.Text = "$0";
+            this.tb_lifeInsTrust12.Top = 8.975F;
+            this.tb_lifeInsTrust12.Width = 1F;
+            // 
+            // tb_name1Estate2
+            // 
+            this.tb_name1Estate2.Height = 0.1999998F;
+            this.tb_name1Estate2.Left = 5.9125F;
+            this.tb_name1Estate2.Name = "tb_name1Estate2";
+            this.tb_name1Estate2.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_name1Estate2.Text = "Name1's";
+            this.tb_name1Estate2.Top = 7.8625F;
+            this.tb_name1Estate2.Width = 1F;
+            // 
+            // TextBox1
+            // 
+            this.TextBox1.Height = 0.1750002F;
+            this.TextBox1.Left = 5.9125F;
+            this.TextBox1.Name = "TextBox1";
+            this.TextBox1.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox1.Text = "Estate";
+            this.TextBox1.Top = 8.052083F;
+            this.TextBox1.Width = 1F;
+            // 
+            // tb_estate12
+            // 
+            this.tb_estate12.Height = 0.1999999F;
+            this.tb_estate12.Left = 5.9125F;
+            this.tb_estate12.Name = "tb_estate12";
+            this.tb_estate12.OutputFormat = resources.GetString("tb_estate12.OutputFormat");
+            this.tb_estate12.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_estate12.Text = "$0";
+            this.tb_estate12.Top = 8.222917F;
+            this.tb_estate12.Width = 1F;
+            // 
+            // tb_name2Estate1
+            // 
+            this.tb_name2Estate1.Height = 0.1854166F;
+            this.tb_name2Estate1.Left = 5.9125F;
+            this.tb_name2Estate1.Name = "tb_name2Estate1";
+            this.tb_name2Estate1.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_name2Estate1.Text = "Name2's";
+            this.tb_name2Estate1.Top = 3.0625F;
+            this.tb_name2Estate1.Width = 1F;
+            // 
+            // TextBox5
+            // 
+            this.TextBox5.Height = 0.1854166F;
+            this.TextBox5.Left = 5.9125F;
+            this.TextBox5.Name = "TextBox5";
+            this.TextBox5.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.TextBox5.Text = "Estate";
+            this.TextBox5.Top = 3.247917F;
+            this.TextBox5.Width = 1F;
+            // 
+            // tb_estate21
+            // 
+            this.tb_estate21.Height = 0.1999999F;
+            this.tb_estate21.Left = 5.902083F;
+            this.tb_estate21.Name = "tb_estate21";
+            this.tb_estate21.OutputFormat = resources.GetString("tb_estate21.OutputFormat");
+            this.tb_estate21.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold; text-align: center";
+            this.tb_estate21.Text = "$0";
+            this.tb_estate21.Top = 3.447917F;
+            this.tb_estate21.Width = 1F;
+            // 
+            // PageHeader
+            // 
+            this.PageHeader.Height = 0.5F;
+            this.PageHeader.Name = "PageHeader";
+            // 
+            // PageFooter
+            // 
+            this.PageFooter.Height = 0.5F;
+            this.PageFooter.Name = "PageFooter";
+            // 
+            // CurrentSituationFlowchart_marriedIndiv2TrustILIT
+            // 
+            this.MasterReport = false;
+            this.PageSettings.Margins.Bottom = 0F;
+            this.PageSettings.Margins.Right = 0.3F;
+            this.PageSettings.Margins.Top = 0F;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 7.020833F;
+            this.Sections.Add(this.PageHeader);
+            this.Sections.Add(this.Detail);
+            this.Sections.Add(this.PageFooter);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bold; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Segoe UI; font-style: italic; font-variant: inherit; font-weight: bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bold; font-size: 13pt; font-size-adjust: inherit; font-stretch: inherit", "Heading3", "Normal"));
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2PredName1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1PredName2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Estate1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Death1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Death1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_marital1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_toBen1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_costTaxes1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Estate2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Death2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Death2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Paragraph8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox50)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_marital2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox52)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_toBen2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_costTaxes2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_creditShelter2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox54)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox57)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_lifeInsTrust12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name1Estate2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_name2Estate1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TextBox5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tb_estate21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+        #endregion
+    }
+}

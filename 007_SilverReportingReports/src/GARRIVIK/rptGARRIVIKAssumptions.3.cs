@@ -1,0 +1,11 @@
+using System;
+using Silver.Reporting.Reports.GARRIVIK;
+
+namespace Silver.Reporting.Reports.GARRIVIK {
+    public partial class rptGARRIVIKAssumptions : DataDynamics.ActiveReports.ActiveReport, ISilverReport {
+        /// <summary>
+        /// Delegates footer layout so all financial statement reports share one footer design.
+        /// </summary>
+        private void PageFooter_Format(object sender, EventArgs e) { GARRIVIKReportManager.LayoutFooter(this); }
+    }
+}

@@ -1,0 +1,344 @@
+using System;
+
+namespace Silver.Reporting.Reports
+{
+    /// <summary>
+    /// Summary description for MonteCarloSimulationExplanation.
+    /// </summary>
+    public class MonteCarloSimulationExplanation : SilverReportingBase
+    {
+        /// <summary>
+        /// Registered with ReportManager after layout is built, as on the simulation page.
+        /// </summary>
+        public MonteCarloSimulationExplanation()
+        {
+            //Required for Windows Form Designer support
+            this.InitializeComponent();
+            ReportManager.Add(this);
+        }
+
+        /// <summary>
+        /// useArea starts true, but it only matters inside the scenario branch where it is
+        /// reassigned.
+        /// </summary>
+        private void Detail_Format(object sender, System.EventArgs eArgs)
+        {
+            bool useArea = true;
+            try
+            {
+                ReportManager.AddBookMark(this, ReportBookmark);
+
+                // Replaces only the exact phrase "Personalized Financial Plan" in the disclaimer;
+                // a blank or whitespace title leaves the resource text unchanged.
+                if (_silverCalcData.DefaultRatesAndValues.Rows.Count > 0)
+                {
+                    Silver.Data.SilverCalcDataSet.DefaultRatesAndValuesRow defaults = _silverCalcData.DefaultRatesAndValues[0];
+
+                    if (0 < defaults.ReportTitleText.Trim().Length)
+                    {
+                        this.TextBox27.Text = TextBox27.Text.Replace("Personalized Financial Plan", defaults.ReportTitleText.Trim());
+                    }
+                }
+
+                // The explanation subreport follows the same UseMonteCarloAreaChart flag as the
+                // chart page, so the method text matches the chart style shown.
+                if (0 < _silverCalcData.Scenario.Count)
+                {
+                    Silver.Data.SilverCalcDataSet.ScenarioRow scenarioRow = _silverCalcData.Scenario[0];
+                    useArea = _silverCalcData.Rates.FindByscenarioRefId(scenarioRow.id).UseMonteCarloAreaChart;
+
+                    if (useArea == true)
+                    {
+                        MonteCarloAreaExplanation monteCarloAreaExplanation = new MonteCarloAreaExplanation();
+                        subReport1.Report = monteCarloAreaExplanation;
+                    }
+                    else
+                    {
+                        MonteCarloTornadoExplanation monteCarloTornado = new MonteCarloTornadoExplanation();
+                        subReport1.Report = monteCarloTornado;
+                    }
+                }
+
+                // Runs after the title replacement, so for the MilitaryAndVA edition the full
+                // disclaimer below overwrites the retitled text.
+                ApplyCustomizations();
+            }
+            catch (System.Exception exc)
+            {
+                Manager.Log.Write(exc, new Guid("DECFD7EB-1A70-4C81-80D1-88B3F0225B27"));
+            }
+        }
+
+        #region ApplyCustomizations
+        private void ApplyCustomizations()
+        {
+            try
+            {
+                // Broker versions and custom type codes 1 and 22 get "program/analysis" wording
+                // instead of "plan" wording.
+                if (_globalReportSettings.IsBrokerVersion || _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode == 1 || _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode == 22)
+                {
+                    // The leading and trailing spaces limit each Replace to whole words; text
+                    // without that exact spacing is left unchanged.
+                    TextBox7.Text = TextBox7.Text.Replace(" Financial planning ", " Financial analysis ");
+                    TextBox9.Text = TextBox9.Text.Replace(" retirement plan.", " retirement program.");
+                    TextBox11.Text = "Based upon the trends, changes, and values shown in your hypothetical financial program, the simulation process uses a different random rate of return for each year of a new hypothetical financial result.  Ten thousand full financial calculation sets are performed utilizing the volatile annual rates of return.  The result is ten thousand new hypothetical financial program results illustrating possible future financial market environments.";
+                    // Replaces " plan " with two spaces, so the surrounding words remain
+                    // separated.
+                    TextBox13.Text = TextBox13.Text.Replace(" plan ", "  ");
+                }
+
+                Silver.Data.CustomType customType = Silver.SilverCustomizationContext.CustomType;
+
+                if (Silver.Data.CustomType.MilitaryAndVA == customType)
+                {
+                    // Overwrites TextBox27 entirely, discarding any report-title substitution made
+                    // earlier.
+                    this.TextBox27.Text = "IMPORTANT: The projections or other information generated by Fernleaf Software's Silver Financial Planner regarding the likelihood of various investment outcomes are hypothetical in nature, do not reflect actual investment results and are not guarantees of future results. Each Monte Carlo Simulation is unique; results vary with each use and over time.";
+                }
+            }
+            catch (System.Exception exc)
+            {
+                // Failures are logged and swallowed, leaving whatever wording was already applied.
+                Manager.Log.Write(exc, new Guid("49106502-8FE7-447E-8C2A-DE27B837E432"));
+            }
+        }
+        #endregion ApplyCustomizations
+
+        #region ActiveReports Designer generated code
+        public void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MonteCarloSimulationExplanation));
+			this.Detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
+			this.Label1 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+			this.TextBox6 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox7 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox9 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox11 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox13 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox15 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox16 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox18 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox19 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.TextBox27 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+			this.PageHeader = new GrapeCity.ActiveReports.SectionReportModel.PageHeader();
+			this.PageFooter = new GrapeCity.ActiveReports.SectionReportModel.PageFooter();
+			this.subReport1 = new GrapeCity.ActiveReports.SectionReportModel.SubReport();
+			((System.ComponentModel.ISupportInitialize)(this.Label1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox6)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox7)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox9)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox11)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox13)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox15)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox16)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox18)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox19)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox27)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+			this.Detail.ColumnSpacing = 0F;
+			// 
+			// Detail
+			// 
+			this.Detail.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.Label1,
+            this.TextBox6,
+            this.TextBox7,
+            this.TextBox9,
+            this.TextBox11,
+            this.TextBox13,
+            this.TextBox15,
+            this.TextBox16,
+            this.TextBox18,
+            this.TextBox19,
+            this.TextBox27,
+            this.subReport1});
+			this.Detail.Height = 10F;
+			this.Detail.Name = "Detail";
+			this.Detail.Format += new System.EventHandler(this.Detail_Format);
+			// 
+			// Label1
+			// 
+			this.Label1.Height = 0.375F;
+			this.Label1.HyperLink = null;
+			this.Label1.Left = 0F;
+			this.Label1.Name = "Label1";
+			this.Label1.Style = "color: rgb(0,0,128); font-family: Segoe UI; font-size: 20pt; font-weight: bold; te" +
+    "xt-align: center";
+			this.Label1.Text = "Monte Carlo Simulation Explanation";
+			this.Label1.Top = 0F;
+			this.Label1.Width = 6.991667F;
+			// 
+			// TextBox6
+			// 
+			this.TextBox6.Height = 0.1999998F;
+			this.TextBox6.Left = 0F;
+			this.TextBox6.Name = "TextBox6";
+			this.TextBox6.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold";
+			this.TextBox6.Text = "Monte Carlo Simulation Technique:";
+			this.TextBox6.Top = 2.5625F;
+			this.TextBox6.Width = 7F;
+			// 
+			// TextBox7
+			// 
+			this.TextBox7.Height = 0.9041666F;
+			this.TextBox7.Left = 0F;
+			this.TextBox7.Name = "TextBox7";
+			this.TextBox7.Style = "font-family: Segoe UI; font-size: 10pt";
+			this.TextBox7.Text = resources.GetString("TextBox7.Text");
+			this.TextBox7.Top = 0.4708334F;
+			this.TextBox7.Width = 7F;
+			// 
+			// TextBox9
+			// 
+			this.TextBox9.Height = 1.0625F;
+			this.TextBox9.Left = 0F;
+			this.TextBox9.Name = "TextBox9";
+			this.TextBox9.Style = "font-family: Segoe UI; font-size: 10pt";
+			this.TextBox9.Text = resources.GetString("TextBox9.Text");
+			this.TextBox9.Top = 1.4375F;
+			this.TextBox9.Width = 7F;
+			// 
+			// TextBox11
+			// 
+			this.TextBox11.Height = 0.75F;
+			this.TextBox11.Left = 0F;
+			this.TextBox11.Name = "TextBox11";
+			this.TextBox11.Style = "font-family: Segoe UI; font-size: 10pt";
+			this.TextBox11.Text = resources.GetString("TextBox11.Text");
+			this.TextBox11.Top = 2.75F;
+			this.TextBox11.Width = 7F;
+			// 
+			// TextBox13
+			// 
+			this.TextBox13.Height = 0.75F;
+			this.TextBox13.Left = 0F;
+			this.TextBox13.Name = "TextBox13";
+			this.TextBox13.Style = "font-family: Segoe UI; font-size: 10pt";
+			this.TextBox13.Text = resources.GetString("TextBox13.Text");
+			this.TextBox13.Top = 3.5625F;
+			this.TextBox13.Width = 7F;
+			// 
+			// TextBox15
+			// 
+			this.TextBox15.Height = 0.75F;
+			this.TextBox15.Left = 0F;
+			this.TextBox15.Name = "TextBox15";
+			this.TextBox15.Style = "font-family: Segoe UI; font-size: 10pt";
+			this.TextBox15.Text = resources.GetString("TextBox15.Text");
+			this.TextBox15.Top = 5F;
+			this.TextBox15.Width = 7F;
+			// 
+			// TextBox16
+			// 
+			this.TextBox16.Height = 0.1999998F;
+			this.TextBox16.Left = 0F;
+			this.TextBox16.Name = "TextBox16";
+			this.TextBox16.Style = "font-family: Segoe UI; font-size: 10pt; font-weight: bold";
+			this.TextBox16.Text = "Standard Deviation:";
+			this.TextBox16.Top = 4.8125F;
+			this.TextBox16.Width = 7F;
+			// 
+			// TextBox18
+			// 
+			this.TextBox18.Height = 0.375F;
+			this.TextBox18.Left = 0F;
+			this.TextBox18.Name = "TextBox18";
+			this.TextBox18.Style = "font-family: Segoe UI; font-size: 9pt; font-weight: bold";
+			this.TextBox18.Text = resources.GetString("TextBox18.Text");
+			this.TextBox18.Top = 4.375F;
+			this.TextBox18.Width = 7F;
+			// 
+			// TextBox19
+			// 
+			this.TextBox19.Height = 0.5625F;
+			this.TextBox19.Left = 0F;
+			this.TextBox19.Name = "TextBox19";
+			this.TextBox19.Style = "font-family: Segoe UI; font-size: 10pt";
+			this.TextBox19.Text = resources.GetString("TextBox19.Text");
+			this.TextBox19.Top = 5.8125F;
+			this.TextBox19.Width = 7F;
+			// 
+			// TextBox27
+			// 
+			this.TextBox27.Height = 0.5F;
+			this.TextBox27.Left = 0F;
+			this.TextBox27.Name = "TextBox27";
+			this.TextBox27.Style = "font-family: Segoe UI; font-size: 9pt; font-style: italic; font-weight: normal";
+			this.TextBox27.Text = resources.GetString("TextBox27.Text");
+			this.TextBox27.Top = 9.4375F;
+			this.TextBox27.Width = 7F;
+			// 
+			// PageHeader
+			// 
+			this.PageHeader.Height = 0.5F;
+			this.PageHeader.Name = "PageHeader";
+			// 
+			// PageFooter
+			// 
+			this.PageFooter.Height = 0.5F;
+			this.PageFooter.Name = "PageFooter";
+			// 
+			// subReport1
+			// 
+			this.subReport1.CloseBorder = false;
+			this.subReport1.Height = 2.999F;
+			this.subReport1.Left = 0F;
+			this.subReport1.Name = "subReport1";
+			this.subReport1.Report = null;
+			this.subReport1.ReportName = "subReport1";
+			this.subReport1.Top = 6.438F;
+			this.subReport1.Width = 6.992F;
+			// 
+			// MonteCarloSimulationExplanation
+			// 
+			this.MasterReport = false;
+			this.PageSettings.Margins.Bottom = 0F;
+			this.PageSettings.Margins.Right = 0.3F;
+			this.PageSettings.Margins.Top = 0F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 7F;
+			this.Sections.Add(this.PageHeader);
+			this.Sections.Add(this.Detail);
+			this.Sections.Add(this.PageFooter);
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+            "d; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit", "Heading1", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Segoe UI; font-style: italic; font-variant: inherit; font-weight: bol" +
+            "d; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit", "Heading2", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+            "d; font-size: 13pt; font-size-adjust: inherit; font-stretch: inherit", "Heading3", "Normal"));
+			((System.ComponentModel.ISupportInitialize)(this.Label1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox6)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox7)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox9)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox11)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox13)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox15)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox16)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox18)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox19)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.TextBox27)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+        #endregion
+
+		private GrapeCity.ActiveReports.SectionReportModel.SubReport subReport1;
+		private GrapeCity.ActiveReports.SectionReportModel.PageHeader PageHeader;
+		private GrapeCity.ActiveReports.SectionReportModel.Detail Detail;
+		private GrapeCity.ActiveReports.SectionReportModel.Label Label1;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox6;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox7;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox9;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox11;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox13;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox15;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox16;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox18;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox19;
+		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox27;
+		private GrapeCity.ActiveReports.SectionReportModel.PageFooter PageFooter;
+	}
+}

@@ -1,0 +1,459 @@
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+using Silver.Data;
+
+using Silver.Reporting;
+using Silver.Reporting.Reports;
+
+namespace Silver.Reporting.Reports.WELVEREN
+{
+    /// <summary>
+    /// Single-page cover report; the header and footer are hidden with zero height, so the Detail
+    /// section fills the page.
+    /// </summary>
+    public class TitlePageAdvanced : 
+        ActiveReport,
+        ISilverReport
+    {
+        private PageHeader PageHeader;
+        private Label Label;
+        private Detail Detail;
+        private DataDynamics.ActiveReports.Shape Shape2;
+        private Label Label2;
+        private Label covername;
+        private Label Label5;
+        private Label _preparedByName;
+        private Label _addressLine1;
+        private Label _addressLine2;
+        private Label _preparedByPhone;
+        private Label Label10;
+        private Label Label22;
+        private Label _reportCoverText;
+        private Picture Picture;
+        private Label Label1;
+        private PageFooter PageFooter;
+
+        private SilverCalcDataSet _silverCalcData;
+        private int _pageNumber;
+        private int _pageTotal;
+
+        private SilverReportDataSet _silverReportData;
+        private SilverReportDataSet.ReportListRow _reportListRow;
+        private string _reportTitle = "Title Page";
+        private ReportSettings _gloablReportSettings;
+
+        public TitlePageAdvanced()
+        {
+            InitializeComponent();
+        }
+
+        #region ActiveReports Designer generated code
+        /// <summary>
+        /// Runs each time the Detail section is formatted and fills the labels from the calc data
+        /// set, which must be assigned through ISilverReport.SilverCalcData beforehand.
+        /// </summary>
+        private void Detail_Format(object sender, System.EventArgs eArgs)
+        {
+            // Any data problem is logged and swallowed so the rest of the report still generates;
+            // fields set before the failure keep their values.
+            try
+            {
+                // The bookmark uses the report title, so the entry in the report outline matches
+                // ISilverReport.ReportTitle.
+                Detail.AddBookmark(_reportTitle);
+
+                // Only the first Scenario row is read; with no rows the client label keeps its
+                // designer placeholder text.
+                if (0 < _silverCalcData.Scenario.Rows.Count)
+                {
+                    Silver.Data.SilverCalcDataSet.ScenarioRow scenario
+                        = _silverCalcData.Scenario.Rows[0]
+                            as SilverCalcDataSet.ScenarioRow;
+
+                    // A null CoverName keeps the placeholder rather than throwing on the typed
+                    // accessor.
+                    if (!scenario.IsCoverNameNull())
+                    {
+                        this.covername.Text = scenario.CoverName;
+                    }
+                }
+
+                if (0 < _silverCalcData.DefaultRatesAndValues.Rows.Count)
+                {
+
+                    SilverCalcDataSet.DefaultRatesAndValuesRow defaultRatesAndValues =
+                        _silverCalcData.DefaultRatesAndValues.Rows[0]
+                            as Silver.Data.SilverCalcDataSet.DefaultRatesAndValuesRow;
+
+                    // These assignments are not null-checked, so the prepared-by labels take
+                    // whatever the first DefaultRatesAndValues row holds.
+                    _preparedByName.Text = defaultRatesAndValues.PreparedBy;
+                    _addressLine1.Text = defaultRatesAndValues.PreparedByAddressLine1;
+                    _addressLine2.Text = defaultRatesAndValues.PreparedByAddressLine2;
+                    _preparedByPhone.Text = defaultRatesAndValues.PreparedByPhone;
+
+                    _reportCoverText.Text = defaultRatesAndValues.ReportCoverText;
+                    // An empty title keeps the designer default firm title in Label1; a null
+                    // ReportTitleText would throw here and is caught by the outer handler,
+                    // skipping the alignment step.
+                    if (0 < defaultRatesAndValues.ReportTitleText.Length)
+                    {
+                        Label1.Text = defaultRatesAndValues.ReportTitleText;
+                    }
+                    System.Windows.Forms.HorizontalAlignment windowsAlignment = 
+                        System.Windows.Forms.HorizontalAlignment.Left;
+                    try
+                    {
+                        // Enum.Parse of the name fails on any value that is not a
+                        // HorizontalAlignment name, and also on null; the failure is logged and
+                        // the Left default set above stands, so the page still renders.
+                        windowsAlignment = (System.Windows.Forms.HorizontalAlignment)System.Enum.Parse(
+                            typeof(System.Windows.Forms.HorizontalAlignment),
+                            defaultRatesAndValues.ReportCoverTextAlignment.ToString());
+                    }
+                    catch (System.Exception exAlign)
+                    {
+                        Manager.Log.Write(exAlign,
+                            new System.Guid("032204BA-FF64-402c-91B8-A913D031884A"));
+                    }
+
+                    TextAlignment arAlign = TextAlignment.Left;
+                    // Both enums are mapped member by member rather than cast, because their
+                    // numeric values are not assumed to match; a parsed value outside these three
+                    // cases leaves arAlign at Left.
+                    switch ((int) windowsAlignment)
+                    {
+                        case ((int) System.Windows.Forms.HorizontalAlignment.Left):
+                            arAlign = TextAlignment.Left;
+                            break;
+                        case ((int) System.Windows.Forms.HorizontalAlignment.Center):
+                            arAlign = TextAlignment.Center;
+                            break;
+                        case ((int) System.Windows.Forms.HorizontalAlignment.Right):
+                            arAlign = TextAlignment.Right;
+                            break;
+                    }
+                    _reportCoverText.Alignment = arAlign;
+
+                }
+            }
+            catch (System.Exception savEx)
+            {
+                Manager.Log.Write(savEx, 
+                    new System.Guid("A44E4297-1192-48C6-B15D-E697526E0D53"));
+            }
+        }
+
+        public void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TitlePageAdvanced));
+            this.Detail = new DataDynamics.ActiveReports.Detail();
+            this.Shape2 = new DataDynamics.ActiveReports.Shape();
+            this.Label2 = new DataDynamics.ActiveReports.Label();
+            this.covername = new DataDynamics.ActiveReports.Label();
+            this.Label5 = new DataDynamics.ActiveReports.Label();
+            this._preparedByName = new DataDynamics.ActiveReports.Label();
+            this._addressLine1 = new DataDynamics.ActiveReports.Label();
+            this._addressLine2 = new DataDynamics.ActiveReports.Label();
+            this._preparedByPhone = new DataDynamics.ActiveReports.Label();
+            this.Label10 = new DataDynamics.ActiveReports.Label();
+            this.Label22 = new DataDynamics.ActiveReports.Label();
+            this._reportCoverText = new DataDynamics.ActiveReports.Label();
+            this.Picture = new DataDynamics.ActiveReports.Picture();
+            this.Label1 = new DataDynamics.ActiveReports.Label();
+            this.PageHeader = new DataDynamics.ActiveReports.PageHeader();
+            this.Label = new DataDynamics.ActiveReports.Label();
+            this.PageFooter = new DataDynamics.ActiveReports.PageFooter();
+
+            ((System.ComponentModel.ISupportInitialize)(this.Label2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.covername)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._preparedByName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._addressLine1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._addressLine2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._preparedByPhone)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._reportCoverText)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Picture)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+
+            this.Detail.ColumnSpacing = 0F;
+            this.Detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+                this.Shape2,
+                this.Label2,
+                this.covername,
+                this.Label5,
+                this._preparedByName,
+                this._addressLine1,
+                this._addressLine2,
+                this._preparedByPhone,
+                this.Label10,
+                this.Label22,
+                this._reportCoverText,
+                this.Picture,
+                this.Label1});
+            this.Detail.Height = 10.94792F;
+            this.Detail.Name = "Detail";
+            this.Detail.Format += new System.EventHandler(this.Detail_Format);
+
+            this.Shape2.Height = 2.5625F;
+            this.Shape2.Left = 0.5625F;
+            this.Shape2.Name = "Shape2";
+            this.Shape2.RoundingRadius = 9.999999F;
+            this.Shape2.Top = 7.6875F;
+            this.Shape2.Width = 5.864583F;
+
+            this.Label2.Height = 0.25F;
+            this.Label2.HyperLink = null;
+            this.Label2.Left = 0F;
+            this.Label2.Name = "Label2";
+            this.Label2.Style = "color: rgb(0,0,128); font-family: Times New Roman; font-size: 14pt; font-style: i" +
+                "talic; font-weight: bold; text-align: center";
+            this.Label2.Text = "Prepared For";
+            this.Label2.Top = 2.625F;
+            this.Label2.Width = 7F;
+
+            this.covername.Height = 0.375F;
+            this.covername.HyperLink = null;
+            this.covername.Left = 0F;
+            this.covername.Name = "covername";
+            this.covername.Style = "color: rgb(0,0,128); font-family: Times New Roman; font-size: 21pt; font-style: i" +
+                "talic; font-weight: bold; text-align: center";
+            this.covername.Text = "Client\'s Name Here";
+            this.covername.Top = 2.9375F;
+            this.covername.Width = 7F;
+
+            this.Label5.Height = 0.25F;
+            this.Label5.HyperLink = null;
+            this.Label5.Left = 0F;
+            this.Label5.Name = "Label5";
+            this.Label5.Style = "font-family: Times New Roman; font-size: 16pt; font-style: italic; font-weight: b" +
+                "old; text-align: center";
+            this.Label5.Text = "Presented by";
+            this.Label5.Top = 4.09375F;
+            this.Label5.Width = 7F;
+
+            this._preparedByName.Height = 0.25F;
+            this._preparedByName.HyperLink = null;
+            this._preparedByName.Left = 0F;
+            this._preparedByName.Name = "_preparedByName";
+            this._preparedByName.Style = "font-family: Times New Roman; font-size: 16pt; font-style: italic; font-weight: b" +
+                "old; text-align: center";
+            this._preparedByName.Text = "";
+            this._preparedByName.Top = 4.4375F;
+            this._preparedByName.Width = 7F;
+
+            this._addressLine1.Height = 0.25F;
+            this._addressLine1.HyperLink = null;
+            this._addressLine1.Left = 0F;
+            this._addressLine1.Name = "_addressLine1";
+            this._addressLine1.Style = "font-family: Times New Roman; font-size: 16pt; font-style: italic; font-weight: b" +
+                "old; text-align: center";
+            this._addressLine1.Text = "";
+            this._addressLine1.Top = 5.0625F;
+            this._addressLine1.Width = 7F;
+
+            this._addressLine2.Height = 0.25F;
+            this._addressLine2.HyperLink = null;
+            this._addressLine2.Left = 0F;
+            this._addressLine2.Name = "_addressLine2";
+            this._addressLine2.Style = "font-family: Times New Roman; font-size: 16pt; font-style: italic; font-weight: b" +
+                "old; text-align: center";
+            this._addressLine2.Text = "";
+            this._addressLine2.Top = 5.375F;
+            this._addressLine2.Width = 7F;
+
+            this._preparedByPhone.Height = 0.25F;
+            this._preparedByPhone.HyperLink = null;
+            this._preparedByPhone.Left = 0F;
+            this._preparedByPhone.Name = "_preparedByPhone";
+            this._preparedByPhone.Style = "font-family: Times New Roman; font-size: 16pt; font-style: italic; font-weight: b" +
+                "old; text-align: center";
+            this._preparedByPhone.Text = "";
+            this._preparedByPhone.Top = 5.6875F;
+            this._preparedByPhone.Width = 7F;
+
+            this.Label10.Height = 1.40625F;
+            this.Label10.HyperLink = null;
+            this.Label10.Left = 0.71875F;
+            this.Label10.Name = "Label10";
+            this.Label10.Style = "font-family: Times New Roman; font-size: 12pt";
+            this.Label10.Text = resources.GetString("Label10.Text");
+            this.Label10.Top = 7.8125F;
+            this.Label10.Width = 5.760417F;
+
+            this.Label22.Height = 0.8125F;
+            this.Label22.HyperLink = null;
+            this.Label22.Left = 0.71875F;
+            this.Label22.Name = "Label22";
+            this.Label22.Style = "font-family: Times New Roman; font-size: 9.7pt; font-weight: bold; ddo-char-set:" +
+                " 1";
+            this.Label22.Text = resources.GetString("Label22.Text");
+            this.Label22.Top = 9.34375F;
+            this.Label22.Width = 5.635417F;
+
+            this._reportCoverText.Height = 1.627001F;
+            this._reportCoverText.HyperLink = null;
+            this._reportCoverText.Left = 0.562F;
+            this._reportCoverText.Name = "_reportCoverText";
+            this._reportCoverText.Style = "font-family: Times New Roman; font-size: 11.5pt; font-weight: normal; text-align" +
+                ": left; ddo-char-set: 0";
+            this._reportCoverText.Text = "";
+            this._reportCoverText.Top = 5.99F;
+            this._reportCoverText.Width = 5.917F;
+
+            this.Picture.Height = 1.28125F;
+            this.Picture.ImageData = ((System.IO.Stream)(resources.GetObject("Picture.ImageData")));
+            this.Picture.Left = 0.3645833F;
+            this.Picture.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.Picture.Name = "Picture";
+            this.Picture.SizeMode = DataDynamics.ActiveReports.SizeModes.Stretch;
+            this.Picture.Top = 1.21875F;
+            this.Picture.Width = 6.739583F;
+
+            this.Label1.Height = 0.25F;
+            this.Label1.HyperLink = null;
+            this.Label1.Left = 0F;
+            this.Label1.Name = "Label1";
+            this.Label1.Style = "font-family: Times New Roman; font-size: 16pt; font-style: italic; font-weight: b" +
+                "old; text-align: center";
+            this.Label1.Text = "Example Advisory Partners";
+            this.Label1.Top = 4.75F;
+            this.Label1.Width = 7F;
+
+            this.PageHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+                this.Label});
+            this.PageHeader.Height = 0F;
+            this.PageHeader.Name = "PageHeader";
+            this.PageHeader.Visible = false;
+
+            this.Label.Height = 0.0625F;
+            this.Label.HyperLink = null;
+            this.Label.Left = 3.5F;
+            this.Label.Name = "Label";
+            this.Label.Style = "";
+            this.Label.Text = "";
+            this.Label.Top = 0F;
+            this.Label.Width = 1F;
+
+            this.PageFooter.Height = 0F;
+            this.PageFooter.Name = "PageFooter";
+            this.PageFooter.Visible = false;
+
+            
+            this.MasterReport = false;
+            this.PageSettings.Margins.Bottom = 0F;
+            this.PageSettings.Margins.Right = 0.3F;
+            this.PageSettings.Margins.Top = 0F;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 7.020833F;
+            this.Sections.Add(this.PageHeader);
+            this.Sections.Add(this.Detail);
+            this.Sections.Add(this.PageFooter);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-we" +
+                        "ight: bold; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-style: italic; font-variant: inherit; f" +
+                        "ont-weight: bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inh" +
+                        "erit", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-we" +
+                        "ight: bold; font-size: 13pt; font-size-adjust: inherit; font-stretch: inherit", "Heading3", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("", "Heading4", "Normal"));
+            ((System.ComponentModel.ISupportInitialize)(this.Label2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.covername)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._preparedByName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._addressLine1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._addressLine2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._preparedByPhone)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._reportCoverText)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Picture)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+        #endregion
+
+        #region ISilverReport members
+
+        ReportSettings ISilverReport.GlobalReportSetting
+        {
+            get { return _gloablReportSettings; }
+            set { _gloablReportSettings = value; }
+        }
+
+        SilverReportDataSet ISilverReport.ReportDataSet
+        {
+            get { return _silverReportData; }
+            set { _silverReportData = value; }
+        }
+
+        SilverReportDataSet.ReportListRow ISilverReport.ReportListRow
+        {
+            get { return _reportListRow; }
+            set { _reportListRow = value; }
+        }
+
+        string ISilverReport.ReportTitle
+        {
+            get { return _reportTitle; }
+        }
+
+        bool ISilverReport.CanGenerateReport()
+        {
+            // The cover page needs no specific data, so generation is always allowed.
+            return true;
+        }
+
+        int ISilverReport.PageNumber
+        {
+            get
+            {
+                return _pageNumber;
+            }
+            set
+            {
+                _pageNumber = value;
+            }
+        }
+
+        int ISilverReport.PageTotal
+        {
+            get
+            {
+                return _pageTotal;
+            }
+            set
+            {
+                _pageTotal = value;
+            }
+        }
+
+        Silver.Data.SilverCalcDataSet ISilverReport.SilverCalcData
+        {
+            get
+            {
+                return _silverCalcData;
+            }
+            set
+            {
+                _silverCalcData = value;
+            }
+        }
+
+
+        bool ISilverReport.CanCache
+        {
+            get { return true; }
+        }
+
+        #endregion
+    }
+}
