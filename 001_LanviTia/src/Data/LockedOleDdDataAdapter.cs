@@ -2,7 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
+using SqliteOleDb;
 using System.IO;
 using System.Threading;
 

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+
+namespace LanviTia.Data
+{
+  /// <summary>
+  /// Keeps the data sets in use and copies column values between rows. A column whose
+  /// ExtendedProperties hold <see cref="MinInclusiveKey"/> or <see cref="MaxInclusiveKey"/>
+  /// (invariant-culture text of the column's type) refuses values outside that range in every
+  /// data set added here.
+  /// </summary>
+  public sealed class DataSetManager
+  {
+    public const string MaxInclusiveKey = "MaxInclusive";
+    public const string MinInclusiveKey = "MinInclusive";
+
+    private static readonly List<DataSet> _dataSets = new List<DataSet>();
+
+    private DataSetManager()
+    {
+    }
+
+    public static void Add(DataSet dataSet)
+    {
+      if (dataSet == null)
+        throw new ArgumentNullException("dataSet");
+      lock (_dataSets)
+      {
+        if (_dataSets.Contains(dataSet))
+          return;
+        _dataSets.Add(dataSet);
+      }
+      foreach (DataTable table in dataSet.Tables)
+        table.ColumnChanging += CheckRange;
+    }
+
+    public static void Remove(DataSet dataSet)
+    {
+      if (dataSet == null)
+        return;
+      lock (_dataSets)
+      {
+        if (!_dataSets.Remove(dataSet))
+          return;
+      }
+      foreach (DataTable table in dataSet.Tables)
+        table.ColumnChanging -= CheckRange;
+    }
+
+    private static void CheckRange(object sender, DataColumnChangeEventArgs args)
+    {
+      var value = args.ProposedValue;
+      if (value == null || value == DBNull.Value || !(value is IComparable))
+        return;
+      var column = args.Column;
+      var min = column.ExtendedProperties[MinInclusiveKey] as string;
+      var max = column.ExtendedProperties[MaxInclusiveKey] as string;
+      var comparable = (IComparable)Convert.ChangeType(value, column.DataType, CultureInfo.InvariantCulture);
+      if (min != null && comparable.CompareTo(Convert.ChangeType(min, column.DataType, CultureInfo.InvariantCulture)) < 0)
+        throw new ArgumentOutOfRangeException(column.ColumnName, value, column.ColumnName + " must be at least " + min + ".");
+      if (max != null && comparable.CompareTo(Convert.ChangeType(max, column.DataType, CultureInfo.InvariantCulture)) > 0)
+        throw new ArgumentOutOfRangeException(column.ColumnName, value, column.ColumnName + " must be at most " + max + ".");
+    }
+
+    /// <summary>
+    /// Copies into <paramref name="target"/> every column the source row's table also has.
+    /// </summary>
+    public static void CopyColumns(DataRow target, DataRow source)
+    {
+      CopyColumns(target, source, new string[0]);
+    }
+
+    /// <summary>
+    /// Copies into <paramref name="target"/> every column the source row's table also has, except
+    /// the columns named in <paramref name="excludedColumns"/>.
+    /// </summary>
+    public static void CopyColumns(DataRow target, DataRow source, string[] excludedColumns)
+    {
+      if (target == null)
+        throw new ArgumentNullException("target");
+      if (source == null)
+        throw new ArgumentNullException("source");
+      var excluded = new HashSet<string>(excludedColumns ?? new string[0], StringComparer.OrdinalIgnoreCase);
+      var version = source.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
+      foreach (DataColumn column in target.Table.Columns)
+      {
+        if (column.ReadOnly || !String.IsNullOrEmpty(column.Expression) || excluded.Contains(column.ColumnName))
+          continue;
+        var sourceColumn = source.Table.Columns[column.ColumnName];
+        if (sourceColumn != null)
+          target[column] = source[sourceColumn, version];
+      }
+    }
+
+    /// <summary>
+    /// Copies into <paramref name="target"/> the source values of the columns the target row has
+    /// not changed, so the target's own changes stay and the rest is brought up to date.
+    /// </summary>
+    public static void CopyUnchangedColumns(DataRow target, DataRow source)
+    {
+      if (target == null)
+        throw new ArgumentNullException("target");
+      if (source == null)
+        throw new ArgumentNullException("source");
+      foreach (DataColumn column in target.Table.Columns)
+      {
+        if (column.ReadOnly || !String.IsNullOrEmpty(column.Expression))
+          continue;
+        var sourceColumn = source.Table.Columns[column.ColumnName];
+        if (sourceColumn == null)
+          continue;
+        if (target.HasVersion(DataRowVersion.Original)
+            && !Equals(target[column, DataRowVersion.Original], target[column, DataRowVersion.Current]))
+          continue;
+        target[column] = source[sourceColumn];
+      }
+    }
+  }
+}
