@@ -5,6 +5,7 @@ using System.Data;
 using System.Reflection;
 using System.IO.IsolatedStorage;
 using System.Threading;
+using LanviTia.Configuration;
 
 namespace ObreNo.Configuration
 {

@@ -1,14 +1,6 @@
 namespace Sops.Data {
 
-	[System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("SopsDataSet")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 	public partial class SopsDataSet : global::System.Data.DataSet {
-		[global::System.Serializable()]
-		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
 		public partial class ResponseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

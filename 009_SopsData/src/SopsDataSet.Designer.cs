@@ -11,12 +11,6 @@ namespace Sops.Data {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class ResponseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            private global::System.Data.DataColumn columnMultiYearExp4Amt;
-            
-            private global::System.Data.DataColumn columnMultiYearExp4StartAge;
-            
-            private global::System.Data.DataColumn columnMultiYearExp4StopAge;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn MultiYearExp4AmtColumn {
