@@ -7,7 +7,6 @@ namespace LanviTia.Windows.Forms
 	using System.Threading;
 	using System.Windows.Forms;
 	using System.ComponentModel.Design.Serialization;
-	using LanviTia.Xml;
 
 	/// <summary>
 	/// Dialog for choosing a sign-in data location. Entries are added from a local file dialog or a
@@ -145,14 +144,14 @@ namespace LanviTia.Windows.Forms
 																						   this._locationColumn});
 			this._dataSources.FullRowSelect = true;
 			this._dataSources.HideSelection = false;
-			LanviTia.Windows.Forms.ErrorProvider.SetIconAlignment(this._dataSources, System.Windows.Forms.ErrorIconAlignment.TopRight);
+			this.ErrorProvider.SetIconAlignment(this._dataSources, System.Windows.Forms.ErrorIconAlignment.TopRight);
 			this._dataSources.Location = new System.Drawing.Point(8, 40);
 			this._dataSources.MultiSelect = false;
 			this._dataSources.Name = "_dataSources";
 			this._dataSources.Size = new System.Drawing.Size(464, 112);
 			this._dataSources.Sorting = System.Windows.Forms.SortOrder.Ascending;
 			this._dataSources.TabIndex = 1;
-			LanviTia.Windows.Forms.ToolTip.SetToolTip(this._dataSources, "You can select a data source location from this list.");
+			this.ToolTip.SetToolTip(this._dataSources, "You can select a data source location from this list.");
 			this._dataSources.View = System.Windows.Forms.View.Details;
 			this._dataSources.SelectedIndexChanged += new System.EventHandler(this._dataSources_SelectedIndexChanged);
 			// 
