@@ -1,0 +1,234 @@
+namespace Silver.Data
+{
+    using System;
+    using System.Data;
+    using System.Linq;
+
+    /// <summary>
+    /// The calculated data set: the tables the reports, charts and the what-if screen read, with the
+    /// scenario's input tables printed beside them. The codes and totals below are the members the
+    /// reports call on its tables.
+    /// </summary>
+    public partial class SilverCalcDataSet
+    {
+        /// <summary>Which estate picture a row belongs to: as things stand, or with the suggested structure.</summary>
+        public enum EstateSituationTypeCode
+        {
+            Current = 1,
+            Alternative = 2
+        }
+
+        /// <summary>
+        /// Whose death the estate row follows. A single client has one (FirstToPass); a couple has
+        /// one row set for each order of death.
+        /// </summary>
+        public enum EstateSituationDeathTypeCode
+        {
+            FirstToPass = 1,
+            First = FirstToPass,
+            MarriedFirstFirst = 2,
+            DeathOrder1 = MarriedFirstFirst,
+            Indiv1FirstOption = MarriedFirstFirst,
+            MarriedSecondFirst = 3,
+            DeathOrder2 = MarriedSecondFirst,
+            Indiv2FirstOption = MarriedSecondFirst
+        }
+
+        /// <summary>First or second death within one order of death.</summary>
+        public enum EstateSituationDeathOrderTypeCode
+        {
+            NotApplicable = 0,
+            First = 1,
+            Second = 2
+        }
+
+        /// <summary>Older names of the estate codes that some flowcharts use.</summary>
+        public enum SituationTypeCode
+        {
+            Current = EstateSituationTypeCode.Current,
+            Alternative = EstateSituationTypeCode.Alternative
+        }
+
+        public enum SituationTypeEnum
+        {
+            CurrentSituation = EstateSituationTypeCode.Current,
+            AlternativeSituation = EstateSituationTypeCode.Alternative
+        }
+
+        public enum DeathTypeCode
+        {
+            Name1 = EstateSituationDeathTypeCode.FirstToPass
+        }
+
+        public enum SituationDeathTypeEnum
+        {
+            TenancyInCommon1 = EstateSituationDeathTypeCode.MarriedFirstFirst,
+            SoleOwnership = EstateSituationDeathTypeCode.MarriedSecondFirst
+        }
+
+        public partial class ScenarioDataTable
+        {
+            /// <summary>The life expectancy the plan runs to: the chosen one where set, else the calculated one.</summary>
+            public int GetIndiv1LifeExpectancy(ScenarioRow row)
+            {
+                return row.Indiv1AltLifeExpectancy > 0 ? row.Indiv1AltLifeExpectancy : row.Indiv1LifeExpectancyCalc;
+            }
+
+            public int GetIndiv2LifeExpectancy(ScenarioRow row)
+            {
+                return row.Indiv2AltLifeExpectancy > 0 ? row.Indiv2AltLifeExpectancy : row.Indiv2LifeExpectancyCalc;
+            }
+        }
+
+        public partial class AssetDataTable
+        {
+            public decimal GetTotal()
+            {
+                return this.Sum(a => a.CurrentValue);
+            }
+
+            public decimal GetTotalByTaxType(Enum assetTaxType)
+            {
+                int code = Convert.ToInt32(assetTaxType);
+                return this.Where(a => a.AssetTaxTypeCode == code).Sum(a => a.CurrentValue);
+            }
+
+            public decimal GetTotalByTaxTypeAndClass(Enum assetTaxType, int assetClassCode)
+            {
+                int code = Convert.ToInt32(assetTaxType);
+                return this.Where(a => a.AssetTaxTypeCode == code && a.AssetClassCode == assetClassCode).Sum(a => a.CurrentValue);
+            }
+
+            /// <summary>Yearly additions (personal and employer) to the assets of one tax type.</summary>
+            public decimal GetAdditionsByTaxType(Enum assetTaxType)
+            {
+                int code = Convert.ToInt32(assetTaxType);
+                return this.Where(a => a.AssetTaxTypeCode == code).Sum(a => a.AnnualPersonalAdditions + a.AnnualEmployerAdditions);
+            }
+
+            /// <summary>Value of the assets of one type; qualified-plan holdings count only when includeQPlan is set.</summary>
+            public decimal GetSubTotalByType(Enum assetType, bool includeQPlan)
+            {
+                int code = Convert.ToInt32(assetType);
+                return this.Where(a => a.AssetTypeCode == code && (includeQPlan || !AssetTaxTypes.IsQualifiedPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
+            }
+
+            public decimal GetSubTotalByTypeAndClass(Enum assetType, bool includeQPlan, int assetClassCode)
+            {
+                int code = Convert.ToInt32(assetType);
+                return this.Where(a => a.AssetTypeCode == code && a.AssetClassCode == assetClassCode && (includeQPlan || !AssetTaxTypes.IsQualifiedPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
+            }
+        }
+
+        public partial class InsurancePolicyDataTable
+        {
+            /// <summary>Term death benefit on one insured; includeAll also counts policies kept out of the retirement projection.</summary>
+            public decimal GetTermTotal(bool includeAll, Enum insured)
+            {
+                return DeathBenefit(includeAll, insured, true);
+            }
+
+            public decimal GetPermanentTotal(bool includeAll, Enum insured)
+            {
+                return DeathBenefit(includeAll, insured, false);
+            }
+
+            /// <summary>Cash value of the policies one person owns.</summary>
+            public decimal GetCashValue(bool includeAll, Enum owner)
+            {
+                int code = Convert.ToInt32(owner);
+                return this.Where(p => p.InsuranceOwnerTypeCode == code && (includeAll || p.IncludePolicyInRetirementProjection)).Sum(p => p.CurrentCashValue);
+            }
+
+            private decimal DeathBenefit(bool includeAll, Enum insured, bool term)
+            {
+                int code = Convert.ToInt32(insured);
+                return this.Where(p => p.InsuredTypeCode == code && (includeAll || p.IncludePolicyInRetirementProjection)
+                    && (p.InsurancePolicyTypeCode == InsurancePolicyTypes.Term) == term).Sum(p => p.DeathBenefit);
+            }
+        }
+
+        public partial class DependantChildDataTable
+        {
+            /// <summary>Inflated cost of every student's schooling.</summary>
+            public decimal GetTotalCost()
+            {
+                return this.Sum(c => c.InflatedCost);
+            }
+
+            public decimal GetTotalFundsSaved()
+            {
+                return this.Sum(c => c.CollegeSavingsAmount);
+            }
+
+            public decimal GetTotalOneTimeDeposit()
+            {
+                return this.Sum(c => c.OneTimeDeposit);
+            }
+
+            public decimal GetTotalAnnualDeposits()
+            {
+                return this.Sum(c => c.AnnualDeposits);
+            }
+        }
+
+        public partial class EstateFlowchartCalcDataTable
+        {
+            public EstateFlowchartCalcRow GetRowByDeathTypeAndSituation(EstateSituationDeathTypeCode deathType, EstateSituationTypeCode situationType)
+            {
+                return this.FirstOrDefault(r => r.EstateSituationDeathTypeCode == (int)deathType && r.EstateSituationTypeCode == (int)situationType);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Asset tax type codes as the calculation groups them. Annuity is 12, the code the deferred
+    /// annuity report looks for.
+    /// </summary>
+    public static class AssetTaxTypes
+    {
+        public const int SavingAndInvestment = 1;
+        public const int TaxFreeSavingsInvestment = 2;
+        public const int Indiv1IRA = 3;
+        public const int Indiv2IRA = 4;
+        public const int Indiv1RothIRA = 5;
+        public const int Indiv2RothIRA = 6;
+        public const int Indiv1QPlan = 7;
+        public const int Indiv2QPlan = 8;
+        public const int Indiv1Roth401k = 9;
+        public const int Indiv2Roth401k = 10;
+        public const int Annuity = 12;
+
+        public static bool IsQualifiedPlan(int code)
+        {
+            return code == Indiv1QPlan || code == Indiv2QPlan;
+        }
+
+        public static bool IsTaxDeferred(int code)
+        {
+            return code == Indiv1IRA || code == Indiv2IRA || IsQualifiedPlan(code);
+        }
+
+        public static bool IsTaxFree(int code)
+        {
+            return code == TaxFreeSavingsInvestment || code == Indiv1RothIRA || code == Indiv2RothIRA || code == Indiv1Roth401k || code == Indiv2Roth401k;
+        }
+
+        public static bool IsAnnuity(int code)
+        {
+            return code == Annuity;
+        }
+
+        public static bool IsTaxable(int code)
+        {
+            return !IsTaxDeferred(code) && !IsTaxFree(code) && !IsAnnuity(code);
+        }
+    }
+
+    /// <summary>Insurance policy type codes: 1 term, 2 permanent.</summary>
+    public static class InsurancePolicyTypes
+    {
+        public const int Term = 1;
+        public const int Permanent = 2;
+    }
+}
