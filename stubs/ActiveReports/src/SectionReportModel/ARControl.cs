@@ -148,25 +148,42 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 	}
 
 	/// <summary>
-	/// The controls of a section; a control can be found by its Name. Every control of either
-	/// name set derives from the older ARControl, so the collection holds that type.
+	/// The controls of a section (the collection is the older class, so both name sets take it).
 	/// </summary>
-	public class ControlCollection : Collection<DataDynamics.ActiveReports.ARControl>
+	public class ControlCollection : DataDynamics.ActiveReports.ControlCollection
 	{
-		private readonly Section _owner;
+		public ControlCollection() { }
+
+		internal ControlCollection(Section owner) : base(owner) { }
+	}
+}
+
+namespace DataDynamics.ActiveReports
+{
+	using System;
+	using System.Collections.ObjectModel;
+	using Model = GrapeCity.ActiveReports.SectionReportModel;
+
+	/// <summary>
+	/// The controls of a section; a control can be found by its Name. Every control of either
+	/// name set derives from this ARControl, so the collection holds that type.
+	/// </summary>
+	public class ControlCollection : Collection<ARControl>
+	{
+		private readonly Model.Section _owner;
 
 		public ControlCollection() { }
 
-		internal ControlCollection(Section owner)
+		internal ControlCollection(Model.Section owner)
 		{
 			_owner = owner;
 		}
 
-		public DataDynamics.ActiveReports.ARControl this[string name]
+		public ARControl this[string name]
 		{
 			get
 			{
-				foreach (DataDynamics.ActiveReports.ARControl control in this)
+				foreach (ARControl control in this)
 				{
 					if (string.Equals(control.Name, name, StringComparison.OrdinalIgnoreCase))
 					{
@@ -177,32 +194,32 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 			}
 		}
 
-		public void AddRange(ARControl[] controls)
+		public void AddRange(Model.ARControl[] controls)
 		{
-			foreach (ARControl control in controls)
+			foreach (Model.ARControl control in controls)
 			{
 				Add(control);
 			}
 		}
 
-		public void Add(ARControl control)
+		public void Add(Model.ARControl control)
 		{
-			base.Add((DataDynamics.ActiveReports.ARControl)control);
+			base.Add((ARControl)control);
 		}
 
-		public bool Remove(ARControl control)
+		public bool Remove(Model.ARControl control)
 		{
-			return base.Remove(control as DataDynamics.ActiveReports.ARControl);
+			return base.Remove(control as ARControl);
 		}
 
-		public bool Contains(ARControl control)
+		public bool Contains(Model.ARControl control)
 		{
-			return base.Contains(control as DataDynamics.ActiveReports.ARControl);
+			return base.Contains(control as ARControl);
 		}
 
-		public int IndexOf(ARControl control)
+		public int IndexOf(Model.ARControl control)
 		{
-			return base.IndexOf(control as DataDynamics.ActiveReports.ARControl);
+			return base.IndexOf(control as ARControl);
 		}
 
 		public bool Contains(string name)
@@ -214,13 +231,13 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 			return false;
 		}
 
-		protected override void InsertItem(int index, DataDynamics.ActiveReports.ARControl item)
+		protected override void InsertItem(int index, ARControl item)
 		{
 			base.InsertItem(index, item);
 			if (item != null && _owner != null) { item.Parent = _owner; }
 		}
 
-		protected override void SetItem(int index, DataDynamics.ActiveReports.ARControl item)
+		protected override void SetItem(int index, ARControl item)
 		{
 			base.SetItem(index, item);
 			if (item != null && _owner != null) { item.Parent = _owner; }
