@@ -21,6 +21,7 @@ namespace DevComponents.DotNetBar
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
         public Color CanvasColor { get; set; } = SystemColors.Control;
         public Color DisabledBackColor { get; set; } = Color.Empty;
+        public DialogResult DialogResult { get; set; }
 
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
         public override string Text
