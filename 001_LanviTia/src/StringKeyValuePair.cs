@@ -1,6 +1,6 @@
 using System;
 
-namespace LanviTia.Windows.Forms
+namespace LanviTia
 {
 	/// <summary>
 	/// A list item that shows its value and carries its key.

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using LanviTia.Security.Cryptography;
 using System.Threading;
 using System.ComponentModel;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Threading;
 using LanviTia.Data;
-using LanviTia.Licensing.Web.Services.Protocols;
 
 namespace LanviTia.Licensing
 {

@@ -49,13 +49,15 @@ namespace LanviTia.Security.Cryptography
     }
 
     /// <summary>
-    /// Reads encrypted XML into the data set in the given mode.
+    /// Reads encrypted XML into the data set in the given mode; returns the mode the XML was read
+    /// in (the given mode for empty text).
     /// </summary>
-    public void Decrypt(DataSet data, string cipherText, XmlReadMode mode)
+    public XmlReadMode Decrypt(DataSet data, string cipherText, XmlReadMode mode)
     {
       var xml = Decrypt(cipherText);
       if (0 < xml.Length)
-        data.ReadXml(new StringReader(xml), mode);
+        return data.ReadXml(new StringReader(xml), mode);
+      return mode;
     }
 
     public string ReadTextFile(string path)

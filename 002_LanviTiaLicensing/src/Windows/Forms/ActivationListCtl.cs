@@ -389,7 +389,7 @@ namespace LanviTia.Licensing.Windows.Forms
             base.OnChanged(e);
         }
         #endregion
-        internal override LanviTia.Licensing.Windows.Forms.CLicConnection Connection
+        internal override LanviTia.Licensing.CLicConnection Connection
         {
             get { return base.Connection; }
             set

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LanviTia.Activation;
-using LanviTia.IO;
 using LanviTia.Data;
 using LanviTia.Windows.Forms;
 using LanviTia.Security;

@@ -2,12 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 
-using LanviTia.Licensing.Exceptions;
-using LanviTia.Licensing.Data.DataSets;
-using LanviTia.Licensing.Windows.Forms.LicensingService;
-using LanviTia.Windows.Forms.Licensing;
-using LanviTia.Licensing.Windows.Forms.Configuration;
-using LanviTia.Licensing.Data.DataSets.CLicDataSetTableAdapters;
 
 namespace LanviTia.Licensing.Windows.Forms {
 	internal sealed class ProductForm : CLicForm {

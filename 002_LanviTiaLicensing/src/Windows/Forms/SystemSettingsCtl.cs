@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using LanviTia.Data;
-using LanviTia.Globalization;
 using LanviTia.Windows.Forms;
 
 #endregion
