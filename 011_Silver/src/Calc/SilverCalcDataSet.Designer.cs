@@ -69,6 +69,7 @@ namespace Silver.Data {
         public partial class AssetDataTable : TypedTableBase<AssetRow> {
             public AssetDataTable() {
                 this.TableName = "Asset";
+                this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("CurrentValue", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("StartingYear", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("NumberOfYears", typeof(int)).DefaultValue = 0;
@@ -83,6 +84,7 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public AssetRow this[int index] { get { return (AssetRow)this.Rows[index]; } }
+            public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
             public DataColumn CurrentValueColumn { get { return this.Columns["CurrentValue"]; } }
             public DataColumn StartingYearColumn { get { return this.Columns["StartingYear"]; } }
             public DataColumn NumberOfYearsColumn { get { return this.Columns["NumberOfYears"]; } }
@@ -103,6 +105,9 @@ namespace Silver.Data {
 
         public partial class AssetRow : DataRow {
             internal AssetRow(DataRowBuilder rb) : base(rb) { }
+            public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
+            public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
+            public void SetSortOrderNull() { this["SortOrder"] = DBNull.Value; }
             public decimal CurrentValue { get { return Get<decimal>(this, "CurrentValue"); } set { this["CurrentValue"] = value; } }
             public bool IsCurrentValueNull() { return this.IsNull("CurrentValue"); }
             public void SetCurrentValueNull() { this["CurrentValue"] = DBNull.Value; }
@@ -566,6 +571,7 @@ namespace Silver.Data {
         public partial class DependantChildDataTable : TypedTableBase<DependantChildRow> {
             public DependantChildDataTable() {
                 this.TableName = "DependantChild";
+                this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("AnnualAdditions", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("InflatedCost", typeof(decimal)).DefaultValue = 0m;
@@ -580,6 +586,7 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public DependantChildRow this[int index] { get { return (DependantChildRow)this.Rows[index]; } }
+            public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
             public DataColumn AgeColumn { get { return this.Columns["Age"]; } }
             public DataColumn AnnualAdditionsColumn { get { return this.Columns["AnnualAdditions"]; } }
             public DataColumn InflatedCostColumn { get { return this.Columns["InflatedCost"]; } }
@@ -600,6 +607,9 @@ namespace Silver.Data {
 
         public partial class DependantChildRow : DataRow {
             internal DependantChildRow(DataRowBuilder rb) : base(rb) { }
+            public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
+            public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
+            public void SetSortOrderNull() { this["SortOrder"] = DBNull.Value; }
             public int Age { get { return Get<int>(this, "Age"); } set { this["Age"] = value; } }
             public bool IsAgeNull() { return this.IsNull("Age"); }
             public void SetAgeNull() { this["Age"] = DBNull.Value; }
@@ -1077,6 +1087,7 @@ namespace Silver.Data {
         public partial class ExpenseItemizationDataTable : TypedTableBase<ExpenseItemizationRow> {
             public ExpenseItemizationDataTable() {
                 this.TableName = "ExpenseItemization";
+                this.Columns.Add("Indiv1Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Expense1", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense2", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense3", typeof(decimal)).DefaultValue = 0m;
@@ -1093,10 +1104,14 @@ namespace Silver.Data {
                 this.Columns.Add("Expense14", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense15", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense16", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Total", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Balance", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public ExpenseItemizationRow this[int index] { get { return (ExpenseItemizationRow)this.Rows[index]; } }
+            public DataColumn Indiv1AgeColumn { get { return this.Columns["Indiv1Age"]; } }
             public DataColumn Expense1Column { get { return this.Columns["Expense1"]; } }
             public DataColumn Expense2Column { get { return this.Columns["Expense2"]; } }
             public DataColumn Expense3Column { get { return this.Columns["Expense3"]; } }
@@ -1113,6 +1128,9 @@ namespace Silver.Data {
             public DataColumn Expense14Column { get { return this.Columns["Expense14"]; } }
             public DataColumn Expense15Column { get { return this.Columns["Expense15"]; } }
             public DataColumn Expense16Column { get { return this.Columns["Expense16"]; } }
+            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
+            public DataColumn TotalColumn { get { return this.Columns["Total"]; } }
+            public DataColumn BalanceColumn { get { return this.Columns["Balance"]; } }
             public ExpenseItemizationRow NewExpenseItemizationRow() { return (ExpenseItemizationRow)this.NewRow(); }
             public void AddExpenseItemizationRow(ExpenseItemizationRow row) { this.Rows.Add(row); }
             public void RemoveExpenseItemizationRow(ExpenseItemizationRow row) { this.Rows.Remove(row); }
@@ -1123,6 +1141,9 @@ namespace Silver.Data {
 
         public partial class ExpenseItemizationRow : DataRow {
             internal ExpenseItemizationRow(DataRowBuilder rb) : base(rb) { }
+            public int Indiv1Age { get { return Get<int>(this, "Indiv1Age"); } set { this["Indiv1Age"] = value; } }
+            public bool IsIndiv1AgeNull() { return this.IsNull("Indiv1Age"); }
+            public void SetIndiv1AgeNull() { this["Indiv1Age"] = DBNull.Value; }
             public decimal Expense1 { get { return Get<decimal>(this, "Expense1"); } set { this["Expense1"] = value; } }
             public bool IsExpense1Null() { return this.IsNull("Expense1"); }
             public void SetExpense1Null() { this["Expense1"] = DBNull.Value; }
@@ -1171,6 +1192,15 @@ namespace Silver.Data {
             public decimal Expense16 { get { return Get<decimal>(this, "Expense16"); } set { this["Expense16"] = value; } }
             public bool IsExpense16Null() { return this.IsNull("Expense16"); }
             public void SetExpense16Null() { this["Expense16"] = DBNull.Value; }
+            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
+            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
+            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
+            public decimal Total { get { return Get<decimal>(this, "Total"); } set { this["Total"] = value; } }
+            public bool IsTotalNull() { return this.IsNull("Total"); }
+            public void SetTotalNull() { this["Total"] = DBNull.Value; }
+            public decimal Balance { get { return Get<decimal>(this, "Balance"); } set { this["Balance"] = value; } }
+            public bool IsBalanceNull() { return this.IsNull("Balance"); }
+            public void SetBalanceNull() { this["Balance"] = DBNull.Value; }
         }
 
         public IncomeExpenseDataTable IncomeExpense { get { return (IncomeExpenseDataTable)this.Tables["IncomeExpense"]; } }
@@ -1178,12 +1208,20 @@ namespace Silver.Data {
         public partial class IncomeExpenseDataTable : TypedTableBase<IncomeExpenseRow> {
             public IncomeExpenseDataTable() {
                 this.TableName = "IncomeExpense";
+                this.Columns.Add("Priority", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("scenarioRefId", typeof(string));
+                this.Columns.Add("ApplyToFl", typeof(bool)).DefaultValue = false;
+                this.Columns.Add("ApplyToSpouseFl", typeof(bool)).DefaultValue = false;
                 this.Columns.Add("IncomeExpenseTypeCode", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public IncomeExpenseRow this[int index] { get { return (IncomeExpenseRow)this.Rows[index]; } }
+            public DataColumn PriorityColumn { get { return this.Columns["Priority"]; } }
+            public DataColumn scenarioRefIdColumn { get { return this.Columns["scenarioRefId"]; } }
+            public DataColumn ApplyToFlColumn { get { return this.Columns["ApplyToFl"]; } }
+            public DataColumn ApplyToSpouseFlColumn { get { return this.Columns["ApplyToSpouseFl"]; } }
             public DataColumn IncomeExpenseTypeCodeColumn { get { return this.Columns["IncomeExpenseTypeCode"]; } }
             public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
             public IncomeExpenseRow NewIncomeExpenseRow() { return (IncomeExpenseRow)this.NewRow(); }
@@ -1196,6 +1234,18 @@ namespace Silver.Data {
 
         public partial class IncomeExpenseRow : DataRow {
             internal IncomeExpenseRow(DataRowBuilder rb) : base(rb) { }
+            public int Priority { get { return Get<int>(this, "Priority"); } set { this["Priority"] = value; } }
+            public bool IsPriorityNull() { return this.IsNull("Priority"); }
+            public void SetPriorityNull() { this["Priority"] = DBNull.Value; }
+            public string scenarioRefId { get { return Get<string>(this, "scenarioRefId"); } set { this["scenarioRefId"] = value; } }
+            public bool IsscenarioRefIdNull() { return this.IsNull("scenarioRefId"); }
+            public void SetscenarioRefIdNull() { this["scenarioRefId"] = DBNull.Value; }
+            public bool ApplyToFl { get { return Get<bool>(this, "ApplyToFl"); } set { this["ApplyToFl"] = value; } }
+            public bool IsApplyToFlNull() { return this.IsNull("ApplyToFl"); }
+            public void SetApplyToFlNull() { this["ApplyToFl"] = DBNull.Value; }
+            public bool ApplyToSpouseFl { get { return Get<bool>(this, "ApplyToSpouseFl"); } set { this["ApplyToSpouseFl"] = value; } }
+            public bool IsApplyToSpouseFlNull() { return this.IsNull("ApplyToSpouseFl"); }
+            public void SetApplyToSpouseFlNull() { this["ApplyToSpouseFl"] = DBNull.Value; }
             public int IncomeExpenseTypeCode { get { return Get<int>(this, "IncomeExpenseTypeCode"); } set { this["IncomeExpenseTypeCode"] = value; } }
             public bool IsIncomeExpenseTypeCodeNull() { return this.IsNull("IncomeExpenseTypeCode"); }
             public void SetIncomeExpenseTypeCodeNull() { this["IncomeExpenseTypeCode"] = DBNull.Value; }
@@ -1209,6 +1259,7 @@ namespace Silver.Data {
         public partial class IncomeItemizationDataTable : TypedTableBase<IncomeItemizationRow> {
             public IncomeItemizationDataTable() {
                 this.TableName = "IncomeItemization";
+                this.Columns.Add("Indiv1Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Income1", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income2", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income3", typeof(decimal)).DefaultValue = 0m;
@@ -1225,10 +1276,14 @@ namespace Silver.Data {
                 this.Columns.Add("Income14", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income15", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income16", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Total", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Balance", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public IncomeItemizationRow this[int index] { get { return (IncomeItemizationRow)this.Rows[index]; } }
+            public DataColumn Indiv1AgeColumn { get { return this.Columns["Indiv1Age"]; } }
             public DataColumn Income1Column { get { return this.Columns["Income1"]; } }
             public DataColumn Income2Column { get { return this.Columns["Income2"]; } }
             public DataColumn Income3Column { get { return this.Columns["Income3"]; } }
@@ -1245,6 +1300,9 @@ namespace Silver.Data {
             public DataColumn Income14Column { get { return this.Columns["Income14"]; } }
             public DataColumn Income15Column { get { return this.Columns["Income15"]; } }
             public DataColumn Income16Column { get { return this.Columns["Income16"]; } }
+            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
+            public DataColumn TotalColumn { get { return this.Columns["Total"]; } }
+            public DataColumn BalanceColumn { get { return this.Columns["Balance"]; } }
             public IncomeItemizationRow NewIncomeItemizationRow() { return (IncomeItemizationRow)this.NewRow(); }
             public void AddIncomeItemizationRow(IncomeItemizationRow row) { this.Rows.Add(row); }
             public void RemoveIncomeItemizationRow(IncomeItemizationRow row) { this.Rows.Remove(row); }
@@ -1255,6 +1313,9 @@ namespace Silver.Data {
 
         public partial class IncomeItemizationRow : DataRow {
             internal IncomeItemizationRow(DataRowBuilder rb) : base(rb) { }
+            public int Indiv1Age { get { return Get<int>(this, "Indiv1Age"); } set { this["Indiv1Age"] = value; } }
+            public bool IsIndiv1AgeNull() { return this.IsNull("Indiv1Age"); }
+            public void SetIndiv1AgeNull() { this["Indiv1Age"] = DBNull.Value; }
             public decimal Income1 { get { return Get<decimal>(this, "Income1"); } set { this["Income1"] = value; } }
             public bool IsIncome1Null() { return this.IsNull("Income1"); }
             public void SetIncome1Null() { this["Income1"] = DBNull.Value; }
@@ -1303,6 +1364,15 @@ namespace Silver.Data {
             public decimal Income16 { get { return Get<decimal>(this, "Income16"); } set { this["Income16"] = value; } }
             public bool IsIncome16Null() { return this.IsNull("Income16"); }
             public void SetIncome16Null() { this["Income16"] = DBNull.Value; }
+            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
+            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
+            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
+            public decimal Total { get { return Get<decimal>(this, "Total"); } set { this["Total"] = value; } }
+            public bool IsTotalNull() { return this.IsNull("Total"); }
+            public void SetTotalNull() { this["Total"] = DBNull.Value; }
+            public decimal Balance { get { return Get<decimal>(this, "Balance"); } set { this["Balance"] = value; } }
+            public bool IsBalanceNull() { return this.IsNull("Balance"); }
+            public void SetBalanceNull() { this["Balance"] = DBNull.Value; }
         }
 
         public InsurancePolicyDataTable InsurancePolicy { get { return (InsurancePolicyDataTable)this.Tables["InsurancePolicy"]; } }
@@ -1722,12 +1792,14 @@ namespace Silver.Data {
         public partial class PersonalAssetDataTable : TypedTableBase<PersonalAssetRow> {
             public PersonalAssetDataTable() {
                 this.TableName = "PersonalAsset";
+                this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Amount", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Name", typeof(string));
             }
 
             public int Count { get { return this.Rows.Count; } }
             public PersonalAssetRow this[int index] { get { return (PersonalAssetRow)this.Rows[index]; } }
+            public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
             public DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
             public DataColumn NameColumn { get { return this.Columns["Name"]; } }
             public PersonalAssetRow NewPersonalAssetRow() { return (PersonalAssetRow)this.NewRow(); }
@@ -1740,6 +1812,9 @@ namespace Silver.Data {
 
         public partial class PersonalAssetRow : DataRow {
             internal PersonalAssetRow(DataRowBuilder rb) : base(rb) { }
+            public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
+            public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
+            public void SetSortOrderNull() { this["SortOrder"] = DBNull.Value; }
             public decimal Amount { get { return Get<decimal>(this, "Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return this.IsNull("Amount"); }
             public void SetAmountNull() { this["Amount"] = DBNull.Value; }
@@ -1753,6 +1828,7 @@ namespace Silver.Data {
         public partial class PersonalLiabilityDataTable : TypedTableBase<PersonalLiabilityRow> {
             public PersonalLiabilityDataTable() {
                 this.TableName = "PersonalLiability";
+                this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Amount", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Term", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("MinimumPayment", typeof(decimal)).DefaultValue = 0m;
@@ -1763,6 +1839,7 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public PersonalLiabilityRow this[int index] { get { return (PersonalLiabilityRow)this.Rows[index]; } }
+            public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
             public DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
             public DataColumn TermColumn { get { return this.Columns["Term"]; } }
             public DataColumn MinimumPaymentColumn { get { return this.Columns["MinimumPayment"]; } }
@@ -1779,6 +1856,9 @@ namespace Silver.Data {
 
         public partial class PersonalLiabilityRow : DataRow {
             internal PersonalLiabilityRow(DataRowBuilder rb) : base(rb) { }
+            public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
+            public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
+            public void SetSortOrderNull() { this["SortOrder"] = DBNull.Value; }
             public decimal Amount { get { return Get<decimal>(this, "Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return this.IsNull("Amount"); }
             public void SetAmountNull() { this["Amount"] = DBNull.Value; }
@@ -2029,6 +2109,13 @@ namespace Silver.Data {
         public partial class RetirementCapitalProjectionCalcDataTable : TypedTableBase<RetirementCapitalProjectionCalcRow> {
             public RetirementCapitalProjectionCalcDataTable() {
                 this.TableName = "RetirementCapitalProjectionCalc";
+                this.Columns.Add("whatIfRefId", typeof(string));
+                this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Year", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("OtherIncomeExpenses", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Surplus", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("AnnualAdditionsToAssets", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Shortfall", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("AnnualIncomeNeeded", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Capital", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Indiv1SocialSecurity", typeof(decimal)).DefaultValue = 0m;
@@ -2041,6 +2128,13 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public RetirementCapitalProjectionCalcRow this[int index] { get { return (RetirementCapitalProjectionCalcRow)this.Rows[index]; } }
+            public DataColumn whatIfRefIdColumn { get { return this.Columns["whatIfRefId"]; } }
+            public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
+            public DataColumn YearColumn { get { return this.Columns["Year"]; } }
+            public DataColumn OtherIncomeExpensesColumn { get { return this.Columns["OtherIncomeExpenses"]; } }
+            public DataColumn SurplusColumn { get { return this.Columns["Surplus"]; } }
+            public DataColumn AnnualAdditionsToAssetsColumn { get { return this.Columns["AnnualAdditionsToAssets"]; } }
+            public DataColumn ShortfallColumn { get { return this.Columns["Shortfall"]; } }
             public DataColumn AnnualIncomeNeededColumn { get { return this.Columns["AnnualIncomeNeeded"]; } }
             public DataColumn CapitalColumn { get { return this.Columns["Capital"]; } }
             public DataColumn Indiv1SocialSecurityColumn { get { return this.Columns["Indiv1SocialSecurity"]; } }
@@ -2059,6 +2153,27 @@ namespace Silver.Data {
 
         public partial class RetirementCapitalProjectionCalcRow : DataRow {
             internal RetirementCapitalProjectionCalcRow(DataRowBuilder rb) : base(rb) { }
+            public string whatIfRefId { get { return Get<string>(this, "whatIfRefId"); } set { this["whatIfRefId"] = value; } }
+            public bool IswhatIfRefIdNull() { return this.IsNull("whatIfRefId"); }
+            public void SetwhatIfRefIdNull() { this["whatIfRefId"] = DBNull.Value; }
+            public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
+            public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
+            public void SetSortOrderNull() { this["SortOrder"] = DBNull.Value; }
+            public int Year { get { return Get<int>(this, "Year"); } set { this["Year"] = value; } }
+            public bool IsYearNull() { return this.IsNull("Year"); }
+            public void SetYearNull() { this["Year"] = DBNull.Value; }
+            public decimal OtherIncomeExpenses { get { return Get<decimal>(this, "OtherIncomeExpenses"); } set { this["OtherIncomeExpenses"] = value; } }
+            public bool IsOtherIncomeExpensesNull() { return this.IsNull("OtherIncomeExpenses"); }
+            public void SetOtherIncomeExpensesNull() { this["OtherIncomeExpenses"] = DBNull.Value; }
+            public decimal Surplus { get { return Get<decimal>(this, "Surplus"); } set { this["Surplus"] = value; } }
+            public bool IsSurplusNull() { return this.IsNull("Surplus"); }
+            public void SetSurplusNull() { this["Surplus"] = DBNull.Value; }
+            public decimal AnnualAdditionsToAssets { get { return Get<decimal>(this, "AnnualAdditionsToAssets"); } set { this["AnnualAdditionsToAssets"] = value; } }
+            public bool IsAnnualAdditionsToAssetsNull() { return this.IsNull("AnnualAdditionsToAssets"); }
+            public void SetAnnualAdditionsToAssetsNull() { this["AnnualAdditionsToAssets"] = DBNull.Value; }
+            public decimal Shortfall { get { return Get<decimal>(this, "Shortfall"); } set { this["Shortfall"] = value; } }
+            public bool IsShortfallNull() { return this.IsNull("Shortfall"); }
+            public void SetShortfallNull() { this["Shortfall"] = DBNull.Value; }
             public decimal AnnualIncomeNeeded { get { return Get<decimal>(this, "AnnualIncomeNeeded"); } set { this["AnnualIncomeNeeded"] = value; } }
             public bool IsAnnualIncomeNeededNull() { return this.IsNull("AnnualIncomeNeeded"); }
             public void SetAnnualIncomeNeededNull() { this["AnnualIncomeNeeded"] = DBNull.Value; }
@@ -2358,6 +2473,12 @@ namespace Silver.Data {
         public partial class SocialSecurityTimelineDataTable : TypedTableBase<SocialSecurityTimelineRow> {
             public SocialSecurityTimelineDataTable() {
                 this.TableName = "SocialSecurityTimeline";
+                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Indiv1Name", typeof(string));
+                this.Columns.Add("Indiv2Name", typeof(string));
+                this.Columns.Add("Note", typeof(string));
+                this.Columns.Add("OptimalFilingDescription", typeof(string));
+                this.Columns.Add("OptimalNote", typeof(string));
                 this.Columns.Add("Indiv1Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("OptimalIndiv1Bene", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("OptimalIndiv2Bene", typeof(decimal)).DefaultValue = 0m;
@@ -2370,6 +2491,12 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public SocialSecurityTimelineRow this[int index] { get { return (SocialSecurityTimelineRow)this.Rows[index]; } }
+            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
+            public DataColumn Indiv1NameColumn { get { return this.Columns["Indiv1Name"]; } }
+            public DataColumn Indiv2NameColumn { get { return this.Columns["Indiv2Name"]; } }
+            public DataColumn NoteColumn { get { return this.Columns["Note"]; } }
+            public DataColumn OptimalFilingDescriptionColumn { get { return this.Columns["OptimalFilingDescription"]; } }
+            public DataColumn OptimalNoteColumn { get { return this.Columns["OptimalNote"]; } }
             public DataColumn Indiv1AgeColumn { get { return this.Columns["Indiv1Age"]; } }
             public DataColumn OptimalIndiv1BeneColumn { get { return this.Columns["OptimalIndiv1Bene"]; } }
             public DataColumn OptimalIndiv2BeneColumn { get { return this.Columns["OptimalIndiv2Bene"]; } }
@@ -2388,6 +2515,24 @@ namespace Silver.Data {
 
         public partial class SocialSecurityTimelineRow : DataRow {
             internal SocialSecurityTimelineRow(DataRowBuilder rb) : base(rb) { }
+            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
+            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
+            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
+            public string Indiv1Name { get { return Get<string>(this, "Indiv1Name"); } set { this["Indiv1Name"] = value; } }
+            public bool IsIndiv1NameNull() { return this.IsNull("Indiv1Name"); }
+            public void SetIndiv1NameNull() { this["Indiv1Name"] = DBNull.Value; }
+            public string Indiv2Name { get { return Get<string>(this, "Indiv2Name"); } set { this["Indiv2Name"] = value; } }
+            public bool IsIndiv2NameNull() { return this.IsNull("Indiv2Name"); }
+            public void SetIndiv2NameNull() { this["Indiv2Name"] = DBNull.Value; }
+            public string Note { get { return Get<string>(this, "Note"); } set { this["Note"] = value; } }
+            public bool IsNoteNull() { return this.IsNull("Note"); }
+            public void SetNoteNull() { this["Note"] = DBNull.Value; }
+            public string OptimalFilingDescription { get { return Get<string>(this, "OptimalFilingDescription"); } set { this["OptimalFilingDescription"] = value; } }
+            public bool IsOptimalFilingDescriptionNull() { return this.IsNull("OptimalFilingDescription"); }
+            public void SetOptimalFilingDescriptionNull() { this["OptimalFilingDescription"] = DBNull.Value; }
+            public string OptimalNote { get { return Get<string>(this, "OptimalNote"); } set { this["OptimalNote"] = value; } }
+            public bool IsOptimalNoteNull() { return this.IsNull("OptimalNote"); }
+            public void SetOptimalNoteNull() { this["OptimalNote"] = DBNull.Value; }
             public int Indiv1Age { get { return Get<int>(this, "Indiv1Age"); } set { this["Indiv1Age"] = value; } }
             public bool IsIndiv1AgeNull() { return this.IsNull("Indiv1Age"); }
             public void SetIndiv1AgeNull() { this["Indiv1Age"] = DBNull.Value; }
