@@ -49,7 +49,7 @@ namespace Sfp
 					}
 					catch(Exception e)
 					{
-						global::Manager.Log.Write(e, new Guid("7A553A42-4905-4578-871D-591EAE8CB3D9"));
+						global::Sfp.Manager.Log.Write(e, new Guid("7A553A42-4905-4578-871D-591EAE8CB3D9"));
 					}
 					return silverAssemblyContext;
 				}
@@ -72,13 +72,13 @@ namespace Sfp
 						}
 						catch(Exception e)
 						{
-							global::Manager.Log.Write(e, new Guid("DBF7A8A2-4C86-4994-A357-9B6F8C5FB85D"));
+							global::Sfp.Manager.Log.Write(e, new Guid("DBF7A8A2-4C86-4994-A357-9B6F8C5FB85D"));
 						}
 					}
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("7E22C4B2-EF28-4C1F-9DDC-3D6AFD4C305C"));
+					global::Sfp.Manager.Log.Write(e, new Guid("7E22C4B2-EF28-4C1F-9DDC-3D6AFD4C305C"));
 				}
 			}
 
@@ -143,7 +143,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("80FEC3F1-26DF-4358-9F21-BA559A297767"));
+					global::Sfp.Manager.Log.Write(e, new Guid("80FEC3F1-26DF-4358-9F21-BA559A297767"));
 				}
 			}
 
@@ -164,7 +164,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("36711E71-DD1C-4455-BE59-A541661236FB"));
+					global::Sfp.Manager.Log.Write(e, new Guid("36711E71-DD1C-4455-BE59-A541661236FB"));
 				}
 			}
 
@@ -184,7 +184,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("7F6AFF05-AFBE-4B72-8DC9-9094920BD963"));
+					global::Sfp.Manager.Log.Write(e, new Guid("7F6AFF05-AFBE-4B72-8DC9-9094920BD963"));
 				}
 			}
 
@@ -203,7 +203,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("1BFEB2B1-2B6B-415D-8BB7-AF54C9F3034B"));
+					global::Sfp.Manager.Log.Write(e, new Guid("1BFEB2B1-2B6B-415D-8BB7-AF54C9F3034B"));
 				}
 			}
 
@@ -357,7 +357,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("03D16961-3BEA-4926-8D9D-1D40001A739B"));
+					global::Sfp.Manager.Log.Write(e, new Guid("03D16961-3BEA-4926-8D9D-1D40001A739B"));
 				}
 				return result;
 			}
@@ -405,7 +405,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("AEF0A93C-B01F-4D24-AFE7-F539C3C7B987"));
+					global::Sfp.Manager.Log.Write(e, new Guid("AEF0A93C-B01F-4D24-AFE7-F539C3C7B987"));
 				}
 			}
 
@@ -423,7 +423,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("6824398D-8E37-4A84-BDFE-6655341857A2"));
+					global::Sfp.Manager.Log.Write(e, new Guid("6824398D-8E37-4A84-BDFE-6655341857A2"));
 				}
 				return result;
 			}
@@ -555,7 +555,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("0069D3BC-C074-42F3-9CF0-FDDC72B11CEE"));
+					global::Sfp.Manager.Log.Write(e, new Guid("0069D3BC-C074-42F3-9CF0-FDDC72B11CEE"));
 				}
 			}
 
@@ -577,7 +577,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("463A3423-A4AE-4A55-86BE-A93F7812C62A"));
+					global::Sfp.Manager.Log.Write(e, new Guid("463A3423-A4AE-4A55-86BE-A93F7812C62A"));
 				}
 				return result;
 			}
@@ -598,7 +598,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("393F37FD-F65B-4E0C-B89B-4154D2316FFD"));
+					global::Sfp.Manager.Log.Write(e, new Guid("393F37FD-F65B-4E0C-B89B-4154D2316FFD"));
 				}
 				return result;
 			}
@@ -618,7 +618,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("7E48F4B2-7D33-4DB3-8221-987784DB01E0"));
+					global::Sfp.Manager.Log.Write(e, new Guid("7E48F4B2-7D33-4DB3-8221-987784DB01E0"));
 				}
 				return result;
 			}
@@ -635,7 +635,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("2FDE0829-D7DD-476C-8EF3-189E545D18E4"));
+					global::Sfp.Manager.Log.Write(e, new Guid("2FDE0829-D7DD-476C-8EF3-189E545D18E4"));
 				}
 			}
 
@@ -696,7 +696,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("CBE21B4E-5226-4F89-80B8-424E041B8389"));
+					global::Sfp.Manager.Log.Write(e, new Guid("CBE21B4E-5226-4F89-80B8-424E041B8389"));
 				}
 				return result;
 			}
@@ -720,7 +720,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("94B7BB7F-A92F-427F-8D6E-F8BBEA2B74A6"));
+					global::Sfp.Manager.Log.Write(e, new Guid("94B7BB7F-A92F-427F-8D6E-F8BBEA2B74A6"));
 				}
 				return result;
 			}
@@ -743,7 +743,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("A333C127-AD29-496D-9520-894051FD8273"));
+					global::Sfp.Manager.Log.Write(e, new Guid("A333C127-AD29-496D-9520-894051FD8273"));
 				}
 			}
 
@@ -775,7 +775,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("338B7F2B-412B-4DD4-86CA-BB47A348E247"));
+					global::Sfp.Manager.Log.Write(e, new Guid("338B7F2B-412B-4DD4-86CA-BB47A348E247"));
 				}
 				return uri;
 			}
@@ -788,7 +788,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("C0F05ED1-219C-479F-BEF9-16424DB20F1B"));
+					global::Sfp.Manager.Log.Write(e, new Guid("C0F05ED1-219C-479F-BEF9-16424DB20F1B"));
 				}
 			}
 			#endregion
@@ -802,7 +802,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("EC820623-4A0A-40B2-8048-DCE5220D709F"));
+					global::Sfp.Manager.Log.Write(e, new Guid("EC820623-4A0A-40B2-8048-DCE5220D709F"));
 				}
 
 				return result;
@@ -828,7 +828,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("AAB4240F-4C6E-4FC7-87E6-4461B085E711"));
+					global::Sfp.Manager.Log.Write(e, new Guid("AAB4240F-4C6E-4FC7-87E6-4461B085E711"));
 				}
 			}
 
@@ -842,13 +842,13 @@ namespace Sfp
 						{
 							if(args.Status == SyncLicenseStatus.InstallationLimitExceeded)
 							{
-								global::Manager.Log.Write("Too many installations for this license key");
+								global::Sfp.Manager.Log.Write("Too many installations for this license key");
 							}
 							WriteContext();
 						}
 						catch(Exception e)
 						{
-							global::Manager.Log.Write(e, new Guid("EEAE6687-93B8-43BB-A54F-5D0533BB9F88"));
+							global::Sfp.Manager.Log.Write(e, new Guid("EEAE6687-93B8-43BB-A54F-5D0533BB9F88"));
 						}
 						_isSynchronizeHappening = false;
 						_hasSynchronizedHappened = true;
@@ -857,7 +857,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("6269480F-C21A-43B4-9AC0-D31A588FED7D"));
+					global::Sfp.Manager.Log.Write(e, new Guid("6269480F-C21A-43B4-9AC0-D31A588FED7D"));
 				}
 			}
 
@@ -873,7 +873,7 @@ namespace Sfp
 				}
 				catch(Exception f)
 				{
-					global::Manager.Log.Write(f, new Guid("A90EEF04-8683-4A64-86CE-9C5F103C0CE3"));
+					global::Sfp.Manager.Log.Write(f, new Guid("A90EEF04-8683-4A64-86CE-9C5F103C0CE3"));
 				}
 			}
 
@@ -888,7 +888,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("BFD82458-30ED-4953-9FA5-9AF515C07D0C"));
+					global::Sfp.Manager.Log.Write(e, new Guid("BFD82458-30ED-4953-9FA5-9AF515C07D0C"));
 				}
 			}
 
@@ -908,7 +908,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("53B79D74-D6C6-47C5-B51E-AA809C8867B6"));
+					global::Sfp.Manager.Log.Write(e, new Guid("53B79D74-D6C6-47C5-B51E-AA809C8867B6"));
 				}
 			}
 
@@ -928,7 +928,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("6A6C789E-5273-4D68-A9C2-453E1244B286"));
+					global::Sfp.Manager.Log.Write(e, new Guid("6A6C789E-5273-4D68-A9C2-453E1244B286"));
 				}
 				return result;
 			}
@@ -952,7 +952,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("1B3BB944-53DE-4343-BA4D-94A12A1867F7"));
+					global::Sfp.Manager.Log.Write(e, new Guid("1B3BB944-53DE-4343-BA4D-94A12A1867F7"));
 				}
 				return result;
 			}
@@ -966,7 +966,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("5D14A3E0-4C83-4731-B39D-3E306FF24D77"));
+					global::Sfp.Manager.Log.Write(e, new Guid("5D14A3E0-4C83-4731-B39D-3E306FF24D77"));
 				}
 				return result;
 			}
@@ -985,7 +985,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("4E30443E-F5C2-4022-A01D-1A76BC324DCD"));
+					global::Sfp.Manager.Log.Write(e, new Guid("4E30443E-F5C2-4022-A01D-1A76BC324DCD"));
 				}
 				return result;
 			}
@@ -999,7 +999,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("243C2B95-8B23-4D46-BE56-18F873D00F55"));
+					global::Sfp.Manager.Log.Write(e, new Guid("243C2B95-8B23-4D46-BE56-18F873D00F55"));
 				}
 				return result;
 			}
@@ -1013,7 +1013,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("AD5178B5-9A00-463F-B601-D56B1D657398"));
+					global::Sfp.Manager.Log.Write(e, new Guid("AD5178B5-9A00-463F-B601-D56B1D657398"));
 				}
 				return result;
 			}
@@ -1026,7 +1026,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("5DBED186-5690-4EF3-B1ED-51A0D920A3BE"));
+					global::Sfp.Manager.Log.Write(e, new Guid("5DBED186-5690-4EF3-B1ED-51A0D920A3BE"));
 				}
 			}
 
@@ -1095,7 +1095,7 @@ namespace Sfp
 				}
 				catch(Exception e)
 				{
-					global::Manager.Log.Write(e, new Guid("2FB141CD-6487-4570-98F6-5A9A814217AF"));
+					global::Sfp.Manager.Log.Write(e, new Guid("2FB141CD-6487-4570-98F6-5A9A814217AF"));
 				}
 				return result;
 			}

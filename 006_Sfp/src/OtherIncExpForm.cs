@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Silver;
 using Silver.Data;
-using Sfp.Utilities;
 
 namespace Sfp
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using ObreNo;
 using ObreNo.Windows.Forms;
-using Sfp.Report;
 using Silver;
 using Silver.Data;
 using Silver.ReportSetCalculator;

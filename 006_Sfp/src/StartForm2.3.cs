@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using System.Web;
 using Sfp.Calculator;
 using Sfp.Data;
-using Sfp.Data.SqlServer;
-using Sfp.UltraControls;
 using Sfp.Settings;
 using Silver;
 

@@ -465,7 +465,7 @@ namespace Sfp
                     // Green is stored as Black plus the _mtreeGreen offset. It is told apart from
                     // plain Black only by that offset. Silver or Blue with a custom colour still
                     // check their base item.
-                    if (this._mtreeGreen.ToArgb() == colorOffset.ToArgb())
+                    if (this._zenvotixGreen.ToArgb() == colorOffset.ToArgb())
                         this._greenMenuItem.Checked = true;
                     else
                         this._blackMenuItem.Checked = true;

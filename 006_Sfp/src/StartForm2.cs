@@ -66,7 +66,7 @@ namespace Sfp
 
                 // Stretching is applied after InitializeComponent because it works on the controls
                 // that method creates.
-                base.StretchControl(this, Manager.IsStretched);
+                this.StretchControl(this, Manager.IsStretched);
 
                 // Set tags
                 _IntroductionButton2.Tag = introduction1;

@@ -1,6 +1,5 @@
 using System;
 using Silver.Data;
-using Sfp.Analytics;
 
 namespace Sfp.Calculator
 {
