@@ -224,14 +224,14 @@ namespace ObreNo.Windows.Forms
                             if (0 < DataBindings.Count)
                             {
                                 Binding b = DataBindings[0];
-                                string field = b.BindingMemberInfo.BindingField;
-                                if ((0 < field.Length) && (b.BindingManagerBase.Current.GetType() == typeof(System.Data.DataRowView)))
+                                string @field = b.BindingMemberInfo.BindingField;
+                                if ((0 < @field.Length) && (b.BindingManagerBase.Current.GetType() == typeof(System.Data.DataRowView)))
                                 {
                                     DataRow row = ((DataRowView)b.BindingManagerBase.Current).Row;
-                                    System.DateTime stored = System.DateTime.Parse(row[field].ToString());
+                                    System.DateTime stored = System.DateTime.Parse(row[@field].ToString());
                                     if ((stored.Month == temp.Month) && (stored.Day == temp.Day) && (stored.Year == temp.Year))
                                     {
-                                        return (System.DateTime)row[field];
+                                        return (System.DateTime)row[@field];
                                     }
                                     return temp;
                                 }

@@ -3,7 +3,7 @@ using System.IO;
 using ObreNo.Configuration;
 using Xunit;
 
-namespace Sfp.Tests.ObreNo
+namespace Sfp.Tests.ObreNoTests
 {
     public class ConfigurationSettingsTests
     {

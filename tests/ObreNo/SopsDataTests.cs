@@ -5,7 +5,7 @@ using Sops;
 using Sops.Data;
 using Xunit;
 
-namespace Sfp.Tests.ObreNo
+namespace Sfp.Tests.ObreNoTests
 {
     public class SopsDataTests
     {

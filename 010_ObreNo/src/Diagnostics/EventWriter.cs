@@ -65,6 +65,22 @@ namespace ObreNo.Diagnostics
         public void LogToFile(Exception error, Guid id)
         {
             StringBuilder text = new StringBuilder();
+            AppendError(text, error, id);
+            Append(text.ToString());
+        }
+
+        /// <summary>
+        /// Logs an error, as <see cref="LogToFile(Exception, Guid)"/>, under the given entry type.
+        /// </summary>
+        public void LogToFile(Exception error, Guid id, EventLogEntryType type)
+        {
+            StringBuilder text = new StringBuilder(type.ToString()).Append(": ");
+            AppendError(text, error, id);
+            Append(text.ToString());
+        }
+
+        private static void AppendError(StringBuilder text, Exception error, Guid id)
+        {
             text.Append("Error ").Append(id.ToString("B").ToUpperInvariant());
             for (Exception inner = error; inner != null; inner = inner.InnerException)
             {
@@ -74,7 +90,6 @@ namespace ObreNo.Diagnostics
                     text.AppendLine().Append(inner.StackTrace);
                 }
             }
-            Append(text.ToString());
         }
 
         private void Append(string text)

@@ -1,0 +1,9 @@
+namespace ObreNo.Windows.Forms
+{
+  /// <summary>
+  /// Base of the library's buttons (open and save file buttons, the data map forms' save button).
+  /// </summary>
+  public class BaseButton : System.Windows.Forms.Button
+  {
+  }
+}
