@@ -332,6 +332,8 @@ namespace LanviTia.Licensing
 						{
 							this._dataVersion			= new Version(data.SystemInfo[0].Version);
 						}
+
+						odm.Dispose();
 					}
 				}
 				catch(Exception e)
@@ -781,6 +783,7 @@ namespace LanviTia.Licensing
 				if(odm != null)
 				{
 					count					= odm.Update(data, cdata);
+					odm.Dispose();
 				}
 			}
 			catch(Exception e)

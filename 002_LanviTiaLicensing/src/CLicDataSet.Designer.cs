@@ -807,6 +807,9 @@ namespace LanviTia.Licensing {
                 this.columnEmail.MaxLength = 100;
                 this.columnUsageVersion.MaxLength = 50;
                 this.columnPreExpiredUsageVersion.MaxLength = 50;
+                this.columnOptInNewsletters.DefaultValue = false;
+                this.columnOptInOffers.DefaultValue = false;
+                this.columnOptInThirdParty.DefaultValue = false;
             }
             
             public ActivationRow NewActivationRow() {
@@ -2111,6 +2114,7 @@ namespace LanviTia.Licensing {
                 this.columnLicenseKey.Unique = true;
                 this.columnLicenseKey.MaxLength = 23;
                 this.columnProductCode.MaxLength = 5;
+                this.columnDisabled.DefaultValue = false;
             }
             
             public LicenseRow NewLicenseRow() {
@@ -2552,6 +2556,10 @@ namespace LanviTia.Licensing {
                 this.columnProductFamilyId.MaxLength = 36;
                 this.columnName.MaxLength = 100;
                 this.columnLegalName.MaxLength = 255;
+                this.columnActivationRequired.DefaultValue = false;
+                this.columnAutoOnlineActivation.DefaultValue = false;
+                this.columnTimeLimited.DefaultValue = false;
+                this.columnUsageLimited.DefaultValue = false;
                 this.columnActivationEmailSubject.MaxLength = 255;
             }
             
@@ -3474,6 +3482,7 @@ namespace LanviTia.Licensing {
                 this.columnId.Unique = true;
                 this.columnId.MaxLength = 36;
                 this.columnProductCode.MaxLength = 5;
+                this.columnDisabled.DefaultValue = false;
                 this.columnUri.MaxLength = 255;
             }
             
