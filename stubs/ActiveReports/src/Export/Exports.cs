@@ -128,7 +128,9 @@ namespace GrapeCity.ActiveReports.Export.Image.Tiff.Section
 	public enum CompressionScheme { None, Rle, Ccitt3, Ccitt4, Lzw }
 
 	/// <summary>
-	/// Writes the pages as the frames of one TIFF file.
+	/// Writes the pages as the frames of one TIFF file (24-bit colour; PackBits-compressed unless
+	/// CompressionScheme is None). The file is written here, since GDI+ on every platform cannot
+	/// append frames.
 	/// </summary>
 	public class TiffExport
 	{
@@ -146,46 +148,132 @@ namespace GrapeCity.ActiveReports.Export.Image.Tiff.Section
 		public void Export(SectionDocument document, string filePath, string pageRange)
 		{
 			List<Page> pages = GrapeCity.ActiveReports.Export.ExportPages.Select(document, pageRange);
-			ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Tiff.Guid);
-			EncoderValue compression = CompressionScheme == CompressionScheme.None ? EncoderValue.CompressionNone
-				: CompressionScheme == CompressionScheme.Rle ? EncoderValue.CompressionRle
-				: CompressionScheme == CompressionScheme.Ccitt3 ? EncoderValue.CompressionCCITT3
-				: CompressionScheme == CompressionScheme.Ccitt4 ? EncoderValue.CompressionCCITT4 : EncoderValue.CompressionLZW;
-			if (compression == EncoderValue.CompressionCCITT3 || compression == EncoderValue.CompressionCCITT4 || compression == EncoderValue.CompressionRle)
+			if (pages.Count == 0) { pages.Add(new Page()); }
+			bool compress = CompressionScheme != CompressionScheme.None;
+			using (FileStream stream = File.Create(filePath))
+			using (BinaryWriter writer = new BinaryWriter(stream))
 			{
-				compression = EncoderValue.CompressionLZW; // those need one-bit images; the pages are drawn in colour
+				writer.Write((byte)'I');
+				writer.Write((byte)'I');
+				writer.Write((ushort)42);
+				long nextIfdPointer = stream.Position;
+				writer.Write(0U);
+				for (int index = 0; index < pages.Count; index++)
+				{
+					using (Bitmap bitmap = pages[index].ToBitmap(Dpi))
+					{
+						nextIfdPointer = WriteFrame(writer, bitmap, compress, nextIfdPointer, index, pages.Count);
+					}
+				}
 			}
-			Bitmap first = null;
-			List<Bitmap> rendered = new List<Bitmap>();
+		}
+
+		/// <summary>Writes one frame's strips and directory; returns where the next directory's offset goes.</summary>
+		private long WriteFrame(BinaryWriter writer, Bitmap bitmap, bool compress, long ifdPointer, int pageIndex, int pageCount)
+		{
+			Stream stream = writer.BaseStream;
+			int width = bitmap.Width, height = bitmap.Height;
+			uint[] offsets = new uint[height];
+			uint[] counts = new uint[height];
+			BitmapData data = bitmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
 			try
 			{
-				foreach (Page page in pages)
+				byte[] source = new byte[data.Stride];
+				byte[] row = new byte[width * 3];
+				for (int y = 0; y < height; y++)
 				{
-					rendered.Add(page.ToBitmap(Dpi));
-				}
-				if (rendered.Count == 0) { rendered.Add(new Page().ToBitmap(Dpi)); }
-				first = rendered[0];
-				using (EncoderParameters parameters = new EncoderParameters(2))
-				{
-					parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)compression);
-					parameters.Param[1] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)(rendered.Count > 1 ? EncoderValue.MultiFrame : EncoderValue.LastFrame));
-					first.Save(filePath, codec, parameters);
-					for (int i = 1; i < rendered.Count; i++)
+					System.Runtime.InteropServices.Marshal.Copy(data.Scan0 + y * data.Stride, source, 0, data.Stride);
+					for (int x = 0; x < width; x++)
 					{
-						parameters.Param[1] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.FrameDimensionPage);
-						first.SaveAdd(rendered[i], parameters);
+						row[x * 3] = source[x * 3 + 2];
+						row[x * 3 + 1] = source[x * 3 + 1];
+						row[x * 3 + 2] = source[x * 3];
 					}
-					if (rendered.Count > 1)
-					{
-						parameters.Param[1] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.Flush);
-						first.SaveAdd(parameters);
-					}
+					byte[] strip = compress ? PackBits(row) : row;
+					offsets[y] = (uint)stream.Position;
+					counts[y] = (uint)strip.Length;
+					writer.Write(strip);
 				}
 			}
 			finally
 			{
-				foreach (Bitmap bitmap in rendered) { bitmap.Dispose(); }
+				bitmap.UnlockBits(data);
 			}
+			long bitsPosition = stream.Position;
+			writer.Write((ushort)8); writer.Write((ushort)8); writer.Write((ushort)8);
+			long resolutionPosition = stream.Position;
+			writer.Write((uint)Math.Round(Dpi)); writer.Write(1U);
+			long offsetsPosition = stream.Position;
+			foreach (uint offset in offsets) { writer.Write(offset); }
+			long countsPosition = stream.Position;
+			foreach (uint count in counts) { writer.Write(count); }
+			if (stream.Position % 2 != 0) { writer.Write((byte)0); }
+
+			long ifdPosition = stream.Position;
+			stream.Position = ifdPointer;
+			writer.Write((uint)ifdPosition);
+			stream.Position = ifdPosition;
+			List<uint[]> entries = new List<uint[]>
+			{
+				new uint[] { 254, 4, 1, 2 },
+				new uint[] { 256, 4, 1, (uint)width },
+				new uint[] { 257, 4, 1, (uint)height },
+				new uint[] { 258, 3, 3, (uint)bitsPosition },
+				new uint[] { 259, 3, 1, compress ? 32773U : 1U },
+				new uint[] { 262, 3, 1, 2 },
+				new uint[] { 273, 4, (uint)height, height == 1 ? offsets[0] : (uint)offsetsPosition },
+				new uint[] { 277, 3, 1, 3 },
+				new uint[] { 278, 4, 1, 1 },
+				new uint[] { 279, 4, (uint)height, height == 1 ? counts[0] : (uint)countsPosition },
+				new uint[] { 282, 5, 1, (uint)resolutionPosition },
+				new uint[] { 283, 5, 1, (uint)resolutionPosition },
+				new uint[] { 296, 3, 1, 2 },
+				new uint[] { 297, 3, 2, (uint)pageIndex | ((uint)pageCount << 16) }
+			};
+			writer.Write((ushort)entries.Count);
+			foreach (uint[] entry in entries)
+			{
+				writer.Write((ushort)entry[0]);
+				writer.Write((ushort)entry[1]);
+				writer.Write(entry[2]);
+				if (entry[1] == 3 && entry[2] == 1)
+				{
+					writer.Write((ushort)entry[3]);
+					writer.Write((ushort)0);
+				}
+				else
+				{
+					writer.Write(entry[3]);
+				}
+			}
+			long nextPointer = stream.Position;
+			writer.Write(0U);
+			return nextPointer;
+		}
+
+		/// <summary>PackBits run-length coding of one row.</summary>
+		private static byte[] PackBits(byte[] row)
+		{
+			MemoryStream packed = new MemoryStream();
+			int i = 0;
+			while (i < row.Length)
+			{
+				int run = 1;
+				while (i + run < row.Length && run < 128 && row[i + run] == row[i]) { run++; }
+				if (run > 1)
+				{
+					packed.WriteByte((byte)(1 - run));
+					packed.WriteByte(row[i]);
+					i += run;
+					continue;
+				}
+				int literal = 1;
+				while (i + literal < row.Length && literal < 128 && !(i + literal + 1 < row.Length && row[i + literal] == row[i + literal + 1])) { literal++; }
+				packed.WriteByte((byte)(literal - 1));
+				packed.Write(row, i, literal);
+				i += literal;
+			}
+			return packed.ToArray();
 		}
 	}
 }

@@ -104,7 +104,20 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 
 		public bool RepositionPage { get; set; }
 
-		public GrapeCity.Viewer.Common.Model.ViewType ViewType { get; set; } = GrapeCity.Viewer.Common.Model.ViewType.Continuous;
+		/// <summary>SinglePage shows only the current page; the other types show all pages one under another.</summary>
+		public GrapeCity.Viewer.Common.Model.ViewType ViewType
+		{
+			get { return _viewType; }
+			set
+			{
+				int current = CurrentPage;
+				_viewType = value;
+				_pageView.Reset();
+				if (current > 0) { CurrentPage = current; }
+			}
+		}
+
+		private GrapeCity.Viewer.Common.Model.ViewType _viewType = GrapeCity.Viewer.Common.Model.ViewType.Continuous;
 
 		public event TreeViewEventHandler TableOfContentsAfterSelect;
 
@@ -414,8 +427,8 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 	{
 		private readonly Viewer _viewer;
 		private readonly ToolStrip _toolStrip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-		private readonly ToolStripComboBox _zoom = new ToolStripComboBox { Text = "100 %", AutoSize = false, Width = 90 };
-		private readonly ToolStripTextBox _pageBox = new ToolStripTextBox { AutoSize = false, Width = 40 };
+		private readonly ToolStripDropDownButton _zoom = new ToolStripDropDownButton("100 %");
+		private readonly ToolStripLabel _pageBox = new ToolStripLabel("");
 		private readonly ToolStripLabel _pageCount = new ToolStripLabel("/ 0");
 
 		internal ViewerToolbar(Viewer viewer)
@@ -426,33 +439,30 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 			items.Add(new ToolStripSeparator());
 			items.Add(new ToolStripButton("Print", null, delegate { _viewer.Print(); }));
 			items.Add(new ToolStripSeparator());
-			items.Add(new ToolStripButton("Single page", null, delegate { _viewer.ViewType = GrapeCity.Viewer.Common.Model.ViewType.SinglePage; }));
+			items.Add(new ToolStripButton("Single", null, delegate { _viewer.ViewType = GrapeCity.Viewer.Common.Model.ViewType.SinglePage; }));
 			items.Add(new ToolStripButton("Continuous", null, delegate { _viewer.ViewType = GrapeCity.Viewer.Common.Model.ViewType.Continuous; }));
 			items.Add(new ToolStripSeparator());
-			items.Add(new ToolStripButton("Zoom out", null, delegate { ZoomBy(1F / 1.25F); }));
-			items.Add(new ToolStripButton("Zoom in", null, delegate { ZoomBy(1.25F); }));
+			items.Add(new ToolStripButton("-", null, delegate { ZoomBy(1F / 1.25F); }));
+			items.Add(new ToolStripButton("+", null, delegate { ZoomBy(1.25F); }));
 			items.Add(new ToolStripSeparator());
-			items.Add(new ToolStripButton("Page Width", null, delegate { _viewer.PageView.Zoom = -1F; }));
-			items.Add(new ToolStripButton("Whole Page", null, delegate { _viewer.PageView.Zoom = -2F; }));
+			items.Add(new ToolStripButton("Width", null, delegate { _viewer.PageView.Zoom = -1F; }));
+			items.Add(new ToolStripButton("Page", null, delegate { _viewer.PageView.Zoom = -2F; }));
 			items.Add(new ToolStripSeparator());
 			items.Add(new ToolStripLabel("Zoom"));
-			_zoom.Items.AddRange(new object[] { "Page Width", "Whole Page", "50 %", "75 %", "100 %", "150 %", "200 %" });
-			_zoom.SelectedIndexChanged += delegate { ApplyZoomText(); };
+			foreach (string zoomText in new[] { "Page Width", "Whole Page", "50 %", "75 %", "100 %", "150 %", "200 %" })
+			{
+				_zoom.DropDownItems.Add(zoomText, null, delegate (object sender, EventArgs e) { ApplyZoomText(((ToolStripItem)sender).Text); });
+			}
 			items.Add(_zoom);
 			items.Add(new ToolStripSeparator());
-			items.Add(new ToolStripButton("First page", null, delegate { _viewer.CurrentPage = 1; }));
-			items.Add(new ToolStripButton("Previous page", null, delegate { _viewer.CurrentPage = _viewer.CurrentPage - 1; }));
+			items.Add(new ToolStripButton("|<", null, delegate { _viewer.CurrentPage = 1; }));
+			items.Add(new ToolStripButton("<", null, delegate { _viewer.CurrentPage = _viewer.CurrentPage - 1; }));
 			items.Add(_pageBox);
 			items.Add(_pageCount);
-			items.Add(new ToolStripButton("Next page", null, delegate { _viewer.CurrentPage = _viewer.CurrentPage + 1; }));
-			items.Add(new ToolStripButton("Last page", null, delegate { _viewer.CurrentPage = int.MaxValue; }));
+			items.Add(new ToolStripButton(">", null, delegate { _viewer.CurrentPage = _viewer.CurrentPage + 1; }));
+			items.Add(new ToolStripButton(">|", null, delegate { _viewer.CurrentPage = int.MaxValue; }));
 			items.Add(new ToolStripButton("Refresh", null, delegate { _viewer.PageView.Reset(); }));
 			items.Add(new ToolStripSeparator());
-			_pageBox.KeyDown += delegate (object sender, KeyEventArgs e)
-			{
-				int number;
-				if (e.KeyCode == Keys.Enter && int.TryParse(_pageBox.Text, out number)) { _viewer.CurrentPage = number; }
-			};
 		}
 
 		public ToolStrip ToolStrip
@@ -466,9 +476,8 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 			_viewer.PageView.Zoom = Math.Max(0.1F, Math.Min(8F, zoom));
 		}
 
-		private void ApplyZoomText()
+		private void ApplyZoomText(string text)
 		{
-			string text = _zoom.Text;
 			if (text == "Page Width") { _viewer.PageView.Zoom = -1F; return; }
 			if (text == "Whole Page") { _viewer.PageView.Zoom = -2F; return; }
 			float percent;
@@ -495,6 +504,25 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 		private float _zoom = 1F;
 		private readonly Dictionary<int, Bitmap> _cache = new Dictionary<int, Bitmap>();
 		private float _cachedScale;
+		private int _singleIndex;
+
+		private bool SinglePage
+		{
+			get { return _viewer.ViewType == GrapeCity.Viewer.Common.Model.ViewType.SinglePage; }
+		}
+
+		/// <summary>Indexes of the pages laid out in the view.</summary>
+		private IEnumerable<int> ShownPages()
+		{
+			SectionDocument document = _viewer.Document;
+			if (document == null) { yield break; }
+			if (SinglePage)
+			{
+				if (document.Pages.Count > 0) { yield return Math.Min(_singleIndex, document.Pages.Count - 1); }
+				yield break;
+			}
+			for (int i = 0; i < document.Pages.Count; i++) { yield return i; }
+		}
 
 		internal PageView(Viewer viewer)
 		{
@@ -549,8 +577,9 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 			if (document == null) { AutoScrollMinSize = Size.Empty; return; }
 			float scale = PixelsPerInch;
 			int width = 0, height = Gap;
-			foreach (Page page in document.Pages)
+			foreach (int index in ShownPages())
 			{
+				Page page = document.Pages[index];
 				width = Math.Max(width, (int)(page.Width * scale) + 2 * Gap);
 				height += (int)(page.Height * scale) + Gap;
 			}
@@ -559,6 +588,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 
 		private int PageTop(int index)
 		{
+			if (SinglePage) { return Gap; }
 			float scale = PixelsPerInch;
 			int top = Gap;
 			for (int i = 0; i < index; i++) { top += (int)(_viewer.Document.Pages[i].Height * scale) + Gap; }
@@ -571,6 +601,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 			{
 				SectionDocument document = _viewer.Document;
 				if (document == null || document.Pages.Count == 0) { return 0; }
+				if (SinglePage) { return Math.Min(_singleIndex, document.Pages.Count - 1) + 1; }
 				int scrolled = -AutoScrollPosition.Y;
 				for (int i = document.Pages.Count - 1; i >= 0; i--)
 				{
@@ -583,6 +614,11 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 				SectionDocument document = _viewer.Document;
 				if (document == null || document.Pages.Count == 0) { return; }
 				int index = Math.Max(1, Math.Min(document.Pages.Count, value)) - 1;
+				if (SinglePage && index != _singleIndex)
+				{
+					_singleIndex = index;
+					UpdateScrollSize();
+				}
 				AutoScrollPosition = new Point(-AutoScrollPosition.X, PageTop(index) - Gap);
 				Invalidate();
 				_viewer.PageChanged();
@@ -622,7 +658,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 				_cachedScale = scale;
 			}
 			int top = Gap + AutoScrollPosition.Y;
-			for (int i = 0; i < document.Pages.Count; i++)
+			foreach (int i in ShownPages())
 			{
 				Page page = document.Pages[i];
 				int width = (int)(page.Width * scale), height = (int)(page.Height * scale);
