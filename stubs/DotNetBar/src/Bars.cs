@@ -130,7 +130,6 @@ namespace DevComponents.DotNetBar
             _strip.GripStyle = ToolStripGripStyle.Hidden;
             _strip.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
             _strip.CanOverflow = false;
-            _strip.RenderMode = ToolStripRenderMode.System;
             Controls.Add(_strip);
         }
 

@@ -372,6 +372,9 @@ namespace DevComponents.DotNetBar
             ToolStripButton button = view as ToolStripButton;
             if (button != null)
                 button.Checked = _checked;
+            // On a tool bar a button with an image shows the image alone unless asked for both.
+            if (!(view is ToolStripMenuItem) && (_image != null || _imageIndex >= 0))
+                view.DisplayStyle = ButtonStyle == eButtonStyle.ImageAndText ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
         }
     }
 

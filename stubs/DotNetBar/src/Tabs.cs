@@ -151,7 +151,7 @@ namespace DevComponents.DotNetBar
     {
         private bool _syncing;
         private int _selectedTabIndex;
-        private TabItem _lastSelected;
+        private TabPage _lastPage;
 
         public TabControl()
         {
@@ -212,13 +212,19 @@ namespace DevComponents.DotNetBar
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            if (_syncing)
+            TabPage oldPage = _lastPage;
+            _lastPage = base.SelectedTab;
+            if (_syncing || oldPage == _lastPage)
                 return;
-            TabItem newTab = SelectedTab;
-            TabItem oldTab = _lastSelected;
-            _lastSelected = newTab;
-            if (newTab != oldTab)
-                SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(oldTab, newTab));
+            TabItem newTab = ItemOf(_lastPage);
+            if (newTab != null)
+                SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(ItemOf(oldPage), newTab));
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            _lastPage = base.SelectedTab;
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
@@ -256,7 +262,10 @@ namespace DevComponents.DotNetBar
             for (int i = 0; same && i < wanted.Count; i++)
                 same = TabPages[i] == wanted[i];
             if (same)
+            {
+                _lastPage = base.SelectedTab;
                 return;
+            }
             TabItem selected = SelectedTab;
             _syncing = true;
             try
@@ -274,7 +283,7 @@ namespace DevComponents.DotNetBar
                 base.SelectedTab = (TabPage)selected.AttachedControl;
             else if (_selectedTabIndex >= 0 && _selectedTabIndex < TabCount)
                 SelectedIndex = _selectedTabIndex;
-            _lastSelected = SelectedTab;
+            _lastPage = base.SelectedTab;
         }
     }
 }
