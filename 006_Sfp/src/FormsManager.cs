@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Silver;
 using Silver.Data;
 using Silver.Reporting;
-using Silver.Windows.Forms.Reporting;
 
-using SpreadsheetGear;
 
 
 namespace Sfp
