@@ -217,6 +217,7 @@ namespace DevComponents.DotNetBar
                 }
                 ShowCheckedPanel();
                 UpdateCollapseButton();
+                Invalidate();
                 OnExpandedChanged(new ExpandedChangeEventArgs(value));
             }
         }
@@ -232,6 +233,22 @@ namespace DevComponents.DotNetBar
         protected virtual void OnExpandedChanged(ExpandedChangeEventArgs e)
         {
             ExpandedChanged?.Invoke(this, e);
+        }
+
+        /// <summary>While collapsed, the checked button's text runs down the narrow strip.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            ButtonItem checkedButton = CheckedButton;
+            if (_expanded || checkedButton == null || string.IsNullOrEmpty(checkedButton.Text))
+                return;
+            using (SolidBrush brush = new SolidBrush(ForeColor))
+            {
+                e.Graphics.TranslateTransform(Width - 4, TitlePanel.Bottom + 4);
+                e.Graphics.RotateTransform(90);
+                e.Graphics.DrawString(checkedButton.Text, Font, brush, 0, 0);
+                e.Graphics.ResetTransform();
+            }
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
