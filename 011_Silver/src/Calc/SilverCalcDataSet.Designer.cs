@@ -203,6 +203,11 @@ namespace Silver.Data {
         public partial class AssetsGraphDataCalcDataTable : TypedTableBase<AssetsGraphDataCalcRow> {
             public AssetsGraphDataCalcDataTable() {
                 this.TableName = "AssetsGraphDataCalc";
+                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("TaxableAmt", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("TaxAdvantagedAmt", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("TotalAmt", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("NetWorth", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("GraphAge", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("WhatIfAmt", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("whatIfRefId", typeof(string));
@@ -211,6 +216,11 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public AssetsGraphDataCalcRow this[int index] { get { return (AssetsGraphDataCalcRow)this.Rows[index]; } }
+            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
+            public DataColumn TaxableAmtColumn { get { return this.Columns["TaxableAmt"]; } }
+            public DataColumn TaxAdvantagedAmtColumn { get { return this.Columns["TaxAdvantagedAmt"]; } }
+            public DataColumn TotalAmtColumn { get { return this.Columns["TotalAmt"]; } }
+            public DataColumn NetWorthColumn { get { return this.Columns["NetWorth"]; } }
             public DataColumn GraphAgeColumn { get { return this.Columns["GraphAge"]; } }
             public DataColumn WhatIfAmtColumn { get { return this.Columns["WhatIfAmt"]; } }
             public DataColumn whatIfRefIdColumn { get { return this.Columns["whatIfRefId"]; } }
@@ -225,6 +235,21 @@ namespace Silver.Data {
 
         public partial class AssetsGraphDataCalcRow : DataRow {
             internal AssetsGraphDataCalcRow(DataRowBuilder rb) : base(rb) { }
+            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
+            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
+            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
+            public decimal TaxableAmt { get { return Get<decimal>(this, "TaxableAmt"); } set { this["TaxableAmt"] = value; } }
+            public bool IsTaxableAmtNull() { return this.IsNull("TaxableAmt"); }
+            public void SetTaxableAmtNull() { this["TaxableAmt"] = DBNull.Value; }
+            public decimal TaxAdvantagedAmt { get { return Get<decimal>(this, "TaxAdvantagedAmt"); } set { this["TaxAdvantagedAmt"] = value; } }
+            public bool IsTaxAdvantagedAmtNull() { return this.IsNull("TaxAdvantagedAmt"); }
+            public void SetTaxAdvantagedAmtNull() { this["TaxAdvantagedAmt"] = DBNull.Value; }
+            public decimal TotalAmt { get { return Get<decimal>(this, "TotalAmt"); } set { this["TotalAmt"] = value; } }
+            public bool IsTotalAmtNull() { return this.IsNull("TotalAmt"); }
+            public void SetTotalAmtNull() { this["TotalAmt"] = DBNull.Value; }
+            public decimal NetWorth { get { return Get<decimal>(this, "NetWorth"); } set { this["NetWorth"] = value; } }
+            public bool IsNetWorthNull() { return this.IsNull("NetWorth"); }
+            public void SetNetWorthNull() { this["NetWorth"] = DBNull.Value; }
             public int GraphAge { get { return Get<int>(this, "GraphAge"); } set { this["GraphAge"] = value; } }
             public bool IsGraphAgeNull() { return this.IsNull("GraphAge"); }
             public void SetGraphAgeNull() { this["GraphAge"] = DBNull.Value; }
@@ -362,6 +387,8 @@ namespace Silver.Data {
         public partial class DebtFreedomCalcDataTable : TypedTableBase<DebtFreedomCalcRow> {
             public DebtFreedomCalcDataTable() {
                 this.TableName = "DebtFreedomCalc";
+                this.Columns.Add("MonthsToPayOff", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("DebtFreedomMonthsToPayOff", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Amount", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("CreditorName", typeof(string));
                 this.Columns.Add("Interest", typeof(decimal)).DefaultValue = 0m;
@@ -372,6 +399,8 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public DebtFreedomCalcRow this[int index] { get { return (DebtFreedomCalcRow)this.Rows[index]; } }
+            public DataColumn MonthsToPayOffColumn { get { return this.Columns["MonthsToPayOff"]; } }
+            public DataColumn DebtFreedomMonthsToPayOffColumn { get { return this.Columns["DebtFreedomMonthsToPayOff"]; } }
             public DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
             public DataColumn CreditorNameColumn { get { return this.Columns["CreditorName"]; } }
             public DataColumn InterestColumn { get { return this.Columns["Interest"]; } }
@@ -388,6 +417,12 @@ namespace Silver.Data {
 
         public partial class DebtFreedomCalcRow : DataRow {
             internal DebtFreedomCalcRow(DataRowBuilder rb) : base(rb) { }
+            public int MonthsToPayOff { get { return Get<int>(this, "MonthsToPayOff"); } set { this["MonthsToPayOff"] = value; } }
+            public bool IsMonthsToPayOffNull() { return this.IsNull("MonthsToPayOff"); }
+            public void SetMonthsToPayOffNull() { this["MonthsToPayOff"] = DBNull.Value; }
+            public int DebtFreedomMonthsToPayOff { get { return Get<int>(this, "DebtFreedomMonthsToPayOff"); } set { this["DebtFreedomMonthsToPayOff"] = value; } }
+            public bool IsDebtFreedomMonthsToPayOffNull() { return this.IsNull("DebtFreedomMonthsToPayOff"); }
+            public void SetDebtFreedomMonthsToPayOffNull() { this["DebtFreedomMonthsToPayOff"] = DBNull.Value; }
             public decimal Amount { get { return Get<decimal>(this, "Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return this.IsNull("Amount"); }
             public void SetAmountNull() { this["Amount"] = DBNull.Value; }
@@ -647,6 +682,7 @@ namespace Silver.Data {
         public partial class EducationFundingBreakdownCalcDataTable : TypedTableBase<EducationFundingBreakdownCalcRow> {
             public EducationFundingBreakdownCalcDataTable() {
                 this.TableName = "EducationFundingBreakdownCalc";
+                this.Columns.Add("Name", typeof(string));
                 this.Columns.Add("ToFund", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Year", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("ToSchool", typeof(decimal)).DefaultValue = 0m;
@@ -655,6 +691,7 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public EducationFundingBreakdownCalcRow this[int index] { get { return (EducationFundingBreakdownCalcRow)this.Rows[index]; } }
+            public DataColumn NameColumn { get { return this.Columns["Name"]; } }
             public DataColumn ToFundColumn { get { return this.Columns["ToFund"]; } }
             public DataColumn YearColumn { get { return this.Columns["Year"]; } }
             public DataColumn ToSchoolColumn { get { return this.Columns["ToSchool"]; } }
@@ -669,6 +706,9 @@ namespace Silver.Data {
 
         public partial class EducationFundingBreakdownCalcRow : DataRow {
             internal EducationFundingBreakdownCalcRow(DataRowBuilder rb) : base(rb) { }
+            public string Name { get { return Get<string>(this, "Name"); } set { this["Name"] = value; } }
+            public bool IsNameNull() { return this.IsNull("Name"); }
+            public void SetNameNull() { this["Name"] = DBNull.Value; }
             public decimal ToFund { get { return Get<decimal>(this, "ToFund"); } set { this["ToFund"] = value; } }
             public bool IsToFundNull() { return this.IsNull("ToFund"); }
             public void SetToFundNull() { this["ToFund"] = DBNull.Value; }
@@ -1512,6 +1552,7 @@ namespace Silver.Data {
         public partial class MajorExpenseFundingBreakdownCalcDataTable : TypedTableBase<MajorExpenseFundingBreakdownCalcRow> {
             public MajorExpenseFundingBreakdownCalcDataTable() {
                 this.TableName = "MajorExpenseFundingBreakdownCalc";
+                this.Columns.Add("Name", typeof(string));
                 this.Columns.Add("Year", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("ToFund", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("ToExpense", typeof(decimal)).DefaultValue = 0m;
@@ -1520,6 +1561,7 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public MajorExpenseFundingBreakdownCalcRow this[int index] { get { return (MajorExpenseFundingBreakdownCalcRow)this.Rows[index]; } }
+            public DataColumn NameColumn { get { return this.Columns["Name"]; } }
             public DataColumn YearColumn { get { return this.Columns["Year"]; } }
             public DataColumn ToFundColumn { get { return this.Columns["ToFund"]; } }
             public DataColumn ToExpenseColumn { get { return this.Columns["ToExpense"]; } }
@@ -1534,6 +1576,9 @@ namespace Silver.Data {
 
         public partial class MajorExpenseFundingBreakdownCalcRow : DataRow {
             internal MajorExpenseFundingBreakdownCalcRow(DataRowBuilder rb) : base(rb) { }
+            public string Name { get { return Get<string>(this, "Name"); } set { this["Name"] = value; } }
+            public bool IsNameNull() { return this.IsNull("Name"); }
+            public void SetNameNull() { this["Name"] = DBNull.Value; }
             public int Year { get { return Get<int>(this, "Year"); } set { this["Year"] = value; } }
             public bool IsYearNull() { return this.IsNull("Year"); }
             public void SetYearNull() { this["Year"] = DBNull.Value; }

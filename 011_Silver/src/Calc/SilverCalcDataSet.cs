@@ -181,47 +181,43 @@ namespace Silver.Data
         }
     }
 
-    /// <summary>
-    /// Asset tax type codes as the calculation groups them. Annuity is 12, the code the deferred
-    /// annuity report looks for.
-    /// </summary>
+    /// <summary>How the calculation groups the asset tax type codes: tax-deferred, tax-free, annuity or taxable.</summary>
     public static class AssetTaxTypes
     {
-        public const int SavingAndInvestment = 1;
-        public const int TaxFreeSavingsInvestment = 2;
-        public const int Indiv1IRA = 3;
-        public const int Indiv2IRA = 4;
-        public const int Indiv1RothIRA = 5;
-        public const int Indiv2RothIRA = 6;
-        public const int Indiv1QPlan = 7;
-        public const int Indiv2QPlan = 8;
-        public const int Indiv1Roth401k = 9;
-        public const int Indiv2Roth401k = 10;
-        public const int Annuity = 12;
-
         public static bool IsQualifiedPlan(int code)
         {
-            return code == Indiv1QPlan || code == Indiv2QPlan;
+            return code == (int)AssetTaxTypeCode.Indiv1QPlan || code == (int)AssetTaxTypeCode.Indiv2QPlan;
         }
 
         public static bool IsTaxDeferred(int code)
         {
-            return code == Indiv1IRA || code == Indiv2IRA || IsQualifiedPlan(code);
+            return IsQualifiedPlan(code) || code == (int)AssetTaxTypeCode.Indiv1IRA || code == (int)AssetTaxTypeCode.Indiv2IRA
+                || code == (int)AssetTaxTypeCode.Deferred457Indiv1 || code == (int)AssetTaxTypeCode.Deferred457Indiv2
+                || code == (int)AssetTaxTypeCode.Inherited1 || code == (int)AssetTaxTypeCode.Inherited2;
         }
 
         public static bool IsTaxFree(int code)
         {
-            return code == TaxFreeSavingsInvestment || code == Indiv1RothIRA || code == Indiv2RothIRA || code == Indiv1Roth401k || code == Indiv2Roth401k;
+            return code == (int)AssetTaxTypeCode.TaxFreeSavingsInvestment || code == (int)AssetTaxTypeCode.Indiv1RothIRA || code == (int)AssetTaxTypeCode.Indiv2RothIRA
+                || code == (int)AssetTaxTypeCode.Indiv1Roth401k || code == (int)AssetTaxTypeCode.Indiv2Roth401k || code == (int)AssetTaxTypeCode.Roth457
+                || code == (int)AssetTaxTypeCode.HsaAccount;
         }
 
         public static bool IsAnnuity(int code)
         {
-            return code == Annuity;
+            return code == (int)AssetTaxTypeCode.Annuity;
         }
 
         public static bool IsTaxable(int code)
         {
             return !IsTaxDeferred(code) && !IsTaxFree(code) && !IsAnnuity(code);
+        }
+
+        /// <summary>Accounts that belong to the second person by their tax type.</summary>
+        public static bool IsIndiv2(int code)
+        {
+            return code == (int)AssetTaxTypeCode.Indiv2IRA || code == (int)AssetTaxTypeCode.Indiv2RothIRA || code == (int)AssetTaxTypeCode.Indiv2QPlan
+                || code == (int)AssetTaxTypeCode.Indiv2Roth401k || code == (int)AssetTaxTypeCode.Deferred457Indiv2 || code == (int)AssetTaxTypeCode.Inherited2;
         }
     }
 

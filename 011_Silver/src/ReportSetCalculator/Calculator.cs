@@ -1,0 +1,471 @@
+namespace Silver.ReportSetCalculator
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Linq;
+    using System.Runtime.Serialization.Formatters.Binary;
+    using Silver.Data;
+    using Silver.MonteCarlo;
+
+    public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
+
+    /// <summary>One step of a calculation: its name, its number and the number of steps.</summary>
+    public class ProgressEventArgs : EventArgs
+    {
+        public ProgressEventArgs(string currentText, int currentValue, int upperBound)
+        {
+            CurrentText = currentText;
+            CurrentValue = currentValue;
+            UpperBound = upperBound;
+        }
+
+        public string CurrentText { get; private set; }
+        public int CurrentValue { get; private set; }
+        public int UpperBound { get; private set; }
+    }
+
+    /// <summary>
+    /// Computes the calculated data set of a scenario from its inputs and the default rates: the
+    /// retirement capital projection, asset graphs and net worth, asset-class allocation, education
+    /// and major-expense funding, debt freedom, survivor needs, the estate estimate, a Monte Carlo
+    /// run and, when asked for, the solutions to a shortage. The scenario's input tables are copied
+    /// in beside the results so the reports can print them.
+    /// </summary>
+    public partial class Calculator
+    {
+        private readonly DataSet _data;
+        private readonly string _scenarioId;
+        private readonly DataSet _defaultData;
+        private int _step;
+        private const int Steps = 10;
+
+        public CalculationTypeCode CalcType { get; set; }
+        public TimeSpan CalcTime { get; private set; }
+        public event ProgressEventHandler ProgressChanged;
+
+        /// <summary>Number of random paths of the Monte Carlo run and the seed they are drawn from.</summary>
+        public int MonteCarloPaths { get; set; }
+        public int MonteCarloSeed { get; set; }
+
+        public Calculator(SilverDataSet scenarioData, string scenarioId, SilverDataSet defaultData)
+        {
+            _data = scenarioData;
+            _scenarioId = scenarioId;
+            _defaultData = defaultData;
+            MonteCarloPaths = 500;
+            MonteCarloSeed = Environment.TickCount;
+        }
+
+        /// <summary>The inputs only, for the pages that print them without figures.</summary>
+        public SilverCalcDataSet PreCalculate()
+        {
+            SilverCalcDataSet ds = new SilverCalcDataSet();
+            CopyInputs(ds, new PlanInputs(_data, _scenarioId, _defaultData, null));
+            return ds;
+        }
+
+        public SilverCalcDataSet Calculate()
+        {
+            return Calculate(null);
+        }
+
+        /// <summary>Calculates with the what-if's values in place of the scenario's; its id marks the result rows.</summary>
+        public SilverCalcDataSet Calculate(SilverDataSet.WhatIfRow whatIf)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            _step = 0;
+            SilverCalcDataSet ds = new SilverCalcDataSet();
+            PlanInputs plan = new PlanInputs(_data, _scenarioId, _defaultData, whatIf);
+            string refId = whatIf != null && PlanInputs.Has(whatIf, "id") ? whatIf["id"].ToString() : plan.ScenarioId;
+
+            Report("Reading the scenario");
+            CopyInputs(ds, plan);
+            if (whatIf != null)
+            {
+                ImportRow(ds.WhatIf, whatIf);
+            }
+
+            Report("Retirement capital projection");
+            List<ProjectionYear> years = RetirementProjection.Run(plan, null);
+            FillProjection(ds, years, refId);
+
+            Report("Net worth and asset graphs");
+            FillAssetGraphs(ds, plan, years, refId);
+
+            Report("Asset allocation");
+            FillAllocation(ds, plan);
+
+            Report("Education and major expenses");
+            FillEducation(ds, plan);
+            FillMajorExpenses(ds, plan);
+
+            Report("Debt freedom");
+            FillDebtFreedom(ds, plan);
+
+            Report("Survivor needs");
+            FillSurvivorNeeds(ds, plan);
+
+            Report("Estate");
+            FillEstate(ds, plan);
+
+            Report("Monte Carlo simulation");
+            FillMonteCarlo(ds, plan, years, refId);
+
+            Report("Shortage solutions");
+            if ((CalcType & CalculationTypeCode.ShortageSolutionsOnly) != 0)
+            {
+                FillShortageSolutions(ds, plan, years);
+            }
+
+            ds.AcceptChanges();
+            CalcTime = watch.Elapsed;
+            return ds;
+        }
+
+        private void Report(string text)
+        {
+            _step++;
+            ProgressEventHandler handler = ProgressChanged;
+            if (handler != null)
+            {
+                handler(this, new ProgressEventArgs(text, _step, Steps));
+            }
+        }
+
+        #region Inputs
+
+        /// <summary>Copies the scenario's rows of every input table the calculated set also holds, column by column.</summary>
+        private static void CopyInputs(SilverCalcDataSet ds, PlanInputs plan)
+        {
+            foreach (DataTable target in ds.Tables)
+            {
+                if (target.TableName.EndsWith("Calc") || target.TableName == "WhatIf") continue;
+                if (target.TableName == "Scenario") { ImportRow(target, plan.Scenario); continue; }
+                if (target.TableName == "Contact") { ImportRow(target, plan.Contact); continue; }
+                if (plan.Data != null && plan.Data.Tables.Contains(target.TableName))
+                {
+                    foreach (DataRow row in plan.ScenarioRows(target.TableName)) ImportRow(target, row);
+                }
+                else if (plan.DefaultData != null && plan.DefaultData.Tables.Contains(target.TableName))
+                {
+                    foreach (DataRow row in plan.DefaultData.Tables[target.TableName].Rows) ImportRow(target, row);
+                }
+            }
+            DataRow scenario = ds.Scenario.Count > 0 ? ds.Scenario[0] : null;
+            if (scenario != null)
+            {
+                scenario["Indiv1LifeExpectancyCalc"] = plan.LifeExpectancy(1);
+                scenario["Indiv2LifeExpectancyCalc"] = plan.IsMarried ? plan.LifeExpectancy(2) : 0;
+                scenario["Indiv1RetireAge"] = plan.RetireAge(1);
+                scenario["Indiv2RetireAge"] = plan.IsMarried ? plan.RetireAge(2) : 0;
+            }
+            if (ds.Contact.Count > 0)
+            {
+                ds.Contact[0].Indiv1Age = plan.Age(1);
+                ds.Contact[0].Indiv2Age = plan.Age(2);
+                ds.Contact[0].IsMarried = plan.IsMarried;
+            }
+        }
+
+        private static void ImportRow(DataTable target, DataRow source)
+        {
+            if (source == null) return;
+            DataRow row = target.NewRow();
+            foreach (DataColumn column in target.Columns)
+            {
+                if (!source.Table.Columns.Contains(column.ColumnName) || source.IsNull(column.ColumnName)) continue;
+                object value = source[column.ColumnName];
+                try
+                {
+                    row[column] = column.DataType == typeof(string) ? value.ToString()
+                        : value is IConvertible ? Convert.ChangeType(value, column.DataType, System.Globalization.CultureInfo.InvariantCulture) : value;
+                }
+                catch (FormatException) { }
+                catch (InvalidCastException) { }
+            }
+            try
+            {
+                target.Rows.Add(row);
+            }
+            catch (ConstraintException) { }
+        }
+
+        #endregion
+
+        #region Projection and graphs
+
+        private static void FillProjection(SilverCalcDataSet ds, List<ProjectionYear> years, string refId)
+        {
+            foreach (ProjectionYear y in years)
+            {
+                var r = ds.RetirementCapitalProjectionCalc.NewRetirementCapitalProjectionCalcRow();
+                r.whatIfRefId = refId;
+                r.SortOrder = y.Index;
+                r.Year = y.Year;
+                r.Indiv1Age = y.Indiv1Age;
+                r.Indiv2Age = y.Indiv2Age;
+                r.AnnualIncomeNeeded = y.AnnualIncomeNeeded;
+                r.Indiv1SocialSecurity = y.Indiv1SocialSecurity;
+                r.Indiv2SocialSecurity = y.Indiv2SocialSecurity;
+                r.Indiv1Pension = y.Indiv1Pension;
+                r.Indiv2Pension = y.Indiv2Pension;
+                r.OtherIncomeExpenses = y.OtherIncomeExpenses;
+                r.Surplus = y.Surplus;
+                r.AnnualAdditionsToAssets = y.AnnualAdditionsToAssets;
+                r.Shortfall = y.Shortfall;
+                r.Capital = y.Capital;
+                ds.RetirementCapitalProjectionCalc.AddRetirementCapitalProjectionCalcRow(r);
+            }
+        }
+
+        /// <summary>
+        /// Taxable, tax-advantaged and total assets at the end of each year, and the net worth:
+        /// those assets plus personal assets and policy cash values, less what is still owed on the
+        /// liabilities after that year's payments.
+        /// </summary>
+        private static void FillAssetGraphs(SilverCalcDataSet ds, PlanInputs plan, List<ProjectionYear> years, string refId)
+        {
+            decimal personal = plan.ScenarioRows("PersonalAsset").Sum(r => PlanInputs.Number(r, "Amount"));
+            decimal cash = plan.ScenarioRows("InsurancePolicy").Sum(r => PlanInputs.Number(r, "CurrentCashValue"));
+            List<DataRow> debts = plan.ScenarioRows("PersonalLiability").ToList();
+            double[] balance = debts.Select(d => (double)PlanInputs.Number(d, "Amount")).ToArray();
+            foreach (ProjectionYear y in years)
+            {
+                for (int i = 0; i < debts.Count; i++)
+                {
+                    balance[i] = Amortize(balance[i], (double)PlanInputs.Number(debts[i], "Rate") / 100.0, (double)MonthlyPayment(debts[i]), 12, 0).Item1;
+                }
+                var r = ds.AssetsGraphDataCalc.NewAssetsGraphDataCalcRow();
+                r.whatIfRefId = refId;
+                r.GraphAge = y.Indiv1Age;
+                r.Indiv1Age = y.Indiv1Age;
+                r.Indiv2Age = y.Indiv2Age;
+                r.TaxableAmt = y.Taxable;
+                r.TaxAdvantagedAmt = y.TaxAdvantaged;
+                r.TotalAmt = y.Capital;
+                r.WhatIfAmt = y.Capital;
+                r.NetWorth = y.Capital + personal + cash - RetirementProjection.Money(balance.Sum());
+                ds.AssetsGraphDataCalc.AddAssetsGraphDataCalcRow(r);
+            }
+        }
+
+        private static decimal MonthlyPayment(DataRow debt)
+        {
+            decimal payment = PlanInputs.Number(debt, "Payment");
+            return payment > 0 ? payment : PlanInputs.Number(debt, "MinimumPayment");
+        }
+
+        /// <summary>Pays a balance monthly for up to the given months; returns the balance left, the interest paid and the months taken.</summary>
+        private static Tuple<double, double, int> Amortize(double balance, double yearlyRate, double payment, int months, double extra)
+        {
+            double interest = 0;
+            int m = 0;
+            for (; m < months && balance > 0.005; m++)
+            {
+                double i = balance * yearlyRate / 12.0;
+                interest += i;
+                double pay = payment + extra;
+                if (pay <= i) { balance += i - pay; continue; }
+                balance = Math.Max(0, balance + i - pay);
+            }
+            return Tuple.Create(balance, interest, m);
+        }
+
+        /// <summary>The value held in each asset class and its share of all assets.</summary>
+        private static void FillAllocation(SilverCalcDataSet ds, PlanInputs plan)
+        {
+            List<DataRow> assets = plan.ScenarioRows("Asset").ToList();
+            decimal total = assets.Sum(a => PlanInputs.Number(a, "CurrentValue"));
+            var classes = new Dictionary<int, DataRow>();
+            if (plan.DefaultData != null && plan.DefaultData.Tables.Contains("DefaultAssetClass"))
+            {
+                foreach (DataRow c in plan.DefaultData.Tables["DefaultAssetClass"].Rows)
+                {
+                    int code = (int)PlanInputs.Number(c, "Code");
+                    if (!classes.ContainsKey(code)) classes[code] = c;
+                }
+            }
+            foreach (int code in assets.Select(a => (int)PlanInputs.Number(a, "AssetClassCode")).Where(c => !classes.ContainsKey(c)).Distinct().ToList())
+            {
+                classes[code] = null;
+            }
+            foreach (KeyValuePair<int, DataRow> c in classes.OrderBy(k => k.Key))
+            {
+                decimal amount = assets.Where(a => (int)PlanInputs.Number(a, "AssetClassCode") == c.Key).Sum(a => PlanInputs.Number(a, "CurrentValue"));
+                var r = ds.AssetClassAllocationCalc.NewAssetClassAllocationCalcRow();
+                r.Code = c.Key;
+                r.Name = PlanInputs.Text(c.Value, "Name");
+                r.Abbreviation = PlanInputs.Text(c.Value, "Abbreviation");
+                r.ClassAmount = amount;
+                r.CurrentAllocation = total == 0 ? 0 : Math.Round(amount / total * 100m, 2);
+                r.SuggestedAllocation = PlanInputs.Number(c.Value, "SuggestedAllocation");
+                ds.AssetClassAllocationCalc.AddAssetClassAllocationCalcRow(r);
+            }
+        }
+
+        #endregion
+
+        #region Goals and debts
+
+        /// <summary>
+        /// Per student: the inflated cost of the school years, and the one-time or yearly deposit
+        /// that, with the savings already put aside and growing at the fund's return, pays it.
+        /// </summary>
+        private static void FillEducation(SilverCalcDataSet ds, PlanInputs plan)
+        {
+            double inflation = plan.Rate("FutureEducationCostsInflationRate", 5), growth = plan.Rate("EducationFundReturnRate", 6);
+            int thisYear = DateTime.Today.Year;
+            foreach (SilverCalcDataSet.DependantChildRow child in ds.DependantChild)
+            {
+                int start = Math.Max(0, child.StartAge - child.Age);
+                int count = Math.Max(1, child.YearsInSchool);
+                FundGoal(child.AnnualEducationCost, child.CollegeSavingsAmount, start, count, inflation, growth,
+                    (cost, oneTime, yearly) => { child.InflatedCost = cost; child.OneTimeDeposit = oneTime; child.AnnualDeposits = yearly; },
+                    (t, toFund, toGoal, balance) =>
+                    {
+                        var r = ds.EducationFundingBreakdownCalc.NewEducationFundingBreakdownCalcRow();
+                        r.Name = child.IsNameNull() ? "" : child.Name;
+                        r.Year = thisYear + t;
+                        r.ToFund = toFund;
+                        r.ToSchool = toGoal;
+                        r.Balance = balance;
+                        ds.EducationFundingBreakdownCalc.AddEducationFundingBreakdownCalcRow(r);
+                    });
+            }
+        }
+
+        private static void FillMajorExpenses(SilverCalcDataSet ds, PlanInputs plan)
+        {
+            double inflation = plan.Rate("FutrueMajorExpenseInflationRate", 3), growth = plan.Rate("MajorExpenseFundReturnRate", 5);
+            int thisYear = DateTime.Today.Year;
+            foreach (SilverCalcDataSet.MajorExpenseRow expense in ds.MajorExpense)
+            {
+                int start = expense.StartYear > 1900 ? expense.StartYear - thisYear : expense.StartYear;
+                FundGoal(expense.AnnualCost, expense.SavingsAmount, Math.Max(0, start), Math.Max(1, expense.Years), inflation, growth,
+                    (cost, oneTime, yearly) => { expense.InflatedCost = cost; expense.OneTimeDeposit = oneTime; expense.AnnualDeposits = yearly; },
+                    (t, toFund, toGoal, balance) =>
+                    {
+                        var r = ds.MajorExpenseFundingBreakdownCalc.NewMajorExpenseFundingBreakdownCalcRow();
+                        r.Name = expense.IsNameNull() ? "" : expense.Name;
+                        r.Year = thisYear + t;
+                        r.ToFund = toFund;
+                        r.ToExpense = toGoal;
+                        r.Balance = balance;
+                        ds.MajorExpenseFundingBreakdownCalc.AddMajorExpenseFundingBreakdownCalcRow(r);
+                    });
+            }
+        }
+
+        /// <summary>
+        /// Funds a cost paid each year from year start for count years, inflated from today. The
+        /// deposits are made at the end of each year before the start; the fund grows at its return.
+        /// </summary>
+        private static void FundGoal(decimal annualCost, decimal saved, int start, int count, double inflation, double growth,
+            Action<decimal, decimal, decimal> setTotals, Action<int, decimal, decimal, decimal> addYear)
+        {
+            double cost = 0, valueAtStart = 0;
+            for (int k = 0; k < count; k++)
+            {
+                double due = (double)annualCost * Math.Pow(1 + inflation, start + k);
+                cost += due;
+                valueAtStart += due / Math.Pow(1 + growth, k);
+            }
+            double shortfallAtStart = Math.Max(0, valueAtStart - (double)saved * Math.Pow(1 + growth, start));
+            double oneTime = shortfallAtStart / Math.Pow(1 + growth, start);
+            double yearly = start == 0 ? shortfallAtStart : growth == 0 ? shortfallAtStart / start : shortfallAtStart * growth / (Math.Pow(1 + growth, start) - 1);
+            setTotals(RetirementProjection.Money(cost), RetirementProjection.Money(oneTime), RetirementProjection.Money(yearly));
+
+            double balance = (double)saved;
+            for (int t = 0; t < start + count; t++)
+            {
+                double toFund = t < start || (start == 0 && t == 0) ? yearly : 0;
+                double toGoal = t >= start ? (double)annualCost * Math.Pow(1 + inflation, t) : 0;
+                balance = balance * (1 + growth) + toFund - toGoal;
+                addYear(t, RetirementProjection.Money(toFund), RetirementProjection.Money(toGoal), RetirementProjection.Money(balance));
+            }
+        }
+
+        /// <summary>
+        /// Each debt paid at its payment, against the debt-freedom plan: the extra monthly amount
+        /// goes to the debts in order and each paid-off debt's payment rolls to the next.
+        /// </summary>
+        private static void FillDebtFreedom(SilverCalcDataSet ds, PlanInputs plan)
+        {
+            List<DataRow> debts = plan.ScenarioRows("PersonalLiability").Where(d => PlanInputs.Number(d, "Amount") > 0).ToList();
+            if (debts.Count == 0) return;
+            DataRow freedom = plan.ScenarioRows("DebtFreedom").FirstOrDefault();
+            double extra = (double)PlanInputs.Number(freedom, "PayOffMoreQuicklyAmount");
+
+            double currentInterest = 0;
+            int currentMonths = 0;
+            var rows = new List<SilverCalcDataSet.DebtFreedomCalcRow>();
+            foreach (DataRow d in debts)
+            {
+                var payoff = Amortize((double)PlanInputs.Number(d, "Amount"), (double)PlanInputs.Number(d, "Rate") / 100.0, (double)MonthlyPayment(d), 1200, 0);
+                var r = ds.DebtFreedomCalc.NewDebtFreedomCalcRow();
+                r.CreditorName = PlanInputs.Text(d, "Name");
+                r.Amount = PlanInputs.Number(d, "Amount");
+                r.Interest = PlanInputs.Number(d, "Rate");
+                r.CurrentMonthlyPayment = MonthlyPayment(d);
+                r.InterestAmount = RetirementProjection.Money(payoff.Item2);
+                r.MonthsToPayOff = payoff.Item3;
+                rows.Add(r);
+                currentInterest += payoff.Item2;
+                currentMonths = Math.Max(currentMonths, payoff.Item3);
+            }
+
+            // Proposed plan: month by month, all payments plus the extra go to the debts in order.
+            double[] balance = debts.Select(d => (double)PlanInputs.Number(d, "Amount")).ToArray();
+            double proposedInterest = 0;
+            int month = 0;
+            double budget = debts.Sum(d => (double)MonthlyPayment(d)) + extra;
+            while (balance.Any(b => b > 0.005) && month < 1200)
+            {
+                month++;
+                double available = budget;
+                for (int i = 0; i < debts.Count; i++)
+                {
+                    if (balance[i] <= 0.005) continue;
+                    double interest = balance[i] * (double)PlanInputs.Number(debts[i], "Rate") / 1200.0;
+                    proposedInterest += interest;
+                    balance[i] += interest;
+                    double pay = Math.Min(balance[i], Math.Min(available, (double)MonthlyPayment(debts[i])));
+                    balance[i] -= pay;
+                    available -= pay;
+                }
+                for (int i = 0; i < debts.Count && available > 0; i++)
+                {
+                    double pay = Math.Min(balance[i], available);
+                    balance[i] -= pay;
+                    available -= pay;
+                    if (balance[i] <= 0.005 && rows[i].DebtFreedomMonthsToPayOff == 0) rows[i].DebtFreedomMonthsToPayOff = month;
+                }
+                for (int i = 0; i < debts.Count; i++)
+                {
+                    if (balance[i] <= 0.005 && rows[i].DebtFreedomMonthsToPayOff == 0) rows[i].DebtFreedomMonthsToPayOff = month;
+                }
+            }
+            for (int i = 0; i < rows.Count; i++)
+            {
+                rows[i].DebtFreedomMonthlyPayment = i == 0 ? MonthlyPayment(debts[i]) + (decimal)extra : MonthlyPayment(debts[i]);
+                ds.DebtFreedomCalc.AddDebtFreedomCalcRow(rows[i]);
+            }
+
+            DateTime today = DateTime.Today;
+            var result = ds.DebtFreedomResults.NewDebtFreedomResultsRow();
+            result.CurrentPlanDebtFreeDate = today.AddMonths(currentMonths);
+            result.CurrentPlanTotalInterestPayments = RetirementProjection.Money(currentInterest);
+            result.ProposedPlanDebtFreeDate = today.AddMonths(month);
+            result.ProposedPlanTotalInterestPayments = RetirementProjection.Money(proposedInterest);
+            result.ProposedPlanMoneySaved = Math.Max(0, currentInterest - proposedInterest).ToString("C0");
+            int saved = Math.Max(0, currentMonths - month);
+            result.ProposedPlanTimeSaved = (saved / 12) + " years " + (saved % 12) + " months";
+            ds.DebtFreedomResults.AddDebtFreedomResultsRow(result);
+        }
+
+        #endregion
+    }
+}
