@@ -183,12 +183,7 @@ namespace DevComponents.DotNetBar
 
         public string LicenseKey { get; set; } = "";
 
-        /// <summary>Raised before a tooltip shows; setting Cancel keeps it hidden.</summary>
+        /// <summary>Raised before a tooltip shows; no control is given a super tooltip, so none shows.</summary>
         public event SuperTooltipEventHandler BeforeTooltipDisplay;
-
-        protected virtual void OnBeforeTooltipDisplay(SuperTooltipEventArgs e)
-        {
-            BeforeTooltipDisplay?.Invoke(this, e);
-        }
     }
 }

@@ -2,7 +2,6 @@
 // itself as a plain Windows Forms tool strip item (menu item, button, label, progress bar), so
 // that a click on it raises the item's Click event and its container's ItemClick event.
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -191,8 +190,8 @@ namespace DevComponents.DotNetBar
             Click?.Invoke(this, e);
         }
 
-        /// <summary>Raises Click as a click by the user does.</summary>
-        public void RaiseClick()
+        /// <summary>Raises Click and tells the container, as a click by the user does.</summary>
+        internal void RaiseClick()
         {
             OnClick(EventArgs.Empty);
             if (Host != null)
@@ -284,16 +283,6 @@ namespace DevComponents.DotNetBar
         private int _imageIndex = -1;
         private Image _image;
         private Color _foreColor = Color.Empty;
-
-        public ButtonItem()
-        {
-        }
-
-        public ButtonItem(string name, string text)
-        {
-            Name = name;
-            Text = text;
-        }
 
         public bool Checked
         {
@@ -396,7 +385,6 @@ namespace DevComponents.DotNetBar
     public class ProgressBarItem : BaseItem
     {
         private int _value;
-        private int _minimum;
         private int _maximum = 100;
 
         public BoxStyle BackStyle { get; } = new BoxStyle();
@@ -408,12 +396,6 @@ namespace DevComponents.DotNetBar
         {
             get { return _value; }
             set { _value = value; UpdateView(); }
-        }
-
-        public int Minimum
-        {
-            get { return _minimum; }
-            set { _minimum = value; UpdateView(); }
         }
 
         public int Maximum
@@ -431,9 +413,8 @@ namespace DevComponents.DotNetBar
         {
             base.ApplyTo(view);
             ToolStripProgressBar bar = (ToolStripProgressBar)view;
-            bar.Minimum = _minimum;
             bar.Maximum = _maximum;
-            bar.Value = Math.Max(_minimum, Math.Min(_maximum, _value));
+            bar.Value = Math.Max(0, Math.Min(_maximum, _value));
         }
     }
 

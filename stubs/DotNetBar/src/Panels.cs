@@ -2,7 +2,6 @@
 // with its style's colour, draws a one-pixel border and its text; a NavigationPane is a Panel
 // with a title (whose button collapses and expands the pane) and a bar of navigation buttons.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,7 +22,6 @@ namespace DevComponents.DotNetBar
         public Color DisabledBackColor { get; set; } = Color.Empty;
         public DialogResult DialogResult { get; set; }
 
-        [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
         public override string Text
         {
             get { return base.Text; }
@@ -108,8 +106,6 @@ namespace DevComponents.DotNetBar
         }
 
         public bool NewExpandedValue { get; }
-
-        public bool Cancel { get; set; }
     }
 
     /// <summary>
@@ -201,10 +197,7 @@ namespace DevComponents.DotNetBar
             {
                 if (_expanded == value)
                     return;
-                ExpandedChangeEventArgs e = new ExpandedChangeEventArgs(value);
-                OnExpandedChanging(e);
-                if (e.Cancel)
-                    return;
+                OnExpandedChanging(new ExpandedChangeEventArgs(value));
                 _expanded = value;
                 if (value)
                 {
