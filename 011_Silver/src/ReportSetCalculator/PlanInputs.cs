@@ -29,7 +29,7 @@ namespace Silver.ReportSetCalculator
             WhatIf = whatIf;
             Scenario = FirstRow(data, "Scenario", r => scenarioId == null || Text(r, "id") == scenarioId);
             ScenarioId = scenarioId ?? (Scenario == null ? "" : Text(Scenario, "id"));
-            string contactId = Scenario == null ? null : Text(Scenario, "ContactId");
+            string contactId = Scenario == null ? null : Has(Scenario, "contactRefId") ? Text(Scenario, "contactRefId") : Text(Scenario, "ContactId");
             Contact = FirstRow(data, "Contact", r => string.IsNullOrEmpty(contactId) || Text(r, "id") == contactId);
             Rates = ScenarioRows("Rates").FirstOrDefault();
             Defaults = FirstRow(defaultData, "DefaultRatesAndValues", r => true);

@@ -170,8 +170,8 @@ namespace Silver.ReportSetCalculator
 
                 // Earned income of those still working, net of tax, less major expenses and schooling.
                 double earned = 0;
-                if (working1) earned += (double)p.Value("Indiv1Income", 0m) * Math.Pow(1 + preInfl, t);
-                if (working2) earned += (double)p.Value("Indiv2Income", 0m) * Math.Pow(1 + preInfl, t);
+                if (working1) earned += (double)p.Value("Indiv1Income", 0m) * Math.Pow(1 + p.Rate("EarnedIncomeIncreaseRateIndiv1", preInfl * 100), t);
+                if (working2) earned += (double)p.Value("Indiv2Income", 0m) * Math.Pow(1 + p.Rate("EarnedIncomeIncreaseRateIndiv2", preInfl * 100), t);
                 earned *= 1 - preTax;
                 double other = earned - MajorExpenseCost(p, t, thisYear, majorInfl) - (includeEducation ? EducationCost(p, t, eduInfl) : 0);
 
