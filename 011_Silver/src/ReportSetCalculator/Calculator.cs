@@ -4,11 +4,8 @@ namespace Silver.ReportSetCalculator
     using System.Collections.Generic;
     using System.Data;
     using System.Diagnostics;
-    using System.IO;
     using System.Linq;
-    using System.Runtime.Serialization.Formatters.Binary;
     using Silver.Data;
-    using Silver.MonteCarlo;
 
     public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
 
