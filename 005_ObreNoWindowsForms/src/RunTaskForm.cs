@@ -8,8 +8,8 @@ namespace ObreNo.Windows.Forms
         #region Members
 
         private const string _defaultStatusText = "Ready";
-        private Task.TaskWizard _taskWizard = null;
-        private Task.Task _task = null;
+        private global::ObreNo.Task.TaskWizard _taskWizard = null;
+        private global::ObreNo.Task.Task _task = null;
         private object _mutex = null;
         private bool _checkedUpdates = false;
 
@@ -121,11 +121,11 @@ namespace ObreNo.Windows.Forms
         /// Non-null from just before Run until AfterRun or a failed Run clears it; OnChanged uses
         /// it to pick Run or Cancel mode. Reads and writes go through the shared lock.
         /// </summary>
-        private Task.Task CurrentTask
+        private global::ObreNo.Task.Task CurrentTask
         {
             get
             {
-                Task.Task b = null;
+                global::ObreNo.Task.Task b = null;
 
                 lock (this.GetLockObject())
                 {
@@ -183,9 +183,9 @@ namespace ObreNo.Windows.Forms
                         {
                             // These run events drive the status bar and the switch between Run
                             // Task and Cancel.
-                            _taskListCtl.TaskWizard.AfterRun += new Task.RunTaskEventHandler(TaskWizard_AfterRun);
-                            _taskListCtl.TaskWizard.BeforeRun += new Task.RunTaskEventHandler(TaskWizard_BeforeRun);
-                            _taskListCtl.TaskWizard.RunProgress += new Task.RunTaskEventHandler(TaskWizard_RunProgress);
+                            _taskListCtl.TaskWizard.AfterRun += new global::ObreNo.Task.RunTaskEventHandler(TaskWizard_AfterRun);
+                            _taskListCtl.TaskWizard.BeforeRun += new global::ObreNo.Task.RunTaskEventHandler(TaskWizard_BeforeRun);
+                            _taskListCtl.TaskWizard.RunProgress += new global::ObreNo.Task.RunTaskEventHandler(TaskWizard_RunProgress);
                         }
                     }
                 }
@@ -224,7 +224,7 @@ namespace ObreNo.Windows.Forms
 
         #region Events
 
-        void TaskWizard_RunProgress(object sender, Task.RunTaskEventArgs e)
+        void TaskWizard_RunProgress(object sender, global::ObreNo.Task.RunTaskEventArgs e)
         {
             try
             {
@@ -258,7 +258,7 @@ namespace ObreNo.Windows.Forms
             Application.DoEvents();
         }
 
-        void TaskWizard_BeforeRun(object sender, Task.RunTaskEventArgs e)
+        void TaskWizard_BeforeRun(object sender, global::ObreNo.Task.RunTaskEventArgs e)
         {
             try
             {
@@ -280,7 +280,7 @@ namespace ObreNo.Windows.Forms
             Application.DoEvents();
         }
 
-        void TaskWizard_AfterRun(object sender, Task.RunTaskEventArgs e)
+        void TaskWizard_AfterRun(object sender, global::ObreNo.Task.RunTaskEventArgs e)
         {
             try
             {
@@ -381,7 +381,7 @@ namespace ObreNo.Windows.Forms
                             }
 
                             // Update the status and progress
-                            Task.Task t = this.CurrentTask;
+                            global::ObreNo.Task.Task t = this.CurrentTask;
                             if (null != t)
                             {
                                 bool changed = false;
@@ -492,7 +492,7 @@ namespace ObreNo.Windows.Forms
         {
             try
             {
-                Task.Task currentTask = this.CurrentTask;
+                global::ObreNo.Task.Task currentTask = this.CurrentTask;
 
                 if (null != currentTask) // If we are running...
                 {
@@ -502,10 +502,10 @@ namespace ObreNo.Windows.Forms
                 }
                 else
                 {
-                    Task.TaskItem item = _taskListCtl.SelectedTaskItem;
+                    global::ObreNo.Task.TaskItem item = _taskListCtl.SelectedTaskItem;
                     if (null != item)
                     {
-                        Task.TaskWizard taskWizard = this.TaskWizard;
+                        global::ObreNo.Task.TaskWizard taskWizard = this.TaskWizard;
                         if (null != taskWizard)
                         {
                             currentTask = taskWizard.CreateTask(item);
@@ -565,10 +565,10 @@ namespace ObreNo.Windows.Forms
             {
                 if (null != e)
                 {
-                    Task.Task t = e.Argument as Task.Task;
+                    global::ObreNo.Task.Task t = e.Argument as global::ObreNo.Task.Task;
                     if (null != t)
                     {
-                        Task.TaskWizard tw = this.TaskWizard;
+                        global::ObreNo.Task.TaskWizard tw = this.TaskWizard;
                         if (null != tw)
                         {
                             tw.Run(t);

@@ -165,7 +165,7 @@ namespace ObreNo.Windows.Forms
       {
         _taskList.Items.Clear();
 
-        Task.TaskWizard taskWizard = this.TaskWizard;
+        global::ObreNo.Task.TaskWizard taskWizard = this.TaskWizard;
 
         if (taskWizard != null)
         {

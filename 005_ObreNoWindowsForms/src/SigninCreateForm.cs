@@ -12,7 +12,7 @@ namespace ObreNo.Windows.Forms
 	/// Dialog for a new sign-in. The email, the password and a matching re-entered password decide
 	/// whether OK is enabled. The save-password box shows only when CanSavePassword is true.
 	/// </summary>
-	public sealed class SigninCreateForm : LanviTia.Windows.Forms.BaseForm
+	public sealed class SigninCreateForm : BaseForm
 	{
 		#region Class Design
 

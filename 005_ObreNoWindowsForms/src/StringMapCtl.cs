@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using ValvaBex;
-using Controls.Windows.Forms;
 
 namespace ObreNo.Windows.Forms
 {

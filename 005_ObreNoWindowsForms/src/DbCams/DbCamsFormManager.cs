@@ -1,6 +1,6 @@
 using System;
 
-using System.Data.OleDb;
+using SqliteOleDb;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;

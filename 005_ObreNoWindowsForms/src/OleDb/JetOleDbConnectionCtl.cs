@@ -1,5 +1,5 @@
 using System;
-using System.Data.OleDb;
+using SqliteOleDb;
 using System.IO;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using ObreNo.IO;
 using System.ComponentModel;
 namespace ObreNo.Windows.Forms.Security {
    partial class UserSigninForm {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
 
-using ObreNo.Security;
 
 namespace ObreNo.Windows.Forms.Security {
    internal sealed partial class UserSigninForm : BaseForm  {

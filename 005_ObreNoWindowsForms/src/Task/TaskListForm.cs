@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-using ObreNo.Json;
-using ObreNo.IO;
 using ObreNo.Task;
 
 namespace ObreNo.Windows.Forms.Task {

@@ -8,11 +8,14 @@ namespace ObreNo.Task
     /// AfterRun even when OnRun fails; the failure is then passed on. OnRun reports its progress
     /// through OnRunProgress, and stops at its next check once Cancel has been called.
     /// </summary>
-    public abstract class Task : Component
+    public class Task : Component
     {
         private readonly TaskItem _item;
         private int _overallPercentComplete;
+        private int _percentComplete;
+        private string _currentStatusText = string.Empty;
         private volatile bool _cancelled;
+        private bool _disposed;
 
         protected Task()
             : this(new TaskItem())
@@ -33,9 +36,26 @@ namespace ObreNo.Task
             get { return _item; }
         }
 
+        public string Title
+        {
+            get { return _item.Title; }
+        }
+
         public bool IsCancelled
         {
             get { return _cancelled; }
+        }
+
+        /// <summary>Percent of the current step done, as last reported.</summary>
+        public int PercentComplete
+        {
+            get { return _percentComplete; }
+        }
+
+        /// <summary>Status text of the current step, as last reported.</summary>
+        public string CurrentStatusText
+        {
+            get { return _currentStatusText; }
         }
 
         /// <summary>Percent of the whole task done, 0 to 100.</summary>
@@ -45,18 +65,25 @@ namespace ObreNo.Task
             set { _overallPercentComplete = Math.Max(0, Math.Min(100, value)); }
         }
 
+        /// <summary>Text that tells what the whole task is doing.</summary>
+        protected virtual string OverallText
+        {
+            get { return Title; }
+        }
+
         public void Run()
         {
+            IsDisposedThrow();
             _cancelled = false;
             OverallPercentComplete = 0;
-            OnBeforeRun(new RunTaskEventArgs(this, _item.Title, 0));
+            OnBeforeRun();
             try
             {
                 OnRun();
             }
             finally
             {
-                OnAfterRun(new RunTaskEventArgs(this, _item.Title, _cancelled ? OverallPercentComplete : 100));
+                OnAfterRun();
             }
         }
 
@@ -65,24 +92,59 @@ namespace ObreNo.Task
             _cancelled = true;
         }
 
-        protected abstract void OnRun();
+        /// <summary>The task's work; a task that has none does nothing.</summary>
+        protected virtual void OnRun()
+        {
+        }
+
+        protected void OnBeforeRun()
+        {
+            OnBeforeRun(new RunTaskEventArgs(this, _item.Title, 0));
+        }
+
+        protected void OnAfterRun()
+        {
+            OnAfterRun(new RunTaskEventArgs(this, _item.Title, _cancelled ? OverallPercentComplete : 100));
+        }
 
         protected virtual void OnBeforeRun(RunTaskEventArgs e)
         {
+            SetProgress(e);
             if (BeforeRun != null)
                 BeforeRun(this, e);
         }
 
         protected virtual void OnAfterRun(RunTaskEventArgs e)
         {
+            SetProgress(e);
             if (AfterRun != null)
                 AfterRun(this, e);
         }
 
         protected virtual void OnRunProgress(RunTaskEventArgs e)
         {
+            SetProgress(e);
             if (RunProgress != null)
                 RunProgress(this, e);
+        }
+
+        private void SetProgress(RunTaskEventArgs e)
+        {
+            _percentComplete = e.PercentComplete;
+            _currentStatusText = e.StatusText;
+        }
+
+        /// <summary>Throws ObjectDisposedException once the task has been disposed.</summary>
+        protected void IsDisposedThrow()
+        {
+            if (_disposed)
+                throw new ObjectDisposedException(GetType().FullName);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            _disposed = true;
+            base.Dispose(disposing);
         }
     }
 }

@@ -22,6 +22,13 @@ namespace ObreNo.Task
             Description = string.Empty;
         }
 
+        /// <summary>Copies the task described by a row of a TaskDataSet.</summary>
+        public TaskItem(TaskDataSet.TaskItemRow row)
+            : this(row.Id)
+        {
+            TaskDataSet.Copy(this, row);
+        }
+
         public string Id { get; set; }
 
         public string Title { get; set; }

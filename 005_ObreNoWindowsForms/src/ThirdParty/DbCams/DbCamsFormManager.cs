@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics;
-using System.Data.OleDb;
+using SqliteOleDb;
 using System.Windows.Forms;
 
 using ObreNo.ThirdParty.DbCams;
