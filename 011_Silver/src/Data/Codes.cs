@@ -220,40 +220,40 @@ namespace Silver.Data
         SSProj = 21,
     }
 
-    /// <summary>Who a policy insures (InsurancePolicy.InsuredTypeCode).</summary>
+    /// <summary>Who a policy insures (InsurancePolicy.InsuredTypeCode): 0 and 1 the individuals, 2 second to die.</summary>
     public enum InsuredTypeCode
     {
-        Indiv1 = 1,
+        Indiv1 = 0,
         Primary = Indiv1,
         InsuredOne = Indiv1,
-        Indiv2 = 2,
+        Indiv2 = 1,
         Spouse = Indiv2,
         InsuredTwo = Indiv2,
     }
 
-    /// <summary>Who owns a policy (InsurancePolicy.InsuranceOwnerTypeCode).</summary>
+    /// <summary>Who owns a policy (InsurancePolicy.InsuranceOwnerTypeCode): 0 and 1 the individuals, 2 other, 3 an ILIT.</summary>
     public enum InsuranceOwnerTypeCode
     {
-        Indiv1 = 1,
+        Indiv1 = 0,
         Client = Indiv1,
         Husband = Indiv1,
-        Indiv2 = 2,
+        Indiv2 = 1,
         Spouse = Indiv2,
         Wife = Indiv2,
     }
 
-    /// <summary>Who receives a policy's benefit (InsurancePolicy.BeneficiaryTypeCode); 2 is a charity.</summary>
+    /// <summary>Who receives a policy's benefit (InsurancePolicy.BeneficiaryTypeCode): 0 and 1 the individuals, 2 other, 3 an ILIT.</summary>
     public enum BeneficiaryTypeCode
     {
-        SpouseRefunded = 1,
         Charity = 2,
+        SpouseRefunded = Charity,
     }
 
     /// <summary>Whether an IncomeExpense row is an income or an expense.</summary>
     public enum IncomeExpenseTypeCode
     {
+        Expense = 0,
         Income = 1,
-        Expense = 2,
     }
 
     /// <summary>Parts of the plan calculation to run; combined as flags.</summary>
@@ -272,5 +272,24 @@ namespace Silver.Data
         ManualSelection = 0,
         FileHigherEarnerAtAge = 1,
         FileHigherEarnerByAge = 2,
+    }
+
+    /// <summary>The customized editions (Settings.CustomTypeCode); -1 is the standard edition.</summary>
+    public enum CustomType
+    {
+        Action_Disclaimer = 2,
+        Bankers = 3,
+        CalmelorCustom = 4,
+        GALVAFENProBono = 5,
+        LorsaTia = 6,
+        MilitaryAndVA = 7,
+        Quabevia_Army = 8,
+        SYRALORCustom = 9,
+        Spinnaker = 10,
+        SynoNia = 11,
+        Syvirel_Group = 12,
+        WelmeLin = 13,
+        ZalnoMex = 14,
+        ZenteroCustom = 15,
     }
 }

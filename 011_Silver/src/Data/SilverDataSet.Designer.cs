@@ -43,7 +43,10 @@ namespace Silver.Data
             Relations.Add(new DataRelation("FK_Scenario_Estate", Tables["Scenario"].Columns["id"], Tables["Estate"].Columns["scenarioRefId"], false));
             Relations.Add(new DataRelation("FK_Scenario_WhatIf", Tables["Scenario"].Columns["id"], Tables["WhatIf"].Columns["scenarioRefId"], false));
             Relations.Add(new DataRelation("FK_Scenario_DebtFreedom", Tables["Scenario"].Columns["id"], Tables["DebtFreedom"].Columns["scenarioRefId"], false));
+            OnCreated();
         }
+
+        partial void OnCreated();
 
         public ContactDataTable Contact { get { return (ContactDataTable)Tables["Contact"]; } }
         public ContactNoteDataTable ContactNote { get { return (ContactNoteDataTable)Tables["ContactNote"]; } }
@@ -389,6 +392,8 @@ namespace Silver.Data
         {
             public ScenarioDataTable() : base("Scenario")
             {
+                AddColumn("DisableIndiv1SocSecBenefits", typeof(bool), false);
+                AddColumn("DisableIndiv2SocSecBenefits", typeof(bool), false);
                 AddColumn("AnnualIncomeAmt", typeof(decimal), 0m);
                 AddColumn("ClaimingStrategy", typeof(int), 0);
                 AddColumn("CoverName", typeof(string), "");
@@ -427,6 +432,8 @@ namespace Silver.Data
                 AddColumn("SortOrder", typeof(int), 0);
                 PrimaryKey = new DataColumn[] { Columns["id"] };
             }
+            public DataColumn DisableIndiv1SocSecBenefitsColumn { get { return Columns["DisableIndiv1SocSecBenefits"]; } }
+            public DataColumn DisableIndiv2SocSecBenefitsColumn { get { return Columns["DisableIndiv2SocSecBenefits"]; } }
             public DataColumn AnnualIncomeAmtColumn { get { return Columns["AnnualIncomeAmt"]; } }
             public DataColumn ClaimingStrategyColumn { get { return Columns["ClaimingStrategy"]; } }
             public DataColumn CoverNameColumn { get { return Columns["CoverName"]; } }
@@ -466,10 +473,10 @@ namespace Silver.Data
             public ScenarioRow NewScenarioRow() { return (ScenarioRow)NewRow(); }
             public void AddScenarioRow(ScenarioRow row) { Rows.Add(row); }
             public void RemoveScenarioRow(ScenarioRow row) { Rows.Remove(row); }
-            public ScenarioRow AddScenarioRow(decimal AnnualIncomeAmt, int ClaimingStrategy, string CoverName, System.DateTime CoverPageDate, decimal DailyLTCOverrideAmt, bool IncludeEducationExpensesInRetirementProjection, int Indiv1AltLifeExpectancy, decimal Indiv1DailyLTCAmt, decimal Indiv1DailyLTCCalcAmt, decimal Indiv1Income, int Indiv1LifeExpectancyCalc, int Indiv1RetireAge, decimal Indiv1SocSecBenefit, int Indiv1SocSecStartAge, int Indiv2AltLifeExpectancy, decimal Indiv2DailyLTCAmt, decimal Indiv2DailyLTCCalcAmt, decimal Indiv2Income, int Indiv2LifeExpectancyCalc, int Indiv2RetireAge, decimal Indiv2SocSecBenefit, int Indiv2SocSecStartAge, decimal LongTermCareNeedCalc, decimal MonthlyAutoLoanAmt, decimal MonthlyCreditCardAmt, decimal MonthlyMortgageAmt, decimal OtherMonthlyDebtAmt, decimal OtherMonthlyIncomesAmt, decimal PreRetiredExpenses, decimal PreRetiredSurvExpenses, decimal RetiredExpenses, decimal RetiredSurvExpenses, int RiskLevelCode, string id, string contactRefId, int SortOrder)
+            public ScenarioRow AddScenarioRow(bool DisableIndiv1SocSecBenefits, bool DisableIndiv2SocSecBenefits, decimal AnnualIncomeAmt, int ClaimingStrategy, string CoverName, System.DateTime CoverPageDate, decimal DailyLTCOverrideAmt, bool IncludeEducationExpensesInRetirementProjection, int Indiv1AltLifeExpectancy, decimal Indiv1DailyLTCAmt, decimal Indiv1DailyLTCCalcAmt, decimal Indiv1Income, int Indiv1LifeExpectancyCalc, int Indiv1RetireAge, decimal Indiv1SocSecBenefit, int Indiv1SocSecStartAge, int Indiv2AltLifeExpectancy, decimal Indiv2DailyLTCAmt, decimal Indiv2DailyLTCCalcAmt, decimal Indiv2Income, int Indiv2LifeExpectancyCalc, int Indiv2RetireAge, decimal Indiv2SocSecBenefit, int Indiv2SocSecStartAge, decimal LongTermCareNeedCalc, decimal MonthlyAutoLoanAmt, decimal MonthlyCreditCardAmt, decimal MonthlyMortgageAmt, decimal OtherMonthlyDebtAmt, decimal OtherMonthlyIncomesAmt, decimal PreRetiredExpenses, decimal PreRetiredSurvExpenses, decimal RetiredExpenses, decimal RetiredSurvExpenses, int RiskLevelCode, string id, string contactRefId, int SortOrder)
             {
                 ScenarioRow row = NewScenarioRow();
-                row.ItemArray = new object[] { AnnualIncomeAmt, ClaimingStrategy, CoverName, CoverPageDate, DailyLTCOverrideAmt, IncludeEducationExpensesInRetirementProjection, Indiv1AltLifeExpectancy, Indiv1DailyLTCAmt, Indiv1DailyLTCCalcAmt, Indiv1Income, Indiv1LifeExpectancyCalc, Indiv1RetireAge, Indiv1SocSecBenefit, Indiv1SocSecStartAge, Indiv2AltLifeExpectancy, Indiv2DailyLTCAmt, Indiv2DailyLTCCalcAmt, Indiv2Income, Indiv2LifeExpectancyCalc, Indiv2RetireAge, Indiv2SocSecBenefit, Indiv2SocSecStartAge, LongTermCareNeedCalc, MonthlyAutoLoanAmt, MonthlyCreditCardAmt, MonthlyMortgageAmt, OtherMonthlyDebtAmt, OtherMonthlyIncomesAmt, PreRetiredExpenses, PreRetiredSurvExpenses, RetiredExpenses, RetiredSurvExpenses, RiskLevelCode, id, contactRefId, SortOrder };
+                row.ItemArray = new object[] { DisableIndiv1SocSecBenefits, DisableIndiv2SocSecBenefits, AnnualIncomeAmt, ClaimingStrategy, CoverName, CoverPageDate, DailyLTCOverrideAmt, IncludeEducationExpensesInRetirementProjection, Indiv1AltLifeExpectancy, Indiv1DailyLTCAmt, Indiv1DailyLTCCalcAmt, Indiv1Income, Indiv1LifeExpectancyCalc, Indiv1RetireAge, Indiv1SocSecBenefit, Indiv1SocSecStartAge, Indiv2AltLifeExpectancy, Indiv2DailyLTCAmt, Indiv2DailyLTCCalcAmt, Indiv2Income, Indiv2LifeExpectancyCalc, Indiv2RetireAge, Indiv2SocSecBenefit, Indiv2SocSecStartAge, LongTermCareNeedCalc, MonthlyAutoLoanAmt, MonthlyCreditCardAmt, MonthlyMortgageAmt, OtherMonthlyDebtAmt, OtherMonthlyIncomesAmt, PreRetiredExpenses, PreRetiredSurvExpenses, RetiredExpenses, RetiredSurvExpenses, RiskLevelCode, id, contactRefId, SortOrder };
                 Rows.Add(row);
                 return row;
             }
@@ -480,6 +487,12 @@ namespace Silver.Data
         public partial class ScenarioRow : TypedDataRow
         {
             internal ScenarioRow(DataRowBuilder builder) : base(builder) { }
+            public bool DisableIndiv1SocSecBenefits { get { return (bool)GetValue("DisableIndiv1SocSecBenefits"); } set { this["DisableIndiv1SocSecBenefits"] = value; } }
+            public bool IsDisableIndiv1SocSecBenefitsNull() { return IsNull("DisableIndiv1SocSecBenefits"); }
+            public void SetDisableIndiv1SocSecBenefitsNull() { this["DisableIndiv1SocSecBenefits"] = DBNull.Value; }
+            public bool DisableIndiv2SocSecBenefits { get { return (bool)GetValue("DisableIndiv2SocSecBenefits"); } set { this["DisableIndiv2SocSecBenefits"] = value; } }
+            public bool IsDisableIndiv2SocSecBenefitsNull() { return IsNull("DisableIndiv2SocSecBenefits"); }
+            public void SetDisableIndiv2SocSecBenefitsNull() { this["DisableIndiv2SocSecBenefits"] = DBNull.Value; }
             public decimal AnnualIncomeAmt { get { return (decimal)GetValue("AnnualIncomeAmt"); } set { this["AnnualIncomeAmt"] = value; } }
             public bool IsAnnualIncomeAmtNull() { return IsNull("AnnualIncomeAmt"); }
             public void SetAnnualIncomeAmtNull() { this["AnnualIncomeAmt"] = DBNull.Value; }
@@ -1012,6 +1025,8 @@ namespace Silver.Data
         {
             public IncomeExpenseDataTable() : base("IncomeExpense")
             {
+                AddColumn("ApplyToFl", typeof(bool), false);
+                AddColumn("ApplyToSpouseFl", typeof(bool), false);
                 AddColumn("Amount", typeof(decimal), 0m);
                 AddColumn("Description", typeof(string), "");
                 AddColumn("FirstYear", typeof(int), 0);
@@ -1025,6 +1040,8 @@ namespace Silver.Data
                 AddColumn("SortOrder", typeof(int), 0);
                 PrimaryKey = new DataColumn[] { Columns["id"] };
             }
+            public DataColumn ApplyToFlColumn { get { return Columns["ApplyToFl"]; } }
+            public DataColumn ApplyToSpouseFlColumn { get { return Columns["ApplyToSpouseFl"]; } }
             public DataColumn AmountColumn { get { return Columns["Amount"]; } }
             public DataColumn DescriptionColumn { get { return Columns["Description"]; } }
             public DataColumn FirstYearColumn { get { return Columns["FirstYear"]; } }
@@ -1039,10 +1056,10 @@ namespace Silver.Data
             public IncomeExpenseRow NewIncomeExpenseRow() { return (IncomeExpenseRow)NewRow(); }
             public void AddIncomeExpenseRow(IncomeExpenseRow row) { Rows.Add(row); }
             public void RemoveIncomeExpenseRow(IncomeExpenseRow row) { Rows.Remove(row); }
-            public IncomeExpenseRow AddIncomeExpenseRow(decimal Amount, string Description, int FirstYear, bool Include, int IncomeExpenseTypeCode, decimal IncreaseRate, int NumberOfYears, int Priority, string id, string scenarioRefId, int SortOrder)
+            public IncomeExpenseRow AddIncomeExpenseRow(bool ApplyToFl, bool ApplyToSpouseFl, decimal Amount, string Description, int FirstYear, bool Include, int IncomeExpenseTypeCode, decimal IncreaseRate, int NumberOfYears, int Priority, string id, string scenarioRefId, int SortOrder)
             {
                 IncomeExpenseRow row = NewIncomeExpenseRow();
-                row.ItemArray = new object[] { Amount, Description, FirstYear, Include, IncomeExpenseTypeCode, IncreaseRate, NumberOfYears, Priority, id, scenarioRefId, SortOrder };
+                row.ItemArray = new object[] { ApplyToFl, ApplyToSpouseFl, Amount, Description, FirstYear, Include, IncomeExpenseTypeCode, IncreaseRate, NumberOfYears, Priority, id, scenarioRefId, SortOrder };
                 Rows.Add(row);
                 return row;
             }
@@ -1053,6 +1070,12 @@ namespace Silver.Data
         public partial class IncomeExpenseRow : TypedDataRow
         {
             internal IncomeExpenseRow(DataRowBuilder builder) : base(builder) { }
+            public bool ApplyToFl { get { return (bool)GetValue("ApplyToFl"); } set { this["ApplyToFl"] = value; } }
+            public bool IsApplyToFlNull() { return IsNull("ApplyToFl"); }
+            public void SetApplyToFlNull() { this["ApplyToFl"] = DBNull.Value; }
+            public bool ApplyToSpouseFl { get { return (bool)GetValue("ApplyToSpouseFl"); } set { this["ApplyToSpouseFl"] = value; } }
+            public bool IsApplyToSpouseFlNull() { return IsNull("ApplyToSpouseFl"); }
+            public void SetApplyToSpouseFlNull() { this["ApplyToSpouseFl"] = DBNull.Value; }
             public decimal Amount { get { return (decimal)GetValue("Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return IsNull("Amount"); }
             public void SetAmountNull() { this["Amount"] = DBNull.Value; }
@@ -1435,7 +1458,7 @@ namespace Silver.Data
                 AddColumn("Name", typeof(string), "");
                 AddColumn("OneTimeDeposit", typeof(decimal), 0m);
                 AddColumn("StartAge", typeof(int), 0);
-                AddColumn("YearsInSchool", typeof(decimal), 0m);
+                AddColumn("YearsInSchool", typeof(int), 0);
                 AddColumn("id", typeof(string), null);
                 AddColumn("scenarioRefId", typeof(string), "");
                 AddColumn("SortOrder", typeof(int), 0);
@@ -1457,7 +1480,7 @@ namespace Silver.Data
             public DependantChildRow NewDependantChildRow() { return (DependantChildRow)NewRow(); }
             public void AddDependantChildRow(DependantChildRow row) { Rows.Add(row); }
             public void RemoveDependantChildRow(DependantChildRow row) { Rows.Remove(row); }
-            public DependantChildRow AddDependantChildRow(int Age, decimal AnnualAdditions, decimal AnnualDeposits, decimal AnnualEducationCost, decimal CollegeSavingsAmount, decimal InflatedCost, string Name, decimal OneTimeDeposit, int StartAge, decimal YearsInSchool, string id, string scenarioRefId, int SortOrder)
+            public DependantChildRow AddDependantChildRow(int Age, decimal AnnualAdditions, decimal AnnualDeposits, decimal AnnualEducationCost, decimal CollegeSavingsAmount, decimal InflatedCost, string Name, decimal OneTimeDeposit, int StartAge, int YearsInSchool, string id, string scenarioRefId, int SortOrder)
             {
                 DependantChildRow row = NewDependantChildRow();
                 row.ItemArray = new object[] { Age, AnnualAdditions, AnnualDeposits, AnnualEducationCost, CollegeSavingsAmount, InflatedCost, Name, OneTimeDeposit, StartAge, YearsInSchool, id, scenarioRefId, SortOrder };
@@ -1498,7 +1521,7 @@ namespace Silver.Data
             public int StartAge { get { return (int)GetValue("StartAge"); } set { this["StartAge"] = value; } }
             public bool IsStartAgeNull() { return IsNull("StartAge"); }
             public void SetStartAgeNull() { this["StartAge"] = DBNull.Value; }
-            public decimal YearsInSchool { get { return (decimal)GetValue("YearsInSchool"); } set { this["YearsInSchool"] = value; } }
+            public int YearsInSchool { get { return (int)GetValue("YearsInSchool"); } set { this["YearsInSchool"] = value; } }
             public bool IsYearsInSchoolNull() { return IsNull("YearsInSchool"); }
             public void SetYearsInSchoolNull() { this["YearsInSchool"] = DBNull.Value; }
             public string id { get { return (string)GetValue("id"); } set { this["id"] = value; } }
@@ -2086,6 +2109,7 @@ namespace Silver.Data
         {
             public DefaultRatesAndValuesDataTable() : base("DefaultRatesAndValues")
             {
+                AddColumn("ReportFooterText", typeof(string), "");
                 AddColumn("AllowBrokerShortages", typeof(bool), false);
                 AddColumn("CompanyLogoBlob", typeof(string), "");
                 AddColumn("LongTermCareDailyHighCost", typeof(decimal), 0m);
@@ -2096,7 +2120,7 @@ namespace Silver.Data
                 AddColumn("PreparedByAddressLine2", typeof(string), "");
                 AddColumn("PreparedByPhone", typeof(string), "");
                 AddColumn("ReportCoverText", typeof(string), "");
-                AddColumn("ReportCoverTextAlignment", typeof(int), 0);
+                AddColumn("ReportCoverTextAlignment", typeof(string), "Left");
                 AddColumn("ReportCoverTextLine1", typeof(string), "");
                 AddColumn("ReportCoverTextLine10", typeof(string), "");
                 AddColumn("ReportCoverTextLine11", typeof(string), "");
@@ -2116,6 +2140,7 @@ namespace Silver.Data
                 AddColumn("id", typeof(string), null);
                 PrimaryKey = new DataColumn[] { Columns["id"] };
             }
+            public DataColumn ReportFooterTextColumn { get { return Columns["ReportFooterText"]; } }
             public DataColumn AllowBrokerShortagesColumn { get { return Columns["AllowBrokerShortages"]; } }
             public DataColumn CompanyLogoBlobColumn { get { return Columns["CompanyLogoBlob"]; } }
             public DataColumn LongTermCareDailyHighCostColumn { get { return Columns["LongTermCareDailyHighCost"]; } }
@@ -2147,10 +2172,10 @@ namespace Silver.Data
             public DefaultRatesAndValuesRow NewDefaultRatesAndValuesRow() { return (DefaultRatesAndValuesRow)NewRow(); }
             public void AddDefaultRatesAndValuesRow(DefaultRatesAndValuesRow row) { Rows.Add(row); }
             public void RemoveDefaultRatesAndValuesRow(DefaultRatesAndValuesRow row) { Rows.Remove(row); }
-            public DefaultRatesAndValuesRow AddDefaultRatesAndValuesRow(bool AllowBrokerShortages, string CompanyLogoBlob, decimal LongTermCareDailyHighCost, decimal LongTermCareDailyLowCost, decimal LongTermCareDailyMidCost, string PreparedBy, string PreparedByAddressLine1, string PreparedByAddressLine2, string PreparedByPhone, string ReportCoverText, int ReportCoverTextAlignment, string ReportCoverTextLine1, string ReportCoverTextLine10, string ReportCoverTextLine11, string ReportCoverTextLine12, string ReportCoverTextLine2, string ReportCoverTextLine3, string ReportCoverTextLine4, string ReportCoverTextLine5, string ReportCoverTextLine6, string ReportCoverTextLine7, string ReportCoverTextLine8, string ReportCoverTextLine9, string ReportHeaderText, string ReportTitleText, bool UseAgencyLanguage, bool UseBrokerLanguage, string id)
+            public DefaultRatesAndValuesRow AddDefaultRatesAndValuesRow(string ReportFooterText, bool AllowBrokerShortages, string CompanyLogoBlob, decimal LongTermCareDailyHighCost, decimal LongTermCareDailyLowCost, decimal LongTermCareDailyMidCost, string PreparedBy, string PreparedByAddressLine1, string PreparedByAddressLine2, string PreparedByPhone, string ReportCoverText, string ReportCoverTextAlignment, string ReportCoverTextLine1, string ReportCoverTextLine10, string ReportCoverTextLine11, string ReportCoverTextLine12, string ReportCoverTextLine2, string ReportCoverTextLine3, string ReportCoverTextLine4, string ReportCoverTextLine5, string ReportCoverTextLine6, string ReportCoverTextLine7, string ReportCoverTextLine8, string ReportCoverTextLine9, string ReportHeaderText, string ReportTitleText, bool UseAgencyLanguage, bool UseBrokerLanguage, string id)
             {
                 DefaultRatesAndValuesRow row = NewDefaultRatesAndValuesRow();
-                row.ItemArray = new object[] { AllowBrokerShortages, CompanyLogoBlob, LongTermCareDailyHighCost, LongTermCareDailyLowCost, LongTermCareDailyMidCost, PreparedBy, PreparedByAddressLine1, PreparedByAddressLine2, PreparedByPhone, ReportCoverText, ReportCoverTextAlignment, ReportCoverTextLine1, ReportCoverTextLine10, ReportCoverTextLine11, ReportCoverTextLine12, ReportCoverTextLine2, ReportCoverTextLine3, ReportCoverTextLine4, ReportCoverTextLine5, ReportCoverTextLine6, ReportCoverTextLine7, ReportCoverTextLine8, ReportCoverTextLine9, ReportHeaderText, ReportTitleText, UseAgencyLanguage, UseBrokerLanguage, id };
+                row.ItemArray = new object[] { ReportFooterText, AllowBrokerShortages, CompanyLogoBlob, LongTermCareDailyHighCost, LongTermCareDailyLowCost, LongTermCareDailyMidCost, PreparedBy, PreparedByAddressLine1, PreparedByAddressLine2, PreparedByPhone, ReportCoverText, ReportCoverTextAlignment, ReportCoverTextLine1, ReportCoverTextLine10, ReportCoverTextLine11, ReportCoverTextLine12, ReportCoverTextLine2, ReportCoverTextLine3, ReportCoverTextLine4, ReportCoverTextLine5, ReportCoverTextLine6, ReportCoverTextLine7, ReportCoverTextLine8, ReportCoverTextLine9, ReportHeaderText, ReportTitleText, UseAgencyLanguage, UseBrokerLanguage, id };
                 Rows.Add(row);
                 return row;
             }
@@ -2161,6 +2186,9 @@ namespace Silver.Data
         public partial class DefaultRatesAndValuesRow : TypedDataRow
         {
             internal DefaultRatesAndValuesRow(DataRowBuilder builder) : base(builder) { }
+            public string ReportFooterText { get { return (string)GetValue("ReportFooterText"); } set { this["ReportFooterText"] = value; } }
+            public bool IsReportFooterTextNull() { return IsNull("ReportFooterText"); }
+            public void SetReportFooterTextNull() { this["ReportFooterText"] = DBNull.Value; }
             public bool AllowBrokerShortages { get { return (bool)GetValue("AllowBrokerShortages"); } set { this["AllowBrokerShortages"] = value; } }
             public bool IsAllowBrokerShortagesNull() { return IsNull("AllowBrokerShortages"); }
             public void SetAllowBrokerShortagesNull() { this["AllowBrokerShortages"] = DBNull.Value; }
@@ -2191,7 +2219,7 @@ namespace Silver.Data
             public string ReportCoverText { get { return (string)GetValue("ReportCoverText"); } set { this["ReportCoverText"] = value; } }
             public bool IsReportCoverTextNull() { return IsNull("ReportCoverText"); }
             public void SetReportCoverTextNull() { this["ReportCoverText"] = DBNull.Value; }
-            public int ReportCoverTextAlignment { get { return (int)GetValue("ReportCoverTextAlignment"); } set { this["ReportCoverTextAlignment"] = value; } }
+            public string ReportCoverTextAlignment { get { return (string)GetValue("ReportCoverTextAlignment"); } set { this["ReportCoverTextAlignment"] = value; } }
             public bool IsReportCoverTextAlignmentNull() { return IsNull("ReportCoverTextAlignment"); }
             public void SetReportCoverTextAlignmentNull() { this["ReportCoverTextAlignment"] = DBNull.Value; }
             public string ReportCoverTextLine1 { get { return (string)GetValue("ReportCoverTextLine1"); } set { this["ReportCoverTextLine1"] = value; } }

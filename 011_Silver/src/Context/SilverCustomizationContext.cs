@@ -1,0 +1,89 @@
+namespace Silver
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Data;
+    using Silver.Data;
+
+    /// <summary>
+    /// The program's customization, read once from Customization.xml beside the program (a
+    /// CustomizationDataSet). Without that file the settings row takes the schema's defaults,
+    /// which are the standard edition's.
+    /// </summary>
+    public class SilverCustomizationContext
+    {
+        public const string FileName = "Customization.xml";
+
+        private static SilverCustomizationContext _customContext;
+        private readonly CustomizationDataSet _data;
+
+        public SilverCustomizationContext(CustomizationDataSet data)
+        {
+            _data = data;
+            if (_data.Settings.Count == 0)
+            {
+                CustomizationDataSet.SettingsRow row = _data.Settings.NewSettingsRow();
+                row.id = Guid.Empty.ToString();
+                _data.Settings.AddSettingsRow(row);
+                _data.AcceptChanges();
+            }
+        }
+
+        public static SilverCustomizationContext CustomContext
+        {
+            get
+            {
+                if (_customContext == null)
+                {
+                    _customContext = Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName));
+                }
+                return _customContext;
+            }
+            set
+            {
+                _customContext = value;
+            }
+        }
+
+        /// <summary>The customization in a file; the standard one when there is no such file.</summary>
+        public static SilverCustomizationContext Load(string path)
+        {
+            CustomizationDataSet data = new CustomizationDataSet();
+            if (File.Exists(path))
+            {
+                data.ReadXml(path, XmlReadMode.IgnoreSchema);
+                data.AcceptChanges();
+            }
+            return new SilverCustomizationContext(data);
+        }
+
+        public CustomizationDataSet Data
+        {
+            get { return _data; }
+        }
+
+        public CustomizationDataSet.SettingsRow SettingsRow
+        {
+            get { return _data.Settings[0]; }
+        }
+
+        public static CustomType CustomType
+        {
+            get { return (CustomType)CustomContext.SettingsRow.CustomTypeCode; }
+        }
+
+        /// <summary>The reports the customization adds to the report set.</summary>
+        public static CustomizationDataSet.ReportDetailRow[] ReportDetailRows
+        {
+            get { return new List<CustomizationDataSet.ReportDetailRow>(CustomContext.Data.ReportDetail).ToArray(); }
+        }
+
+        /// <summary>The limits the customization sets on a column of the client data.</summary>
+        public static CustomizationDataSet.TableColumnRestrictionRow[] GetRowsByKey(string tableName, string columnName)
+        {
+            CustomizationDataSet.TableColumnRestrictionRow row = CustomContext.Data.TableColumnRestriction.FindByTableNameColumnName(tableName, columnName);
+            return row == null ? new CustomizationDataSet.TableColumnRestrictionRow[0] : new[] { row };
+        }
+    }
+}
