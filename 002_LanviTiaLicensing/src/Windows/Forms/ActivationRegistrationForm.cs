@@ -10,7 +10,7 @@ namespace LanviTia.Licensing.Windows.Forms
 	/// <summary>
 	/// Summary description for ActivationRegistrationForm.
 	/// </summary>
-	internal sealed class ActivationRegistrationForm : CLicForm
+	public class ActivationRegistrationForm : CLicForm
 	{
 		private AssemblyContext _context;
 		private System.Windows.Forms.Button _okBtn;
@@ -42,6 +42,15 @@ namespace LanviTia.Licensing.Windows.Forms
 			}
 			Initialized = true;
 			OnChanged(new EventArgs());
+		}
+
+		/// <summary>
+		/// Opens the form on the licence of the given assembly.
+		/// </summary>
+		public ActivationRegistrationForm(AssemblyContext context)
+			: this()
+		{
+			AssemblyContext = context;
 		}
 
 		/// <summary>

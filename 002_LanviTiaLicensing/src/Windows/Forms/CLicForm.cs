@@ -7,7 +7,7 @@ using System.Threading;
 
 namespace LanviTia.Licensing.Windows.Forms
 {
-	internal class CLicForm : LanviTia.Windows.Forms.DornenoForm
+	public class CLicForm : LanviTia.Windows.Forms.DornenoForm
 	{
 		/// <summary>
 		/// Required designer variable.
