@@ -1,7 +1,5 @@
 using Silver.Data;
-using Silver.Data.Entities;
 using Silver.Reporting.Reports.Data;
-using Silver.Web.UI;
 using System;
 using System.Collections;
 using System.Data;

@@ -4,13 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Silver.Definitions;
 using Silver.Data;
-using Silver.DataSetExtensions;
-using Silver.Managers;
-using Silver.ObreNo.Managers;
-using Silver.ObreNo.Objects;
-using Manager = Silver.Managers.Manager;
 
 namespace Silver.Reporting.Reports
 {

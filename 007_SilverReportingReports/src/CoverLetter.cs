@@ -3,20 +3,16 @@ namespace Silver.Reporting.Reports
 	using System;
 	using System.ComponentModel;
 	using Silver;
-	using Silver.UI;
 
 	using GrapeCity.ActiveReports;
 	using GrapeCity.ActiveReports.Document.Section;
 	using GrapeCity.ActiveReports.SectionReportModel;
 
-	using SharedControls;
 	using System.Resources;
 	using System.Linq;
 	using System.Collections.Generic;
-	using Silver.UI.Calcs.AdaptiveAggression;
 	using System.Data;
 	using Silver.Data;
-    using Silver.Common;
 
     /// <summary>
     /// Cover letter introducing the report.

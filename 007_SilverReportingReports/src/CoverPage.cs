@@ -12,8 +12,6 @@ using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
-using Silver.Drawing.Image;
-using Manager = Silver.ApplicationServices.Manager;
 #endregion
 
 namespace Silver.Reporting.Reports

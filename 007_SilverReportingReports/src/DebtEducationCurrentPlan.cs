@@ -6,7 +6,6 @@ using Microsoft.VisualBasic;
 using GrapeCity.ActiveReports;
 using DDCssLib;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Manager;
 using Silver.Data;
 using Silver.Reporting;
 

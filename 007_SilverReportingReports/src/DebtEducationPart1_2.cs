@@ -5,7 +5,6 @@ using System.Linq;
 namespace Silver.Reporting.Reports
 {
     using Silver.Data;
-    using GrapeCity.ActiveReports.Extensibility;
     using Silver.Reporting.Reports.Data;
     using GrapeCity.ActiveReports;
     

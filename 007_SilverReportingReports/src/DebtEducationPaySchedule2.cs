@@ -2,10 +2,7 @@ namespace Silver.Reporting.Reports
 {
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
-    using DataDynamics.ActiveReports.ReportControlsPro;
     using Silver.Data;
-    using Silver.Business.BLL;
-    using Silver.Business.Presentation;
     using System;
     using System.Data;
     using Microsoft.VisualBasic;

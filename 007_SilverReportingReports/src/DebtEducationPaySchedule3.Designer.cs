@@ -78,7 +78,7 @@ namespace Silver.Reporting.Reports
 		{
 		}
 
-		private string GetEndDate(Data.SilverCalcDataSet.PersonalLiabilityRow row)
+		private string GetEndDate(Silver.Data.SilverCalcDataSet.PersonalLiabilityRow row)
 		{
 			string result = "";
 			try

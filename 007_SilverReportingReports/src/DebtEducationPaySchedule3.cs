@@ -1,10 +1,7 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using ObreNo;
-using Silver.Business;
 using Silver.Data;
-using Silver.Documents;
-using Silver.Reporting.Business;
 using Microsoft.VisualBasic;
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using System.Text;
 using Silver.Reporting;
-using Silver.Data.SilverCalcDataSetTableAdapters;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports {

@@ -1,9 +1,7 @@
 namespace Silver.Reporting.Reports
 {
     using System;
-    using Silver.Data.SilverCalcDataSetTableAdapters;
     using System.Data.SqlClient;
-    using Silver.Business.Report;
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
 
@@ -91,7 +89,7 @@ namespace Silver.Reporting.Reports
         {
 		}
 
-        private string GetEndDate(Data.SilverCalcDataSet.PersonalLiabilityRow personalLiabilityRow)
+        private string GetEndDate(Silver.Data.SilverCalcDataSet.PersonalLiabilityRow personalLiabilityRow)
         {
             //NPER(rate, pmt, pv[, [fv][, [type]]] )
             string ret = "";

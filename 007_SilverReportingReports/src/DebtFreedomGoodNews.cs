@@ -1,7 +1,6 @@
 namespace Silver.Reporting.Reports {
     using System;
     using Silver.Data;
-    using Manager = Manager.Manager;
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
     

@@ -6,7 +6,7 @@ namespace Silver.Reporting.Reports
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.Document.Section;
     using GrapeCity.ActiveReports.SectionReportModel;
-    using Silver.Data.SilverCalcDataSet;
+    using static Silver.Data.SilverCalcDataSet;
 
     public partial class Education : SilverReportingBase
     {

@@ -2,10 +2,7 @@ namespace Silver.Reporting.Reports
 {
     using System;
     using System.Data;
-    using Silver.DependencyInjection;
-    using Silver.Logging;
     using GrapeCity.ActiveReports.SectionReportModel;
-    using Silver.Reporting.ReportMetaData;
 
     /// <summary>
     /// EducationFundingPerStudent.

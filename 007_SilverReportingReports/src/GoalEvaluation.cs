@@ -5,7 +5,6 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.Document;
 
-using Manager = Silver.Services.Manager;
 
 namespace Silver.Reporting.Reports
 {

@@ -13,7 +13,7 @@ namespace Silver.Reporting.Reports
     using System.Collections.Generic;
     using System.Linq;
 
-    using static Silver.Reporting.IncomeExpenseItemizationHelper;
+    using static Silver.Reporting.Reports.IncomeExpenseItemizationHelper;
 
     public class IncomeItemization1SubReport : SilverNumericalSubReportBase
     {

@@ -1,6 +1,4 @@
 using GrapeCity.ActiveReports;
-using Silver.Core;
-using Silver.CalcEngine;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,10 +6,6 @@ using System.Drawing;
 using Silver.Data;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq;
-using Silver.SharedWindows.Logging;
-using DataSet_WF;
-using Silver.Reporting.Style.BarChart;
-using Silver.Reporting.Style.Charts;
 using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Media;

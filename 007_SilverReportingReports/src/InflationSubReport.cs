@@ -3,10 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ObreNo;
-using ObreNo.LifeTables;
-using ObreNo.Windows.Controls;
-using Silver.Reporting.Data;
-using Silver.Life;
 using Silver.Data;
 
 using GrapeCity.ActiveReports;

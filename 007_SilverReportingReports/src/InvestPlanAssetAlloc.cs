@@ -11,7 +11,7 @@ namespace Silver.Reporting.Reports
     /// Printed page with explanatory text and an efficient-frontier chart; the chart is built per
     /// detail format and rendered into the Picture control as an image.
     /// </summary>
-    public class InvestPlanAssetAlloc : Silver.Reporting.SilverReportingBase
+    public class InvestPlanAssetAlloc : Silver.Reporting.Reports.SilverReportingBase
 	{
 		private GrapeCity.ActiveReports.SectionReportModel.PageHeader PageHeader;
 		private GrapeCity.ActiveReports.SectionReportModel.Detail Detail;

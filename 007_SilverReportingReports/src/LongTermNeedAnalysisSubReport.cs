@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using ObreNo;
-using ObreNo.LifeTables;
-using ObreNo.Windows.Controls;
-using Silver.Reporting.Data;
 using Silver.Reporting;
 using Silver.Reporting.Reports.Data;
-using Silver.Life;
 using Silver.Data;
 
 using GrapeCity.ActiveReports;

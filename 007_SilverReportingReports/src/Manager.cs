@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using ObreNo;
-using ObreNo.Reporting;
 using ObreNo.Diagnostics;
-using ObreNo.Reporting.Charts;
-using ObreNo.Reporting.Charts.Microsoft;
 
 namespace Silver.Reporting.Reports
 {

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 
-using Atlantic.Silver.Diagnostics;
-using Silver.Data.SilverCalcDataSetTableAdapters;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 

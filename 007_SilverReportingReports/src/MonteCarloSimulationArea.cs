@@ -1,7 +1,5 @@
 using System.Drawing;
-using ObreNo.Microsoft;
 using Silver.Data;
-using Silver.Reporting.Helpers;
 
 namespace Silver.Reporting.Reports
 {

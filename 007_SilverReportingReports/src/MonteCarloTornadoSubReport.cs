@@ -1,14 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Silver.Data;
-using Silver.Reporting.Classes;
 using System.Drawing;
-using Silver.Reporting.DAL;
-using Silver.Reporting.DAL.Scenario.LifeInsuranceOtherAssets;
-using Silver.Reporting.DAL.Scenario.Tornado;
-using ObreNo.SDG;
-using ObreNo.SDG.DAL;
-using ObreNo.SDG.DAL.FI.Ratings.Lookups;
 using System.Collections.Generic;
 
 namespace Silver.Reporting.Reports

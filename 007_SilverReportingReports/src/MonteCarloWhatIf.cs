@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
-using Silver.Reporting.BaseClasses;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
-using Silver.Reporting.Charting;
 using Silver.Data;
-using Silver.Data.Extensions;
 namespace Silver.Reporting.Reports
 {
     public class MonteCarloWhatIf : SilverReportingBase

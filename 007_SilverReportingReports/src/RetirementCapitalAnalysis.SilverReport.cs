@@ -50,7 +50,7 @@ namespace Silver.Reporting.Reports
             }
         }
 
-        private void PopulateReport(Data.SilverCalcDataSet.WhatIfRow whatIfRow)
+        private void PopulateReport(Silver.Data.SilverCalcDataSet.WhatIfRow whatIfRow)
         {
             try
             {

@@ -9,8 +9,6 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Reporting.Reports;
 
-using MTInterfaces;
-using TELRATECBusinessCommon;
 
 namespace Silver.Reporting.Reports
 {

@@ -2,18 +2,14 @@ namespace Silver.Reporting.Reports
 {
 	using System;
 	using Silver;
-	using Silver.UI;
 	using GrapeCity.ActiveReports;
 	using GrapeCity.ActiveReports.Document.Section;
 	using GrapeCity.ActiveReports.SectionReportModel;
-	using SharedControls;
 	using System.Resources;
-	using Silver.UI.Calcs;
 	using System.Linq;
 	using System.Collections.Generic;
 	using System.Data;
 	using Silver.Data;
-    using Silver.Common;
 
     /// <summary>
     /// One page of Roth 457 balance projections whose footnote lists the assumed growth, inflation,

@@ -205,6 +205,11 @@ namespace Silver.Reporting.Reports
 
 		public String ReportBookmark { get; set; }
 
+		string ISilverReport.ReportTitle
+		{
+			get { return ReportBookmark; }
+		}
+
 		public virtual bool CanGenerateReport()
 		{
 			return true;

@@ -68,15 +68,15 @@ namespace Silver.Reporting.Reports
             }
         }
 
-        List<Data.SilverCalcDataSet.SocialSecurityTimelineRow> GetGraphData()
+        List<Silver.Data.SilverCalcDataSet.SocialSecurityTimelineRow> GetGraphData()
         {
             // Copy() lets the chart read a detached snapshot, so the table handed to the subreport
             // below is not enumerated twice.
-            return ((Data.SilverCalcDataSet.SocialSecurityTimelineDataTable)_silverCalcData.SocialSecurityTimeline.Copy()).AsEnumerable().ToList();
+            return ((Silver.Data.SilverCalcDataSet.SocialSecurityTimelineDataTable)_silverCalcData.SocialSecurityTimeline.Copy()).AsEnumerable().ToList();
         }
 
 
-        int CalculateYMaximum(Data.SilverCalcDataSet.SocialSecurityTimelineDataTable benefitData)
+        int CalculateYMaximum(Silver.Data.SilverCalcDataSet.SocialSecurityTimelineDataTable benefitData)
         {
             try
             {

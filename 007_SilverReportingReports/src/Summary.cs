@@ -8,8 +8,6 @@ using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using ObreNo;
-using WELVOVIO.Broker.Data.Values;
-using WELVOVIO.ClientContext;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports

@@ -16,9 +16,7 @@ using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Data;
 
 using Silver;
-using Silver.Reporting.Spreadsheets;
 using Silver.Data;
-using Silver.Reporting.ChartData;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Controls;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using Silver.Business;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports

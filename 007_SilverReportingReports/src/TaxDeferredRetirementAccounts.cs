@@ -1,11 +1,6 @@
 using System;
 using System.Linq;
-using Silver.Reporting.Subreports;
 using Silver.Data;
-using Silver.Reporting.Charts;
-using Silver.Analysis;
-using Silver.Common;
-using Silver.Analysis.Content;
 using GrapeCity.ActiveReports;
 using static Silver.Data.SilverCalcDataSet;
 using GrapeCity.ActiveReports.Document.Section;

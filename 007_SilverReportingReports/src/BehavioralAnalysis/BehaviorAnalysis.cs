@@ -9,7 +9,6 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Reporting.Reports.Charting;
 using Silver.Reporting.Reports.Charting.GraphBuilders;
-using Manager = Silver.Business.Manager;
 namespace Silver.Reporting.Reports.BehavioralAnalysis
 {
     public class BehaviorAnalysis : SilverReportingBase
@@ -61,12 +60,12 @@ namespace Silver.Reporting.Reports.BehavioralAnalysis
             ReportManager.Add(this);
         }
 
-        List<Data.SilverCalcDataSet.BehavioralAnalysisAgeCalcRow> GetGraphData() 
+        List<Silver.Data.SilverCalcDataSet.BehavioralAnalysisAgeCalcRow> GetGraphData() 
         {
             return _silverCalcData.BehavioralAnalysisAgeCalc.AsEnumerable()?.ToList();
         }
         
-        decimal CumulativeRetirePercentage(List<Data.SilverCalcDataSet.BehavioralAnalysisAgeCalcRow> graphDatasource, int elementIndex)
+        decimal CumulativeRetirePercentage(List<Silver.Data.SilverCalcDataSet.BehavioralAnalysisAgeCalcRow> graphDatasource, int elementIndex)
         {
             // Running total up to elementIndex, so bar i shows the chance of having met initial
             // spending by that age. Example: 0.10, 0.25, 0.30 give 0.10, 0.35, 0.65. IndexOf makes

@@ -3,7 +3,6 @@ using DataDynamics.ActiveReports;
 using Silver.Reporting.Reports;
 using Db = Silver.Reporting;
 using System.Drawing;
-using DataDynamics.ActiveReports.Chart;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

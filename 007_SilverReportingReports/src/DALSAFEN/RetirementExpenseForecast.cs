@@ -553,7 +553,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 			}
 		}
 
-		bool Silver.Reporting.Reports.ISilverReport.CanCache
+		bool Silver.Reporting.ISilverReport.CanCache
 		{
 			get
 			{

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Data;
 using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 

@@ -7,7 +7,6 @@ using Silver.Data;
 using System.Data.SqlClient;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using ObreNo.Impresario.Report;
 
 namespace Silver.Reporting.Reports.DALSAFEN {
 /// <summary>

@@ -5,7 +5,6 @@ namespace Silver.Reporting.Reports.DALSAFEN
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
     using Silver.Data;
-    using Silver.ObreNo;
     using System.Resources;
     using System.IO;
 

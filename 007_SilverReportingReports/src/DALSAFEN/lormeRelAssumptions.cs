@@ -5,7 +5,6 @@ using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using DataDynamics.ActiveReports.Toc;
 
 #endregion
 

@@ -4,12 +4,10 @@ using Silver.Reporting;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using Silver.BusinessRules;
 using ObreNo;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;    
-using Silver.Math;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

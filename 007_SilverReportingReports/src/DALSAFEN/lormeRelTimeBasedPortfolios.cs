@@ -5,7 +5,6 @@ using Silver.Reporting;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using Silver.BusinessRules;
 using System.Windows.Forms.DataVisualization.Charting;
 
 

@@ -1,7 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using Silver.Data;
-using Silver.Reporting.Code;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using Silver.Data;
 using DataDynamics.ActiveReports;

@@ -21,7 +21,7 @@ namespace Silver.Reporting.Reports.Estate
         private GrapeCity.ActiveReports.SectionReportModel.Shape shape2;
         private GrapeCity.ActiveReports.SectionReportModel.Shape shape3;
         private ReportSettings _gloablReportSettings;
-        private Data.SilverCalcDataSet _silverCalcData;
+        private Silver.Data.SilverCalcDataSet _silverCalcData;
         private GrapeCity.ActiveReports.SectionReportModel.PageHeader PageHeader;
         private GrapeCity.ActiveReports.SectionReportModel.Detail Detail;
         private GrapeCity.ActiveReports.SectionReportModel.Label Label1;
@@ -113,8 +113,8 @@ namespace Silver.Reporting.Reports.Estate
                 // Only the first Contact row and the first Estate row are read. If either table is
                 // empty, this throws and the catch below logs it, leaving the designer's "??" and
                 // sample values on the page.
-                Data.SilverCalcDataSet.ContactRow contact = _silverCalcData.Contact[0];
-                Data.SilverCalcDataSet.EstateRow estateData = _silverCalcData.Estate[0];
+                Silver.Data.SilverCalcDataSet.ContactRow contact = _silverCalcData.Contact[0];
+                Silver.Data.SilverCalcDataSet.EstateRow estateData = _silverCalcData.Estate[0];
 
                 // Final expenses are a fixed 15,000 here and do not come from the data set.
                 tb_finalExp.Value = 15000;
@@ -241,14 +241,14 @@ namespace Silver.Reporting.Reports.Estate
         /// Each token must appear exactly as spelled in the designer text, or the replacement
         /// leaves it unchanged.
         /// </summary>
-        private void PopulateSummary(Data.SilverCalcDataSet.ContactRow contact)
+        private void PopulateSummary(Silver.Data.SilverCalcDataSet.ContactRow contact)
         {
             try
             {
-                Data.SilverCalcDataSet.EstateSituationCalcRow situation11 = null;
-                Data.SilverCalcDataSet.EstateSituationCalcRow situation12 = null;
-                Data.SilverCalcDataSet.EstateSituationCalcRow situation21 = null;
-                Data.SilverCalcDataSet.EstateSituationCalcRow situation22 = null;
+                Silver.Data.SilverCalcDataSet.EstateSituationCalcRow situation11 = null;
+                Silver.Data.SilverCalcDataSet.EstateSituationCalcRow situation12 = null;
+                Silver.Data.SilverCalcDataSet.EstateSituationCalcRow situation21 = null;
+                Silver.Data.SilverCalcDataSet.EstateSituationCalcRow situation22 = null;
 
                 // Each query picks one EstateSituationCalc row by death type, situation type and
                 // death order. Only the first match is used. If nothing matches, the variable
@@ -256,19 +256,19 @@ namespace Silver.Reporting.Reports.Estate
                 // line keeps whatever placeholder text it still has.
                 DataRow[] rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv1Death +
                     " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death1);
-                if (rows.Length > 0) situation11 = rows[0] as Data.SilverCalcDataSet.EstateSituationCalcRow;
+                if (rows.Length > 0) situation11 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
 
                 rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv1Death +
                     " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death2);
-                if (rows.Length > 0) situation12 = rows[0] as Data.SilverCalcDataSet.EstateSituationCalcRow;
+                if (rows.Length > 0) situation12 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
 
                 rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv2Death +
                     " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death1);
-                if (rows.Length > 0) situation21 = rows[0] as Data.SilverCalcDataSet.EstateSituationCalcRow;
+                if (rows.Length > 0) situation21 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
 
                 rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv2Death +
                     " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death2);
-                if (rows.Length > 0) situation22 = rows[0] as Data.SilverCalcDataSet.EstateSituationCalcRow;
+                if (rows.Length > 0) situation22 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
              
                 // The stored expense and tax figures are negated so they print as positive
                 // amounts. Each total adds the first and second death for one death order. For
@@ -309,7 +309,7 @@ namespace Silver.Reporting.Reports.Estate
         /// The data set must be assigned before the report runs. Detail_Format reads its Contact,
         /// Estate, EstateSituationCalc and EstateCalc tables.
         /// </summary>
-        public Data.SilverCalcDataSet SilverCalcData { set { _silverCalcData = value; } }
+        public Silver.Data.SilverCalcDataSet SilverCalcData { set { _silverCalcData = value; } }
 
         #region Active Reports Designer generated code
 

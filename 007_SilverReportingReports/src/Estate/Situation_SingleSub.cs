@@ -6,7 +6,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 
 using Silver;
-using Silver.Math;
 using Silver.Data;
 using Silver.Reporting;
 using Silver.Reporting.Reports.Data;

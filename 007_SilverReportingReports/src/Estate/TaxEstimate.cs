@@ -98,7 +98,7 @@ namespace Silver.Reporting.Reports.Estate
             }
         }
 
-        private List<Data.SilverCalcDataSet.EstateTaxEstimateCalcRow> GetGraphData()
+        private List<Silver.Data.SilverCalcDataSet.EstateTaxEstimateCalcRow> GetGraphData()
         {
             // The chart reads a copy of the table, while the subreport above is bound to the live
             // table.

@@ -1,22 +1,8 @@
-using Silver.Collections;
 using System.Collections.Generic;
-using Silver.Globalization;
-using System.Windows.Forms;
-using Silver.Security;
-using DataLayer;
-using DataDynamics.ActiveReports.Chart;
-using DataDynamics.ActiveReports.Extensibility;
-using DataDynamics.ActiveReports.Extensibility.Rendering;
-using DataDynamics.ActiveReports.Extensibility.Rendering.OutputFilters;
-using DataDynamics.ActiveReports.Graphics;
-using DataDynamics.ActiveReports.Rendering.GdiPlus;
-using DataDynamics.ActiveReports.Rendering.Pdf;
-using DataDynamics.ActiveReports.Rendering.Tx;
 using System;
 using Silver.Reporting;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports;
-using Silver.Reporting.Reports.Dynamic;
 
 
 namespace Silver.Reporting.Reports.EvdeVia

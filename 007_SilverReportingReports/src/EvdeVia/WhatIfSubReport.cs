@@ -9,7 +9,6 @@ using ObreNo.Data;
 using Silver.Data;
 using Silver.Reporting.Reports;
 using System.Data.SqlClient;
-using DataDynamics.ActiveReports.Toc;
 
 namespace Silver.Reporting.Reports.EvdeVia
 {

@@ -7,10 +7,6 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using System.IO;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using Silver.Data.SilverCalcDataSetTableAdapters;
-using Silver.Reporting.Base;
-using Silver.Reporting.Base.SilverActiveReports;
-using Silver.VisualElements;
 using Label = GrapeCity.ActiveReports.SectionReportModel.Label;
 
 namespace Silver.Reporting.Reports.GAPS

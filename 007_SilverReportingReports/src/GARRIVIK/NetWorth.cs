@@ -7,16 +7,8 @@ using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver;
-using Silver.BusinessRule;
-using Silver.Calculator;
 using Silver.Data;
-using Silver.ErrorHandling;
-using Silver.Business;
-using Silver.Business.DataAccess;
-using Silver.Math;
-using Silver.Util;
 using Silver.Reporting;
-using Silver.StringFormatting;
 using Silver.Reporting.Reports.Data;
 
 #endregion

@@ -10,12 +10,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using Silver.Appraisal;
-using Silver.Appraisal.Library;
-using Silver.Appraisal.Library.Holdings;
 using Silver.Data;
 using Silver.Reporting;
-using Silver.ObreNo;
 using Silver.Reporting.Reports.GARRIVIK;
 
 #endregion

@@ -2,7 +2,6 @@ namespace Silver.Reporting.Reports.GARRIVIK
 {
   using ObreNo;
   using Silver.Reporting;
-  using Silver.Business;
   using System.Data;
   using System.Drawing;
   using System.IO;

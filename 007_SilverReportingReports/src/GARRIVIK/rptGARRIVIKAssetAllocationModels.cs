@@ -23,7 +23,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 	{
 		#region Private Fields
 
-        private Data.SilverCalcDataSet _silverCalcData;
+        private Silver.Data.SilverCalcDataSet _silverCalcData;
 		private int _pageNumber = 0;
 		private int _pageTotal = 0;
         private SilverReportDataSet _silverReportData;

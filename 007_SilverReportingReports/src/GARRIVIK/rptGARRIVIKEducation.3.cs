@@ -1,13 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using DD = MathLibrary.NumberManipulator;
 
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.DataSources;
 using System.Windows.Forms.DataVisualization.Charting;
-using DataDynamics.ActiveReports.Export.Pdf.Section;
 
-using Silver.Reporting.Reports.GARRIVIK.DataSets;
 
 namespace Silver.Reporting.Reports.GARRIVIK
 {

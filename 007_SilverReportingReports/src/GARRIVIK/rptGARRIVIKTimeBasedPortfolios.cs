@@ -8,7 +8,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 
-using Silver.Reporting.Reports.TemplatedControls;
 
  
 using Silver;

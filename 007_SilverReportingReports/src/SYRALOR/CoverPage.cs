@@ -3,7 +3,7 @@ namespace Silver.Reporting.Reports.SYRALOR
     /// <summary>
     /// Summary description for CoverPage.
     /// </summary>
-    public class CoverPage : Silver.Reporting.SilverReportingBase
+    public class CoverPage : Silver.Reporting.Reports.SilverReportingBase
     {
         private GrapeCity.ActiveReports.SectionReportModel.Picture _logoImage;
         private GrapeCity.ActiveReports.SectionReportModel.PageHeader PageHeader;

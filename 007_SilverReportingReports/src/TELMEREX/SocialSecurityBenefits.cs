@@ -4,7 +4,6 @@ using System.Data;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
 
 using Silver.Reporting;
 

@@ -6,11 +6,9 @@ namespace Silver.Reporting.Reports.TalnoLor
     using System.Windows.Forms;
 
     using Silver.Data;
-    using Silver.Reporting.DHandlers;
 
     using GrapeCityTextAlignment = GrapeCity.ActiveReports.Document.Section.TextAlignment;
 
-    using DataSetBuilders;
 
     /// <summary>
     /// Single-page cover for the financial summary; all content sits in the Detail section, while

@@ -44,7 +44,7 @@ namespace Silver.Reporting.Reports.WELVEREN
                 // placeholder in place.
                 if (0 < _silverCalcData.Scenario.Rows.Count)
                 {
-                    Data.SilverCalcDataSet.ScenarioRow row = _silverCalcData.Scenario.Rows[0] as Data.SilverCalcDataSet.ScenarioRow;
+                    Silver.Data.SilverCalcDataSet.ScenarioRow row = _silverCalcData.Scenario.Rows[0] as Silver.Data.SilverCalcDataSet.ScenarioRow;
                     // Only a non-null CoverName replaces the design-time placeholder text;
                     // otherwise the placeholder stays on the page.
                     if (false == row.IsCoverNameNull())
@@ -57,7 +57,7 @@ namespace Silver.Reporting.Reports.WELVEREN
                 // table leaves those labels blank and the alignment unchanged.
                 if (0 < _silverCalcData.DefaultRatesAndValues.Rows.Count)
                 {
-                    Data.SilverCalcDataSet.DefaultRatesAndValuesRow row = _silverCalcData.DefaultRatesAndValues.Rows[0] as Data.SilverCalcDataSet.DefaultRatesAndValuesRow;
+                    Silver.Data.SilverCalcDataSet.DefaultRatesAndValuesRow row = _silverCalcData.DefaultRatesAndValues.Rows[0] as Silver.Data.SilverCalcDataSet.DefaultRatesAndValuesRow;
                     _preparedByName.Text = row.PreparedBy;
                     _addressLine1.Text = row.PreparedByAddressLine1;
                     _addressLine2.Text = row.PreparedByAddressLine2;
@@ -431,7 +431,7 @@ namespace Silver.Reporting.Reports.WELVEREN
             }
         }
 
-        Data.SilverCalcDataSet ISilverReport.SilverCalcData
+        Silver.Data.SilverCalcDataSet ISilverReport.SilverCalcData
         {
             get
             {

@@ -9,7 +9,6 @@ using GrapeCity.ActiveReports.Data;
 using System.Data;
 
 using System.IO;
-using Silver.Drawing.Image;
 
 namespace Silver.Reporting.Reports.Zalberix
 {

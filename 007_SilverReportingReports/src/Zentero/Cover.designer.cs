@@ -4,25 +4,10 @@ using System.Text;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Silver.Reporting.Reports.Common;
-using Silver.Reporting.Analysis;
-using Silver.Web.Silverweb;
-using Silver.Web.Utilities;
-using Silver.Views;
-using Silver.Utils;
 using Silver.Reporting;
 using Silver.Data;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Silver.Utils.ActiveReports;
-using Silver.Business;
-using Silver.Business.Objects;
-using DDReports.Policies.FrontEnd;
-using Silver.Models.Logic.Reporting;
-using Silver.Logic.Reporting.Medicare;
-using Silver.Logic.Reporting.ReportUtils;
-using Silver.Logic.Reporting.ReportSectionUtils.AltCharts;
-using Silver.Utils.ReportUtils;
 
 namespace Silver.Reporting.Reports.Zentero
 {

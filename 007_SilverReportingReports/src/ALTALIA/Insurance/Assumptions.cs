@@ -9,9 +9,6 @@ using DataDynamics.ActiveReports.Document;
 
 using Silver;
 using Silver.Data;
-using Silver.SilverCalc;
-using Silver.Calculators.Insurance;
-using Silver.Reporting.Reports.Calculator.Insurance;
 
 namespace Silver.Reporting.Reports.ALTALIA.Insurance
 {

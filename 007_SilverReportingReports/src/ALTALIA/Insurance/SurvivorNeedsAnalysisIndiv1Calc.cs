@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.ComponentModel;
-using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 

@@ -1,8 +1,6 @@
 using System;
-using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Silver.Framework.Logging;
 
 namespace Silver.Reporting.Reports.ALTALIA.Retirement
 {

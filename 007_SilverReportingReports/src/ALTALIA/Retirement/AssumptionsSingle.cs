@@ -5,11 +5,8 @@ using System.Text;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Silver.Reporting.StringTable;
 
-using Silver.Assumptions.Input;
 using Silver.Reporting;
-using Silver.Reporting.ALTALIA.Retirement;
 
 namespace Silver.Reporting.Reports.ALTALIA.Retirement
 {

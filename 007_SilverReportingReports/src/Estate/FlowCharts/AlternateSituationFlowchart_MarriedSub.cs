@@ -6,7 +6,6 @@ using System.Linq;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
-using Silver.Reporting.Core;
 
 namespace Silver.Reporting.Reports.Estate.FlowCharts {
 

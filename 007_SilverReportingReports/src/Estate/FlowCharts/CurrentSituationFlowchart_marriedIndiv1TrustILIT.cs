@@ -7,7 +7,6 @@ using System.Text;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Silver.Manager.Report;
 
 namespace Silver.Reporting.Reports.Estate.FlowCharts
 {

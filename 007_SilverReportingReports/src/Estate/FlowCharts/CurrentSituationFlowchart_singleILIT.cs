@@ -2,14 +2,10 @@ using System;
 using System.Linq;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using Manager = DevelopmentInProgress.DipData.Manager;
-using DevelopmentInProgress.GrapeCityActiveReports.v12.Manager;
 using GrapeCity.ActiveReports.Document;
 using System.Collections.Generic;
-using DD = DevelopmentInProgress.DipData;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.Data;
-using GrapeCity.ActiveReports.Toc;
 
 
 namespace Silver.Reporting.Reports.Estate.FlowCharts

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Data;
 using Silver.Data;
-using Silver.Framework;
-using Silver.Reporting.Common;
 using GrapeCity.ActiveReports;
 
 namespace  Silver.Reporting.Reports.Estate.FlowCharts

@@ -5,7 +5,7 @@ namespace Silver.Reporting.Reports.EvdeVia.EmergingAffluent
 	/// <summary>
 	/// Summary description for CreditManagement.
 	/// </summary>
-	public class CreditManagement : Silver.Reporting.SilverReportingBase
+	public class CreditManagement : Silver.Reporting.Reports.SilverReportingBase
 	{
 		/// <summary>
 		/// The constructor logs and swallows any failure so a broken page does not stop the rest of

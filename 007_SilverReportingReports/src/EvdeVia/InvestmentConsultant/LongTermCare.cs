@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms.DataVisualization.Charting;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Silver.Reporting.Reports.Stewardship;
 using Silver.Reporting;
 
 

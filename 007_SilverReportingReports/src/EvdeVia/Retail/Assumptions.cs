@@ -33,7 +33,7 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
 		#endregion
 		#region Report Support Methods
 		ReportSettings ISilverReport.GlobalReportSetting { get { return _gloablReportSettings; } set { _gloablReportSettings = value; } }
-		Silver.Data.SilverReportDataSet ISilverReport.ReportDataSet { get { return _silverReportData; } set { _silverReportData = value; } }
+		Silver.Reporting.SilverReportDataSet ISilverReport.ReportDataSet { get { return _silverReportData; } set { _silverReportData = value; } }
         SilverReportDataSet.ReportListRow ISilverReport.ReportListRow { get { return _reportListRow; } set { _reportListRow = value; } }
 		string ISilverReport.ReportTitle { get { return _reportTitle; } }
 		bool ISilverReport.CanGenerateReport()

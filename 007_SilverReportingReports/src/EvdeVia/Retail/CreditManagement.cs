@@ -5,7 +5,6 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
     using System.IO;
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
-    using Silver.Common;
     using Silver.Data;
     using System.Windows.Forms.DataVisualization.Charting;
     

@@ -9,7 +9,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using Silver;
-using Silver.Common;
 using Silver.Data;
 using Silver.Reporting;
 

@@ -1,0 +1,482 @@
+// Typed tables the reports fill and bind their sub-reports to; each column is named as the
+// sub-report fields (DataField) read it.
+namespace Silver.Reporting.Reports.Data {
+    using System;
+    using System.Data;
+
+    public partial class SubReportDataSet : DataSet {
+        public SubReportDataSet() {
+            this.DataSetName = "SubReportDataSet";
+            this.Tables.Add(new NetWorthDataTable());
+            this.Tables.Add(new InsuranceSummaryDataTable());
+            this.Tables.Add(new InsuranceEstateSummaryDataTable());
+            this.Tables.Add(new GoalEvaluationDataTable());
+            this.Tables.Add(new WhatIfAssumptionsDataTable());
+            this.Tables.Add(new SummaryActionDataTable());
+            this.Tables.Add(new DebtFreedomCalcResultsDataTable());
+            this.Tables.Add(new CurrentDebtPlanDataTable());
+            this.Tables.Add(new LongTermCareNeedsEstimateDataTable());
+            this.Tables.Add(new AssetAllocationDataTable());
+        }
+
+        private static T Get<T>(DataRow row, string column) {
+            object value = row[column];
+            if (value is DBNull) {
+                throw new StrongTypingException("The value for column '" + column + "' in table '" + row.Table.TableName + "' is DBNull.", null);
+            }
+            return (T)value;
+        }
+
+        public NetWorthDataTable NetWorth { get { return (NetWorthDataTable)this.Tables["NetWorth"]; } }
+
+        public partial class NetWorthDataTable : TypedTableBase<NetWorthRow> {
+            public NetWorthDataTable() {
+                this.TableName = "NetWorth";
+                this.Columns.Add("Type", typeof(int));
+                this.Columns.Add("TypeName", typeof(string));
+                this.Columns.Add("SubType", typeof(int));
+                this.Columns.Add("SubTypeName", typeof(string));
+                this.Columns.Add("Name", typeof(string));
+                this.Columns.Add("Value", typeof(decimal));
+                this.Columns.Add("scenarioRefId", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public NetWorthRow this[int index] { get { return (NetWorthRow)this.Rows[index]; } }
+            public DataColumn TypeColumn { get { return this.Columns["Type"]; } }
+            public DataColumn TypeNameColumn { get { return this.Columns["TypeName"]; } }
+            public DataColumn SubTypeColumn { get { return this.Columns["SubType"]; } }
+            public DataColumn SubTypeNameColumn { get { return this.Columns["SubTypeName"]; } }
+            public DataColumn NameColumn { get { return this.Columns["Name"]; } }
+            public DataColumn ValueColumn { get { return this.Columns["Value"]; } }
+            public DataColumn scenarioRefIdColumn { get { return this.Columns["scenarioRefId"]; } }
+            public NetWorthRow NewNetWorthRow() { return (NetWorthRow)this.NewRow(); }
+            public void AddNetWorthRow(NetWorthRow row) { this.Rows.Add(row); }
+            public NetWorthRow AddNetWorthRow(int Type, string TypeName, int SubType, string SubTypeName, string Name, decimal Value, string scenarioRefId) {
+                NetWorthRow row = this.NewNetWorthRow();
+                row.ItemArray = new object[] { Type, TypeName, SubType, SubTypeName, Name, Value, scenarioRefId };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new NetWorthDataTable(); }
+            protected override Type GetRowType() { return typeof(NetWorthRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NetWorthRow(builder); }
+        }
+
+        public partial class NetWorthRow : DataRow {
+            internal NetWorthRow(DataRowBuilder rb) : base(rb) { }
+            public int Type { get { return Get<int>(this, "Type"); } set { this["Type"] = value; } }
+            public bool IsTypeNull() { return this.IsNull("Type"); }
+            public string TypeName { get { return Get<string>(this, "TypeName"); } set { this["TypeName"] = value; } }
+            public bool IsTypeNameNull() { return this.IsNull("TypeName"); }
+            public int SubType { get { return Get<int>(this, "SubType"); } set { this["SubType"] = value; } }
+            public bool IsSubTypeNull() { return this.IsNull("SubType"); }
+            public string SubTypeName { get { return Get<string>(this, "SubTypeName"); } set { this["SubTypeName"] = value; } }
+            public bool IsSubTypeNameNull() { return this.IsNull("SubTypeName"); }
+            public string Name { get { return Get<string>(this, "Name"); } set { this["Name"] = value; } }
+            public bool IsNameNull() { return this.IsNull("Name"); }
+            public decimal Value { get { return Get<decimal>(this, "Value"); } set { this["Value"] = value; } }
+            public bool IsValueNull() { return this.IsNull("Value"); }
+            public string scenarioRefId { get { return Get<string>(this, "scenarioRefId"); } set { this["scenarioRefId"] = value; } }
+            public bool IsscenarioRefIdNull() { return this.IsNull("scenarioRefId"); }
+        }
+
+        public InsuranceSummaryDataTable InsuranceSummary { get { return (InsuranceSummaryDataTable)this.Tables["InsuranceSummary"]; } }
+
+        public partial class InsuranceSummaryDataTable : TypedTableBase<InsuranceSummaryRow> {
+            public InsuranceSummaryDataTable() {
+                this.TableName = "InsuranceSummary";
+                this.Columns.Add("CompanyName", typeof(string));
+                this.Columns.Add("Insured", typeof(string));
+                this.Columns.Add("Owner", typeof(string));
+                this.Columns.Add("Beneficiary", typeof(string));
+                this.Columns.Add("Type", typeof(string));
+                this.Columns.Add("DeathBenefit", typeof(string));
+                this.Columns.Add("AnnualPremium", typeof(string));
+                this.Columns.Add("TotalPremiums", typeof(string));
+                this.Columns.Add("CashValue", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public InsuranceSummaryRow this[int index] { get { return (InsuranceSummaryRow)this.Rows[index]; } }
+            public DataColumn CompanyNameColumn { get { return this.Columns["CompanyName"]; } }
+            public DataColumn InsuredColumn { get { return this.Columns["Insured"]; } }
+            public DataColumn OwnerColumn { get { return this.Columns["Owner"]; } }
+            public DataColumn BeneficiaryColumn { get { return this.Columns["Beneficiary"]; } }
+            public DataColumn TypeColumn { get { return this.Columns["Type"]; } }
+            public DataColumn DeathBenefitColumn { get { return this.Columns["DeathBenefit"]; } }
+            public DataColumn AnnualPremiumColumn { get { return this.Columns["AnnualPremium"]; } }
+            public DataColumn TotalPremiumsColumn { get { return this.Columns["TotalPremiums"]; } }
+            public DataColumn CashValueColumn { get { return this.Columns["CashValue"]; } }
+            public InsuranceSummaryRow NewInsuranceSummaryRow() { return (InsuranceSummaryRow)this.NewRow(); }
+            public void AddInsuranceSummaryRow(InsuranceSummaryRow row) { this.Rows.Add(row); }
+            public InsuranceSummaryRow AddInsuranceSummaryRow(string CompanyName, string Insured, string Owner, string Beneficiary, string Type, string DeathBenefit, string AnnualPremium, string TotalPremiums, string CashValue) {
+                InsuranceSummaryRow row = this.NewInsuranceSummaryRow();
+                row.ItemArray = new object[] { CompanyName, Insured, Owner, Beneficiary, Type, DeathBenefit, AnnualPremium, TotalPremiums, CashValue };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new InsuranceSummaryDataTable(); }
+            protected override Type GetRowType() { return typeof(InsuranceSummaryRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new InsuranceSummaryRow(builder); }
+        }
+
+        public partial class InsuranceSummaryRow : DataRow {
+            internal InsuranceSummaryRow(DataRowBuilder rb) : base(rb) { }
+            public string CompanyName { get { return Get<string>(this, "CompanyName"); } set { this["CompanyName"] = value; } }
+            public bool IsCompanyNameNull() { return this.IsNull("CompanyName"); }
+            public string Insured { get { return Get<string>(this, "Insured"); } set { this["Insured"] = value; } }
+            public bool IsInsuredNull() { return this.IsNull("Insured"); }
+            public string Owner { get { return Get<string>(this, "Owner"); } set { this["Owner"] = value; } }
+            public bool IsOwnerNull() { return this.IsNull("Owner"); }
+            public string Beneficiary { get { return Get<string>(this, "Beneficiary"); } set { this["Beneficiary"] = value; } }
+            public bool IsBeneficiaryNull() { return this.IsNull("Beneficiary"); }
+            public string Type { get { return Get<string>(this, "Type"); } set { this["Type"] = value; } }
+            public bool IsTypeNull() { return this.IsNull("Type"); }
+            public string DeathBenefit { get { return Get<string>(this, "DeathBenefit"); } set { this["DeathBenefit"] = value; } }
+            public bool IsDeathBenefitNull() { return this.IsNull("DeathBenefit"); }
+            public string AnnualPremium { get { return Get<string>(this, "AnnualPremium"); } set { this["AnnualPremium"] = value; } }
+            public bool IsAnnualPremiumNull() { return this.IsNull("AnnualPremium"); }
+            public string TotalPremiums { get { return Get<string>(this, "TotalPremiums"); } set { this["TotalPremiums"] = value; } }
+            public bool IsTotalPremiumsNull() { return this.IsNull("TotalPremiums"); }
+            public string CashValue { get { return Get<string>(this, "CashValue"); } set { this["CashValue"] = value; } }
+            public bool IsCashValueNull() { return this.IsNull("CashValue"); }
+        }
+
+        public InsuranceEstateSummaryDataTable InsuranceEstateSummary { get { return (InsuranceEstateSummaryDataTable)this.Tables["InsuranceEstateSummary"]; } }
+
+        public partial class InsuranceEstateSummaryDataTable : TypedTableBase<InsuranceEstateSummaryRow> {
+            public InsuranceEstateSummaryDataTable() {
+                this.TableName = "InsuranceEstateSummary";
+                this.Columns.Add("GroupName", typeof(string));
+                this.Columns.Add("GroupCode", typeof(int));
+                this.Columns.Add("PolicyName", typeof(string));
+                this.Columns.Add("Indiv1Amount", typeof(decimal));
+                this.Columns.Add("Indiv2Amount", typeof(decimal));
+                this.Columns.Add("Indiv1Name", typeof(string));
+                this.Columns.Add("Indiv2Name", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public InsuranceEstateSummaryRow this[int index] { get { return (InsuranceEstateSummaryRow)this.Rows[index]; } }
+            public DataColumn GroupNameColumn { get { return this.Columns["GroupName"]; } }
+            public DataColumn GroupCodeColumn { get { return this.Columns["GroupCode"]; } }
+            public DataColumn PolicyNameColumn { get { return this.Columns["PolicyName"]; } }
+            public DataColumn Indiv1AmountColumn { get { return this.Columns["Indiv1Amount"]; } }
+            public DataColumn Indiv2AmountColumn { get { return this.Columns["Indiv2Amount"]; } }
+            public DataColumn Indiv1NameColumn { get { return this.Columns["Indiv1Name"]; } }
+            public DataColumn Indiv2NameColumn { get { return this.Columns["Indiv2Name"]; } }
+            public InsuranceEstateSummaryRow NewInsuranceEstateSummaryRow() { return (InsuranceEstateSummaryRow)this.NewRow(); }
+            public void AddInsuranceEstateSummaryRow(InsuranceEstateSummaryRow row) { this.Rows.Add(row); }
+            public InsuranceEstateSummaryRow AddInsuranceEstateSummaryRow(string GroupName, int GroupCode, string PolicyName, decimal Indiv1Amount, decimal Indiv2Amount, string Indiv1Name, string Indiv2Name) {
+                InsuranceEstateSummaryRow row = this.NewInsuranceEstateSummaryRow();
+                row.ItemArray = new object[] { GroupName, GroupCode, PolicyName, Indiv1Amount, Indiv2Amount, Indiv1Name, Indiv2Name };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new InsuranceEstateSummaryDataTable(); }
+            protected override Type GetRowType() { return typeof(InsuranceEstateSummaryRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new InsuranceEstateSummaryRow(builder); }
+        }
+
+        public partial class InsuranceEstateSummaryRow : DataRow {
+            internal InsuranceEstateSummaryRow(DataRowBuilder rb) : base(rb) { }
+            public string GroupName { get { return Get<string>(this, "GroupName"); } set { this["GroupName"] = value; } }
+            public bool IsGroupNameNull() { return this.IsNull("GroupName"); }
+            public int GroupCode { get { return Get<int>(this, "GroupCode"); } set { this["GroupCode"] = value; } }
+            public bool IsGroupCodeNull() { return this.IsNull("GroupCode"); }
+            public string PolicyName { get { return Get<string>(this, "PolicyName"); } set { this["PolicyName"] = value; } }
+            public bool IsPolicyNameNull() { return this.IsNull("PolicyName"); }
+            public decimal Indiv1Amount { get { return Get<decimal>(this, "Indiv1Amount"); } set { this["Indiv1Amount"] = value; } }
+            public bool IsIndiv1AmountNull() { return this.IsNull("Indiv1Amount"); }
+            public decimal Indiv2Amount { get { return Get<decimal>(this, "Indiv2Amount"); } set { this["Indiv2Amount"] = value; } }
+            public bool IsIndiv2AmountNull() { return this.IsNull("Indiv2Amount"); }
+            public string Indiv1Name { get { return Get<string>(this, "Indiv1Name"); } set { this["Indiv1Name"] = value; } }
+            public bool IsIndiv1NameNull() { return this.IsNull("Indiv1Name"); }
+            public string Indiv2Name { get { return Get<string>(this, "Indiv2Name"); } set { this["Indiv2Name"] = value; } }
+            public bool IsIndiv2NameNull() { return this.IsNull("Indiv2Name"); }
+        }
+
+        public GoalEvaluationDataTable GoalEvaluation { get { return (GoalEvaluationDataTable)this.Tables["GoalEvaluation"]; } }
+
+        public partial class GoalEvaluationDataTable : TypedTableBase<GoalEvaluationRow> {
+            public GoalEvaluationDataTable() {
+                this.TableName = "GoalEvaluation";
+                this.Columns.Add("PriorityCode", typeof(int));
+                this.Columns.Add("PriorityText", typeof(string));
+                this.Columns.Add("SuccessRate", typeof(double));
+                this.Columns.Add("whatIfRefId", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public GoalEvaluationRow this[int index] { get { return (GoalEvaluationRow)this.Rows[index]; } }
+            public DataColumn PriorityCodeColumn { get { return this.Columns["PriorityCode"]; } }
+            public DataColumn PriorityTextColumn { get { return this.Columns["PriorityText"]; } }
+            public DataColumn SuccessRateColumn { get { return this.Columns["SuccessRate"]; } }
+            public DataColumn whatIfRefIdColumn { get { return this.Columns["whatIfRefId"]; } }
+            public GoalEvaluationRow NewGoalEvaluationRow() { return (GoalEvaluationRow)this.NewRow(); }
+            public void AddGoalEvaluationRow(GoalEvaluationRow row) { this.Rows.Add(row); }
+            public GoalEvaluationRow AddGoalEvaluationRow(int PriorityCode, string PriorityText, double SuccessRate, string whatIfRefId) {
+                GoalEvaluationRow row = this.NewGoalEvaluationRow();
+                row.ItemArray = new object[] { PriorityCode, PriorityText, SuccessRate, whatIfRefId };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new GoalEvaluationDataTable(); }
+            protected override Type GetRowType() { return typeof(GoalEvaluationRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GoalEvaluationRow(builder); }
+        }
+
+        public partial class GoalEvaluationRow : DataRow {
+            internal GoalEvaluationRow(DataRowBuilder rb) : base(rb) { }
+            public int PriorityCode { get { return Get<int>(this, "PriorityCode"); } set { this["PriorityCode"] = value; } }
+            public bool IsPriorityCodeNull() { return this.IsNull("PriorityCode"); }
+            public string PriorityText { get { return Get<string>(this, "PriorityText"); } set { this["PriorityText"] = value; } }
+            public bool IsPriorityTextNull() { return this.IsNull("PriorityText"); }
+            public double SuccessRate { get { return Get<double>(this, "SuccessRate"); } set { this["SuccessRate"] = value; } }
+            public bool IsSuccessRateNull() { return this.IsNull("SuccessRate"); }
+            public string whatIfRefId { get { return Get<string>(this, "whatIfRefId"); } set { this["whatIfRefId"] = value; } }
+            public bool IswhatIfRefIdNull() { return this.IsNull("whatIfRefId"); }
+        }
+
+        public WhatIfAssumptionsDataTable WhatIfAssumptions { get { return (WhatIfAssumptionsDataTable)this.Tables["WhatIfAssumptions"]; } }
+
+        public partial class WhatIfAssumptionsDataTable : TypedTableBase<WhatIfAssumptionsRow> {
+            public WhatIfAssumptionsDataTable() {
+                this.TableName = "WhatIfAssumptions";
+                this.Columns.Add("Description", typeof(string));
+                this.Columns.Add("Value", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public WhatIfAssumptionsRow this[int index] { get { return (WhatIfAssumptionsRow)this.Rows[index]; } }
+            public DataColumn DescriptionColumn { get { return this.Columns["Description"]; } }
+            public DataColumn ValueColumn { get { return this.Columns["Value"]; } }
+            public WhatIfAssumptionsRow NewWhatIfAssumptionsRow() { return (WhatIfAssumptionsRow)this.NewRow(); }
+            public void AddWhatIfAssumptionsRow(WhatIfAssumptionsRow row) { this.Rows.Add(row); }
+            public WhatIfAssumptionsRow AddWhatIfAssumptionsRow(string Description, string Value) {
+                WhatIfAssumptionsRow row = this.NewWhatIfAssumptionsRow();
+                row.ItemArray = new object[] { Description, Value };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new WhatIfAssumptionsDataTable(); }
+            protected override Type GetRowType() { return typeof(WhatIfAssumptionsRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WhatIfAssumptionsRow(builder); }
+        }
+
+        public partial class WhatIfAssumptionsRow : DataRow {
+            internal WhatIfAssumptionsRow(DataRowBuilder rb) : base(rb) { }
+            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
+            public bool IsDescriptionNull() { return this.IsNull("Description"); }
+            public string Value { get { return Get<string>(this, "Value"); } set { this["Value"] = value; } }
+            public bool IsValueNull() { return this.IsNull("Value"); }
+        }
+
+        public SummaryActionDataTable SummaryAction { get { return (SummaryActionDataTable)this.Tables["SummaryAction"]; } }
+
+        public partial class SummaryActionDataTable : TypedTableBase<SummaryActionRow> {
+            public SummaryActionDataTable() {
+                this.TableName = "SummaryAction";
+                this.Columns.Add("Description", typeof(string));
+                this.Columns.Add("SortOrder", typeof(int));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public SummaryActionRow this[int index] { get { return (SummaryActionRow)this.Rows[index]; } }
+            public DataColumn DescriptionColumn { get { return this.Columns["Description"]; } }
+            public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
+            public SummaryActionRow NewSummaryActionRow() { return (SummaryActionRow)this.NewRow(); }
+            public void AddSummaryActionRow(SummaryActionRow row) { this.Rows.Add(row); }
+            public SummaryActionRow AddSummaryActionRow(string Description, int SortOrder) {
+                SummaryActionRow row = this.NewSummaryActionRow();
+                row.ItemArray = new object[] { Description, SortOrder };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new SummaryActionDataTable(); }
+            protected override Type GetRowType() { return typeof(SummaryActionRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SummaryActionRow(builder); }
+        }
+
+        public partial class SummaryActionRow : DataRow {
+            internal SummaryActionRow(DataRowBuilder rb) : base(rb) { }
+            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
+            public bool IsDescriptionNull() { return this.IsNull("Description"); }
+            public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
+            public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
+        }
+
+        public DebtFreedomCalcResultsDataTable DebtFreedomCalcResults { get { return (DebtFreedomCalcResultsDataTable)this.Tables["DebtFreedomCalcResults"]; } }
+
+        public partial class DebtFreedomCalcResultsDataTable : TypedTableBase<DebtFreedomCalcResultsRow> {
+            public DebtFreedomCalcResultsDataTable() {
+                this.TableName = "DebtFreedomCalcResults";
+                this.Columns.Add("Creditor", typeof(string));
+                this.Columns.Add("Interest", typeof(string));
+                this.Columns.Add("Amount", typeof(string));
+                this.Columns.Add("CurrentMonthlyPayment", typeof(string));
+                this.Columns.Add("DebtFreedomMonthlyPayment", typeof(string));
+                this.Columns.Add("InterestAmount", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public DebtFreedomCalcResultsRow this[int index] { get { return (DebtFreedomCalcResultsRow)this.Rows[index]; } }
+            public DataColumn CreditorColumn { get { return this.Columns["Creditor"]; } }
+            public DataColumn InterestColumn { get { return this.Columns["Interest"]; } }
+            public DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
+            public DataColumn CurrentMonthlyPaymentColumn { get { return this.Columns["CurrentMonthlyPayment"]; } }
+            public DataColumn DebtFreedomMonthlyPaymentColumn { get { return this.Columns["DebtFreedomMonthlyPayment"]; } }
+            public DataColumn InterestAmountColumn { get { return this.Columns["InterestAmount"]; } }
+            public DebtFreedomCalcResultsRow NewDebtFreedomCalcResultsRow() { return (DebtFreedomCalcResultsRow)this.NewRow(); }
+            public void AddDebtFreedomCalcResultsRow(DebtFreedomCalcResultsRow row) { this.Rows.Add(row); }
+            public DebtFreedomCalcResultsRow AddDebtFreedomCalcResultsRow(string Creditor, string Interest, string Amount, string CurrentMonthlyPayment, string DebtFreedomMonthlyPayment, string InterestAmount) {
+                DebtFreedomCalcResultsRow row = this.NewDebtFreedomCalcResultsRow();
+                row.ItemArray = new object[] { Creditor, Interest, Amount, CurrentMonthlyPayment, DebtFreedomMonthlyPayment, InterestAmount };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new DebtFreedomCalcResultsDataTable(); }
+            protected override Type GetRowType() { return typeof(DebtFreedomCalcResultsRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DebtFreedomCalcResultsRow(builder); }
+        }
+
+        public partial class DebtFreedomCalcResultsRow : DataRow {
+            internal DebtFreedomCalcResultsRow(DataRowBuilder rb) : base(rb) { }
+            public string Creditor { get { return Get<string>(this, "Creditor"); } set { this["Creditor"] = value; } }
+            public bool IsCreditorNull() { return this.IsNull("Creditor"); }
+            public string Interest { get { return Get<string>(this, "Interest"); } set { this["Interest"] = value; } }
+            public bool IsInterestNull() { return this.IsNull("Interest"); }
+            public string Amount { get { return Get<string>(this, "Amount"); } set { this["Amount"] = value; } }
+            public bool IsAmountNull() { return this.IsNull("Amount"); }
+            public string CurrentMonthlyPayment { get { return Get<string>(this, "CurrentMonthlyPayment"); } set { this["CurrentMonthlyPayment"] = value; } }
+            public bool IsCurrentMonthlyPaymentNull() { return this.IsNull("CurrentMonthlyPayment"); }
+            public string DebtFreedomMonthlyPayment { get { return Get<string>(this, "DebtFreedomMonthlyPayment"); } set { this["DebtFreedomMonthlyPayment"] = value; } }
+            public bool IsDebtFreedomMonthlyPaymentNull() { return this.IsNull("DebtFreedomMonthlyPayment"); }
+            public string InterestAmount { get { return Get<string>(this, "InterestAmount"); } set { this["InterestAmount"] = value; } }
+            public bool IsInterestAmountNull() { return this.IsNull("InterestAmount"); }
+        }
+
+        public CurrentDebtPlanDataTable CurrentDebtPlan { get { return (CurrentDebtPlanDataTable)this.Tables["CurrentDebtPlan"]; } }
+
+        public partial class CurrentDebtPlanDataTable : TypedTableBase<CurrentDebtPlanRow> {
+            public CurrentDebtPlanDataTable() {
+                this.TableName = "CurrentDebtPlan";
+                this.Columns.Add("Creditor", typeof(string));
+                this.Columns.Add("Interest", typeof(string));
+                this.Columns.Add("Amount", typeof(string));
+                this.Columns.Add("MonthlyPayment", typeof(string));
+                this.Columns.Add("InterestAmount", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public CurrentDebtPlanRow this[int index] { get { return (CurrentDebtPlanRow)this.Rows[index]; } }
+            public DataColumn CreditorColumn { get { return this.Columns["Creditor"]; } }
+            public DataColumn InterestColumn { get { return this.Columns["Interest"]; } }
+            public DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
+            public DataColumn MonthlyPaymentColumn { get { return this.Columns["MonthlyPayment"]; } }
+            public DataColumn InterestAmountColumn { get { return this.Columns["InterestAmount"]; } }
+            public CurrentDebtPlanRow NewCurrentDebtPlanRow() { return (CurrentDebtPlanRow)this.NewRow(); }
+            public void AddCurrentDebtPlanRow(CurrentDebtPlanRow row) { this.Rows.Add(row); }
+            public CurrentDebtPlanRow AddCurrentDebtPlanRow(string Creditor, string Interest, string Amount, string MonthlyPayment, string InterestAmount) {
+                CurrentDebtPlanRow row = this.NewCurrentDebtPlanRow();
+                row.ItemArray = new object[] { Creditor, Interest, Amount, MonthlyPayment, InterestAmount };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new CurrentDebtPlanDataTable(); }
+            protected override Type GetRowType() { return typeof(CurrentDebtPlanRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CurrentDebtPlanRow(builder); }
+        }
+
+        public partial class CurrentDebtPlanRow : DataRow {
+            internal CurrentDebtPlanRow(DataRowBuilder rb) : base(rb) { }
+            public string Creditor { get { return Get<string>(this, "Creditor"); } set { this["Creditor"] = value; } }
+            public bool IsCreditorNull() { return this.IsNull("Creditor"); }
+            public string Interest { get { return Get<string>(this, "Interest"); } set { this["Interest"] = value; } }
+            public bool IsInterestNull() { return this.IsNull("Interest"); }
+            public string Amount { get { return Get<string>(this, "Amount"); } set { this["Amount"] = value; } }
+            public bool IsAmountNull() { return this.IsNull("Amount"); }
+            public string MonthlyPayment { get { return Get<string>(this, "MonthlyPayment"); } set { this["MonthlyPayment"] = value; } }
+            public bool IsMonthlyPaymentNull() { return this.IsNull("MonthlyPayment"); }
+            public string InterestAmount { get { return Get<string>(this, "InterestAmount"); } set { this["InterestAmount"] = value; } }
+            public bool IsInterestAmountNull() { return this.IsNull("InterestAmount"); }
+        }
+
+        public LongTermCareNeedsEstimateDataTable LongTermCareNeedsEstimate { get { return (LongTermCareNeedsEstimateDataTable)this.Tables["LongTermCareNeedsEstimate"]; } }
+
+        public partial class LongTermCareNeedsEstimateDataTable : TypedTableBase<LongTermCareNeedsEstimateRow> {
+            public LongTermCareNeedsEstimateDataTable() {
+                this.TableName = "LongTermCareNeedsEstimate";
+                this.Columns.Add("Description", typeof(string));
+                this.Columns.Add("Indiv1Amount", typeof(string));
+                this.Columns.Add("Indiv2Amount", typeof(string));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public LongTermCareNeedsEstimateRow this[int index] { get { return (LongTermCareNeedsEstimateRow)this.Rows[index]; } }
+            public DataColumn DescriptionColumn { get { return this.Columns["Description"]; } }
+            public DataColumn Indiv1AmountColumn { get { return this.Columns["Indiv1Amount"]; } }
+            public DataColumn Indiv2AmountColumn { get { return this.Columns["Indiv2Amount"]; } }
+            public LongTermCareNeedsEstimateRow NewLongTermCareNeedsEstimateRow() { return (LongTermCareNeedsEstimateRow)this.NewRow(); }
+            public void AddLongTermCareNeedsEstimateRow(LongTermCareNeedsEstimateRow row) { this.Rows.Add(row); }
+            public LongTermCareNeedsEstimateRow AddLongTermCareNeedsEstimateRow(string Description, string Indiv1Amount, string Indiv2Amount) {
+                LongTermCareNeedsEstimateRow row = this.NewLongTermCareNeedsEstimateRow();
+                row.ItemArray = new object[] { Description, Indiv1Amount, Indiv2Amount };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new LongTermCareNeedsEstimateDataTable(); }
+            protected override Type GetRowType() { return typeof(LongTermCareNeedsEstimateRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LongTermCareNeedsEstimateRow(builder); }
+        }
+
+        public partial class LongTermCareNeedsEstimateRow : DataRow {
+            internal LongTermCareNeedsEstimateRow(DataRowBuilder rb) : base(rb) { }
+            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
+            public bool IsDescriptionNull() { return this.IsNull("Description"); }
+            public string Indiv1Amount { get { return Get<string>(this, "Indiv1Amount"); } set { this["Indiv1Amount"] = value; } }
+            public bool IsIndiv1AmountNull() { return this.IsNull("Indiv1Amount"); }
+            public string Indiv2Amount { get { return Get<string>(this, "Indiv2Amount"); } set { this["Indiv2Amount"] = value; } }
+            public bool IsIndiv2AmountNull() { return this.IsNull("Indiv2Amount"); }
+        }
+
+        public AssetAllocationDataTable AssetAllocation { get { return (AssetAllocationDataTable)this.Tables["AssetAllocation"]; } }
+
+        public partial class AssetAllocationDataTable : TypedTableBase<AssetAllocationRow> {
+            public AssetAllocationDataTable() {
+                this.TableName = "AssetAllocation";
+                this.Columns.Add("Cash", typeof(decimal));
+                this.Columns.Add("Income", typeof(decimal));
+                this.Columns.Add("Growth", typeof(decimal));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public AssetAllocationRow this[int index] { get { return (AssetAllocationRow)this.Rows[index]; } }
+            public DataColumn CashColumn { get { return this.Columns["Cash"]; } }
+            public DataColumn IncomeColumn { get { return this.Columns["Income"]; } }
+            public DataColumn GrowthColumn { get { return this.Columns["Growth"]; } }
+            public AssetAllocationRow NewAssetAllocationRow() { return (AssetAllocationRow)this.NewRow(); }
+            public void AddAssetAllocationRow(AssetAllocationRow row) { this.Rows.Add(row); }
+            public AssetAllocationRow AddAssetAllocationRow(decimal Cash, decimal Income, decimal Growth) {
+                AssetAllocationRow row = this.NewAssetAllocationRow();
+                row.ItemArray = new object[] { Cash, Income, Growth };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new AssetAllocationDataTable(); }
+            protected override Type GetRowType() { return typeof(AssetAllocationRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AssetAllocationRow(builder); }
+        }
+
+        public partial class AssetAllocationRow : DataRow {
+            internal AssetAllocationRow(DataRowBuilder rb) : base(rb) { }
+            public decimal Cash { get { return Get<decimal>(this, "Cash"); } set { this["Cash"] = value; } }
+            public bool IsCashNull() { return this.IsNull("Cash"); }
+            public decimal Income { get { return Get<decimal>(this, "Income"); } set { this["Income"] = value; } }
+            public bool IsIncomeNull() { return this.IsNull("Income"); }
+            public decimal Growth { get { return Get<decimal>(this, "Growth"); } set { this["Growth"] = value; } }
+            public bool IsGrowthNull() { return this.IsNull("Growth"); }
+        }
+    }
+}
