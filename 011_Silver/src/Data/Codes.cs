@@ -292,4 +292,40 @@ namespace Silver.Data
         ZalnoMex = 14,
         ZenteroCustom = 15,
     }
+
+    /// <summary>Further customized editions the reports name (Settings.CustomTypeCode).</summary>
+    public enum eCustomType
+    {
+        FIDELITY = 30,
+        OBNETIX = 31,
+        QUABEVIK = 32,
+        SYRALOR = 33,
+    }
+
+    /// <summary>The insurance-agent editions (Settings.CustomTypeCode).</summary>
+    public enum CustomTypeCodeValues
+    {
+        InsuranceAgent1 = 34,
+        InsuranceAgent2 = 35,
+    }
+
+    /// <summary>The marketing editions (Settings.CustomTypeCode).</summary>
+    public enum CustomTypeCode
+    {
+        Marketing = 36,
+        MarketingV3 = 37,
+    }
+
+    /// <summary>The retirement-account tax types under the names a report uses (Asset.AssetTaxTypeCode).</summary>
+    public enum WmAssetTaxTypeCode
+    {
+        Individual1_TraditionalIRA = AssetTaxTypeCode.Indiv1IRA,
+        Individual1_RothIRA = AssetTaxTypeCode.Indiv1RothIRA,
+        Individual1_401k = AssetTaxTypeCode.Indiv1QPlan,
+        Individual1_401kRothMatch = AssetTaxTypeCode.Indiv1Roth401k,
+        Individual1_401kRothMatchLt = AssetTaxTypeCode.Indiv1Roth401k,
+        Individual1_401krothLong = AssetTaxTypeCode.Indiv1Roth401k,
+        Individual2_401kRothMatch = AssetTaxTypeCode.Indiv2Roth401k,
+        Individual2_401kRothMatchLt = AssetTaxTypeCode.Indiv2Roth401k,
+    }
 }
