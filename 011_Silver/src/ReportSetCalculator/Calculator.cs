@@ -88,6 +88,7 @@ namespace Silver.ReportSetCalculator
             Report("Retirement capital projection");
             List<ProjectionYear> years = RetirementProjection.Run(plan, null);
             FillProjection(ds, years, refId);
+            CalcManager.HasShortage = years.Any(y => y.Shortfall > 0);
 
             Report("Net worth and asset graphs");
             FillAssetGraphs(ds, plan, years, refId);
@@ -120,6 +121,31 @@ namespace Silver.ReportSetCalculator
             ds.AcceptChanges();
             CalcTime = watch.Elapsed;
             return ds;
+        }
+
+        /// <summary>
+        /// Life expectancy (the age reached on average) of people of the given ages, 0 for an age
+        /// of 0 (no second person). Deaths follow a Gompertz law, yearly mortality a * e^(b * age),
+        /// fitted to a unisex period table: 19.6 more years at 65, 6.7 at 85.
+        /// </summary>
+        public static void CalculateLifeExpectancy(int indiv1Age, int indiv2Age, out int indiv1LifeExpectancy, out int indiv2LifeExpectancy)
+        {
+            indiv1LifeExpectancy = LifeExpectancy(indiv1Age);
+            indiv2LifeExpectancy = LifeExpectancy(indiv2Age);
+        }
+
+        internal static int LifeExpectancy(int age)
+        {
+            if (age <= 0) return 0;
+            const double a = 1.0e-5, b = 0.106;
+            double years = 0, alive = 1;
+            for (int t = 0; t < 120 && alive > 1e-6; t++)
+            {
+                double next = alive * Math.Exp(-a / b * Math.Exp(b * (age + t)) * (Math.Exp(b) - 1));
+                years += (alive + next) / 2;
+                alive = next;
+            }
+            return age + (int)Math.Round(years);
         }
 
         private void Report(string text)

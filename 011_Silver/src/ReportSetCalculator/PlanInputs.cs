@@ -126,7 +126,7 @@ namespace Silver.ReportSetCalculator
             int alt = (int)Value("Indiv" + person + "AltLifeExpectancy", 0m);
             if (alt > 0) return alt;
             int calc = (int)Value("Indiv" + person + "LifeExpectancyCalc", 0m);
-            return calc > 0 ? calc : 90;
+            return calc > 0 ? calc : Age(person) > 0 ? Calculator.LifeExpectancy(Age(person)) : 90;
         }
     }
 }
