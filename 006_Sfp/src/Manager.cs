@@ -1,18 +1,15 @@
 namespace Sfp
 {
+    using LanviTia.Data;
     using ObreNo;
     using ObreNo.Data;
     using ObreNo.Diagnostics;
-    using ObreNo.Interop.Win32;
     using ObreNo.Windows.Forms;
     using Sfp.Settings;
     using Silver;
     using Silver.Data;
-    using Silver.Message;
     using Silver.Reporting;
-    using Silver.Reporting.ReportData;
     using Silver.Windows.Forms;
-    using SpreadsheetGear.Windows.Forms;
     using System;
     using System.Data;
     using System.Security.Policy;

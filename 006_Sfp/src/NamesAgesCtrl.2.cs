@@ -1,9 +1,7 @@
 using ObreNo;
-using ObreNo.Calculator;
 
 using Silver;
 using Silver.Data;
-using Silver.Faf.Domain;
 using Silver.ReportSetCalculator;
 using Silver.Windows.Forms;
 
@@ -11,7 +9,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using static ObreNo.Extensions;
 
 namespace Sfp {
     /// <summary>
@@ -101,7 +98,7 @@ namespace Sfp {
 
                 // Both expectancies come from one call, so either client's age changing refreshes
                 // both result boxes.
-                Calculator.CalculateLifeExpectancy(age1, age2, out lifeExpectancy1, out lifeExpectancy2);
+                Silver.ReportSetCalculator.Calculator.CalculateLifeExpectancy(age1, age2, out lifeExpectancy1, out lifeExpectancy2);
 
                 _indiv1CalculatedLifeExp.Text = lifeExpectancy1.ToString();
                 _indiv2CalculatedLifeExp.Text = lifeExpectancy2.ToString();

@@ -8,6 +8,7 @@ using Silver;
 using Silver.Data;
 using Silver.Windows.Forms;
 using ObreNo.Data;
+using LanviTia.Data;
 
 namespace Sfp
 {

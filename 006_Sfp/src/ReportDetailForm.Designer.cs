@@ -1,4 +1,3 @@
-using Silver.UI;
 
 namespace Sfp
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.Tree;
 using Silver;
-using Silver.Diagnostics;
 using Silver.Reporting;
 using Sfp.Settings;
 

@@ -8,6 +8,7 @@ using System.Reflection;
 
 using ObreNo;
 using ObreNo.Data;
+using LanviTia.Data;
 using Silver;
 using Silver.Data;
 using Silver.Reporting;
@@ -17,7 +18,6 @@ using Sfp.Controls;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Viewer.Win;
-using GrapeCity.ActiveReports.Design.Toolbox;
 using GrapeCity.ActiveReports.Export.Html.Section;
 using GrapeCity.ActiveReports.Export.Image.Tiff.Section;
 using GrapeCity.ActiveReports.Export.Excel.Section;
@@ -254,7 +254,7 @@ namespace Sfp
                     }
                 }
 
-                SilverCalcDataSet calcResult = CalcManager.GetFullCalcDataSet();
+                SilverCalcDataSet calcResult = Sfp.Calculator.CalcManager.GetFullCalcDataSet();
 
                 // A cached result with no shortage solutions cannot serve a report that needs
                 // them, so the calculation is marked dirty to force a new run.
@@ -288,7 +288,7 @@ namespace Sfp
                             calc.CalcType |= CalculationTypeCode.NetWorthOnly;
                             calc.ProgressChanged += new ProgressEventHandler(calc_ProgressChanged);
                             calcResult = calc.Calculate();
-                            CalcManager.SetFullCalcDataSet(calcResult);
+                            Sfp.Calculator.CalcManager.SetFullCalcDataSet(calcResult);
                             // Cleared only after the new result is stored, so an exception in
                             // Calculate leaves the calculation dirty and it runs again next time.
                             StateManager.SetCalculationDirty(false);

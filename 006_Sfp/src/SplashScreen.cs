@@ -30,7 +30,7 @@ namespace Sfp
         /// <summary>
         /// Shows the step message and moves the bar to the current value out of the upper bound.
         /// </summary>
-        public void UpdateProgress(ObreNo.ProgressEventArgs e)
+        public void UpdateProgress(Silver.ReportSetCalculator.ProgressEventArgs e)
         {
             try
             {

@@ -6,10 +6,8 @@ using System.Diagnostics;
 using System.IO;
 
 using ObreNo;
-using ObreNo.DesktopPath;
 using DevComponents.DotNetBar;
 using Silver.Data;
-using Silver.Calculator;
 using Sfp.Calculator;
 using Sfp.Controls;
 using ValueType = System.String;

@@ -286,7 +286,7 @@ namespace Sfp
                 // constructor, and it is cleared once loading finishes.
                 if (_splashform != null)
                 {
-                    _splashform.UpdateProgress(new ObreNo.ProgressEventArgs(message, current, upperbound));
+                    _splashform.UpdateProgress(new Silver.ReportSetCalculator.ProgressEventArgs(message, current, upperbound));
                 }
             }
             catch (Exception ex) { Manager.Log.Write(ex, new Guid("1CD6B005-8614-434E-B661-7D7482C6741F")); }

@@ -1,6 +1,5 @@
 namespace Sfp {
     using Silver;
-    using Silver.Calc;
     using Silver.Data;
     using System;
     using System.Collections.Generic;

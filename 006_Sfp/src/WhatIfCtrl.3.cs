@@ -7,16 +7,13 @@ using LanviTia.Windows.Forms;
 
 using Silver;
 using Silver.Data;
-using Silver.Calculator;
 using Silver.Reporting;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using Silver.Business;
 using Silver.MonteCarlo;
 using Silver.ReportSetCalculator;
 using Silver.Windows.Forms;
 
-using GrapeCity.ActiveReports.Design;
 
 using Sfp.Settings;
 

@@ -1,6 +1,4 @@
 using Silver;
-using Silver.Commons.Converters;
-using Silver.Drawing;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,15 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Silver;
 using Silver.Data;
-using Silver.Graphs;
 using ObreNo.Data;
-using ObreNo.Utility;
+using LanviTia.Data;
 using Silver.ReportSetCalculator;
-using Silver.Properties;
 using Sfp.Settings;
-using System.Data.OleDb;
 using System.Windows.Forms.DataVisualization.Charting;
-using Silver.SpreadsheetsIO;
 
 namespace Sfp
 {
@@ -681,7 +677,7 @@ namespace Sfp
                 DataSetManager.CopyColumns(row, this._scenarioContext.RatesRow, new string[] { "id" });
 
                 int indiv1LifeExp, indiv2LifeExp;
-                Calculator.CalculateLifeExpectancy(this._scenarioContext.ContactRow.Indiv1Age, this._scenarioContext.ContactRow.Indiv2Age, out indiv1LifeExp, out indiv2LifeExp);
+                Silver.ReportSetCalculator.Calculator.CalculateLifeExpectancy(this._scenarioContext.ContactRow.Indiv1Age, this._scenarioContext.ContactRow.Indiv2Age, out indiv1LifeExp, out indiv2LifeExp);
                 // A value of zero means no alternative life expectancy was given, so the
                 // calculated one is used in its place.
                 if (row.Indiv1AltLifeExpectancy == 0)

@@ -2,7 +2,8 @@ namespace Sfp
 {
     /// <summary>
     /// How the what-if page lays out its charts; stored in the program settings as the integer
-    /// value. Topbottom and Rightleft are the names some callers use for TopBottom and LeftRight.
+    /// value. Topbottom and Rightleft, and the GRAPH_ names, are the names some callers use for the
+    /// same layouts.
     /// </summary>
     internal enum WhatIfGraphType
     {
@@ -13,6 +14,10 @@ namespace Sfp
         Overlay = 4,
         Bar = 5,
         Topbottom = TopBottom,
-        Rightleft = LeftRight
+        Rightleft = LeftRight,
+        GRAPH_SINGLE = Single,
+        GRAPH_ON_TOP = TopBottom,
+        GRAPH_ON_LEFT = LeftRight,
+        GRAPH_OVERLAY = Overlay
     }
 }

@@ -6,9 +6,8 @@ namespace Sfp.Controls
 	using System.Globalization;
 	using System.Text;
 	using System.Windows.Forms;
-	using LanviTia.DataBinding;
 
-	class NumericTextBox : LanviTia.DataBinding.DataTextBox, ISupportInitialize
+	class NumericTextBox : DataTextBox, ISupportInitialize
 	{
 		private decimal _min;
 		private int _decimalPlaces;

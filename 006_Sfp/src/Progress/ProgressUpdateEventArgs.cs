@@ -12,4 +12,11 @@ namespace Sfp.Progress
         public int Position = 0;
         public int Total = 0;
     }
+
+    /// <summary>
+    /// Tells that a report build has finished.
+    /// </summary>
+    class ProgressCompletedEventArgs : EventArgs
+    {
+    }
 }

@@ -69,7 +69,7 @@ namespace Sfp.Settings
             }
             catch (Exception ex)
             {
-                ObreNo.Diagnostics.Log log = Manager.Log;
+                ObreNo.Diagnostics.EventWriter log = Manager.Log;
                 log.Write(ex, new Guid("89b41fd2-e846-4c82-bff1-edec9357ed1c"));
             }
         }
@@ -131,7 +131,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("25ed72d2-dc3b-4d9e-8f0c-680d79337023"));
                 }
             }
@@ -173,7 +173,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("3FA2EA59-4BBA-123D-4DEC-BFF037564BDC"));
                 }
             }
@@ -205,7 +205,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("2EF494BB-A123-D4DE-CBFF-038565BDC966"));
                 }
             }
@@ -237,7 +237,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("3604624d-115a-4435-a610-9a21f4bc8f7a"));
                 }
             }
@@ -273,7 +273,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("3604624d-115a-4435-a610-9a21f4bc8f7a"));
                 }
             }
@@ -310,7 +310,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("22d5bd4a-c9bf-4f1e-954a-a5b68aa9e191"));
                 }
             }
@@ -342,7 +342,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("7c07c194-f052-4f67-a5e3-b0d6561f1940"));
                 }
             }
@@ -380,7 +380,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("ac307ea7-a8d7-4efd-8ca6-6d68812ebef5"));
                 }
             }
@@ -416,7 +416,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("0f15a300-5170-4fd7-b9e9-85ee58aceaf4"));
                 }
             }
@@ -451,7 +451,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("db2354a6-af40-4529-8a25-5714cc21bb46"));
                 }
             }
@@ -487,7 +487,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("f568b513-3ed4-4efd-825a-ecbb15651de2"));
                 }
             }
@@ -520,7 +520,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("f2d94645-ad73-48c2-9cd3-2fb06b08b250"));
                 }
             }
@@ -552,7 +552,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("3407ede0-a39a-46ca-90cf-f59d86e6a8ec"));
                 }
             }
@@ -584,7 +584,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("4dd3f861-2188-417a-b54b-40f597f4c353"));
                 }
             }
@@ -616,7 +616,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("dabaa11e-f2f5-45b4-813b-5325d766cbb3"));
                 }
             }
@@ -650,7 +650,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("5b4320e0-312b-4ce9-9e1b-9ee9ef012175"));
                 }
             }
@@ -682,7 +682,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("9848b190-7b77-43da-8caf-e0d299955f6c"));
                 }
             }
@@ -715,7 +715,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("5A1865BE-3874-4A15-9676-5E09557F7868"));
                 }
             }
@@ -748,7 +748,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("01c93332-e618-4f80-9240-75ee0a22f329"));
                 }
             }
@@ -784,7 +784,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("8FF7E69E-C4CE-4B40-9395-36DE8BA0DE73"));
                 }
             }
@@ -824,7 +824,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("21357f68-9ca5-41c0-b9c3-b9a37c33db14"));
                 }
             }
@@ -857,7 +857,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("ddc84c54-beb3-44f6-a1be-88336c82fb1f"));
                 }
             }
@@ -903,7 +903,7 @@ namespace Sfp.Settings
                 }
                 catch (Exception ex)
                 {
-                    ObreNo.Diagnostics.Log log = Manager.Log;
+                    ObreNo.Diagnostics.EventWriter log = Manager.Log;
                     log.Write(ex, new System.Guid("DAC84C56-BEB2-31F6-A1BE-91126C82FB1A"));
                 }
             }

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using Silver;
-using Silver.ImportSopsFile;
 using Silver.Data;
 
 using ObreNo;
