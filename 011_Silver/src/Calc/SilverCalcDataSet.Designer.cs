@@ -541,6 +541,7 @@ namespace Silver.Data {
                 this.Columns.Add("LongTermCareDailyHighCost", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("LongTermCareDailyMidCost", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("LongTermCareDailyLowCost", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("ReportFooterText", typeof(string));
             }
 
             public int Count { get { return this.Rows.Count; } }
@@ -556,6 +557,7 @@ namespace Silver.Data {
             public DataColumn LongTermCareDailyHighCostColumn { get { return this.Columns["LongTermCareDailyHighCost"]; } }
             public DataColumn LongTermCareDailyMidCostColumn { get { return this.Columns["LongTermCareDailyMidCost"]; } }
             public DataColumn LongTermCareDailyLowCostColumn { get { return this.Columns["LongTermCareDailyLowCost"]; } }
+            public DataColumn ReportFooterTextColumn { get { return this.Columns["ReportFooterText"]; } }
             public DefaultRatesAndValuesRow NewDefaultRatesAndValuesRow() { return (DefaultRatesAndValuesRow)this.NewRow(); }
             public void AddDefaultRatesAndValuesRow(DefaultRatesAndValuesRow row) { this.Rows.Add(row); }
             public void RemoveDefaultRatesAndValuesRow(DefaultRatesAndValuesRow row) { this.Rows.Remove(row); }
@@ -599,6 +601,9 @@ namespace Silver.Data {
             public decimal LongTermCareDailyLowCost { get { return Get<decimal>(this, "LongTermCareDailyLowCost"); } set { this["LongTermCareDailyLowCost"] = value; } }
             public bool IsLongTermCareDailyLowCostNull() { return this.IsNull("LongTermCareDailyLowCost"); }
             public void SetLongTermCareDailyLowCostNull() { this["LongTermCareDailyLowCost"] = DBNull.Value; }
+            public string ReportFooterText { get { return Get<string>(this, "ReportFooterText"); } set { this["ReportFooterText"] = value; } }
+            public bool IsReportFooterTextNull() { return this.IsNull("ReportFooterText"); }
+            public void SetReportFooterTextNull() { this["ReportFooterText"] = DBNull.Value; }
         }
 
         public DependantChildDataTable DependantChild { get { return (DependantChildDataTable)this.Tables["DependantChild"]; } }
@@ -1128,6 +1133,7 @@ namespace Silver.Data {
             public ExpenseItemizationDataTable() {
                 this.TableName = "ExpenseItemization";
                 this.Columns.Add("Indiv1Age", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Expense1", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense2", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense3", typeof(decimal)).DefaultValue = 0m;
@@ -1144,7 +1150,6 @@ namespace Silver.Data {
                 this.Columns.Add("Expense14", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense15", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Expense16", typeof(decimal)).DefaultValue = 0m;
-                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Total", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Balance", typeof(decimal)).DefaultValue = 0m;
             }
@@ -1152,6 +1157,7 @@ namespace Silver.Data {
             public int Count { get { return this.Rows.Count; } }
             public ExpenseItemizationRow this[int index] { get { return (ExpenseItemizationRow)this.Rows[index]; } }
             public DataColumn Indiv1AgeColumn { get { return this.Columns["Indiv1Age"]; } }
+            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
             public DataColumn Expense1Column { get { return this.Columns["Expense1"]; } }
             public DataColumn Expense2Column { get { return this.Columns["Expense2"]; } }
             public DataColumn Expense3Column { get { return this.Columns["Expense3"]; } }
@@ -1168,7 +1174,6 @@ namespace Silver.Data {
             public DataColumn Expense14Column { get { return this.Columns["Expense14"]; } }
             public DataColumn Expense15Column { get { return this.Columns["Expense15"]; } }
             public DataColumn Expense16Column { get { return this.Columns["Expense16"]; } }
-            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
             public DataColumn TotalColumn { get { return this.Columns["Total"]; } }
             public DataColumn BalanceColumn { get { return this.Columns["Balance"]; } }
             public ExpenseItemizationRow NewExpenseItemizationRow() { return (ExpenseItemizationRow)this.NewRow(); }
@@ -1184,6 +1189,9 @@ namespace Silver.Data {
             public int Indiv1Age { get { return Get<int>(this, "Indiv1Age"); } set { this["Indiv1Age"] = value; } }
             public bool IsIndiv1AgeNull() { return this.IsNull("Indiv1Age"); }
             public void SetIndiv1AgeNull() { this["Indiv1Age"] = DBNull.Value; }
+            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
+            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
+            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
             public decimal Expense1 { get { return Get<decimal>(this, "Expense1"); } set { this["Expense1"] = value; } }
             public bool IsExpense1Null() { return this.IsNull("Expense1"); }
             public void SetExpense1Null() { this["Expense1"] = DBNull.Value; }
@@ -1232,9 +1240,6 @@ namespace Silver.Data {
             public decimal Expense16 { get { return Get<decimal>(this, "Expense16"); } set { this["Expense16"] = value; } }
             public bool IsExpense16Null() { return this.IsNull("Expense16"); }
             public void SetExpense16Null() { this["Expense16"] = DBNull.Value; }
-            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
-            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
-            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
             public decimal Total { get { return Get<decimal>(this, "Total"); } set { this["Total"] = value; } }
             public bool IsTotalNull() { return this.IsNull("Total"); }
             public void SetTotalNull() { this["Total"] = DBNull.Value; }
@@ -1300,6 +1305,7 @@ namespace Silver.Data {
             public IncomeItemizationDataTable() {
                 this.TableName = "IncomeItemization";
                 this.Columns.Add("Indiv1Age", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Income1", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income2", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income3", typeof(decimal)).DefaultValue = 0m;
@@ -1316,7 +1322,6 @@ namespace Silver.Data {
                 this.Columns.Add("Income14", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income15", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Income16", typeof(decimal)).DefaultValue = 0m;
-                this.Columns.Add("Indiv2Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Total", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("Balance", typeof(decimal)).DefaultValue = 0m;
             }
@@ -1324,6 +1329,7 @@ namespace Silver.Data {
             public int Count { get { return this.Rows.Count; } }
             public IncomeItemizationRow this[int index] { get { return (IncomeItemizationRow)this.Rows[index]; } }
             public DataColumn Indiv1AgeColumn { get { return this.Columns["Indiv1Age"]; } }
+            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
             public DataColumn Income1Column { get { return this.Columns["Income1"]; } }
             public DataColumn Income2Column { get { return this.Columns["Income2"]; } }
             public DataColumn Income3Column { get { return this.Columns["Income3"]; } }
@@ -1340,7 +1346,6 @@ namespace Silver.Data {
             public DataColumn Income14Column { get { return this.Columns["Income14"]; } }
             public DataColumn Income15Column { get { return this.Columns["Income15"]; } }
             public DataColumn Income16Column { get { return this.Columns["Income16"]; } }
-            public DataColumn Indiv2AgeColumn { get { return this.Columns["Indiv2Age"]; } }
             public DataColumn TotalColumn { get { return this.Columns["Total"]; } }
             public DataColumn BalanceColumn { get { return this.Columns["Balance"]; } }
             public IncomeItemizationRow NewIncomeItemizationRow() { return (IncomeItemizationRow)this.NewRow(); }
@@ -1356,6 +1361,9 @@ namespace Silver.Data {
             public int Indiv1Age { get { return Get<int>(this, "Indiv1Age"); } set { this["Indiv1Age"] = value; } }
             public bool IsIndiv1AgeNull() { return this.IsNull("Indiv1Age"); }
             public void SetIndiv1AgeNull() { this["Indiv1Age"] = DBNull.Value; }
+            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
+            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
+            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
             public decimal Income1 { get { return Get<decimal>(this, "Income1"); } set { this["Income1"] = value; } }
             public bool IsIncome1Null() { return this.IsNull("Income1"); }
             public void SetIncome1Null() { this["Income1"] = DBNull.Value; }
@@ -1404,9 +1412,6 @@ namespace Silver.Data {
             public decimal Income16 { get { return Get<decimal>(this, "Income16"); } set { this["Income16"] = value; } }
             public bool IsIncome16Null() { return this.IsNull("Income16"); }
             public void SetIncome16Null() { this["Income16"] = DBNull.Value; }
-            public int Indiv2Age { get { return Get<int>(this, "Indiv2Age"); } set { this["Indiv2Age"] = value; } }
-            public bool IsIndiv2AgeNull() { return this.IsNull("Indiv2Age"); }
-            public void SetIndiv2AgeNull() { this["Indiv2Age"] = DBNull.Value; }
             public decimal Total { get { return Get<decimal>(this, "Total"); } set { this["Total"] = value; } }
             public bool IsTotalNull() { return this.IsNull("Total"); }
             public void SetTotalNull() { this["Total"] = DBNull.Value; }
@@ -2888,11 +2893,13 @@ namespace Silver.Data {
             public TaxableCalcDataTable() {
                 this.TableName = "TaxableCalc";
                 this.Columns.Add("AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Age", typeof(int)).DefaultValue = 0;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public TaxableCalcRow this[int index] { get { return (TaxableCalcRow)this.Rows[index]; } }
             public DataColumn AnnualGrowthColumn { get { return this.Columns["AnnualGrowth"]; } }
+            public DataColumn Indiv1AgeColumn { get { return this.Columns["Indiv1Age"]; } }
             public TaxableCalcRow NewTaxableCalcRow() { return (TaxableCalcRow)this.NewRow(); }
             public void AddTaxableCalcRow(TaxableCalcRow row) { this.Rows.Add(row); }
             public void RemoveTaxableCalcRow(TaxableCalcRow row) { this.Rows.Remove(row); }
@@ -2906,6 +2913,9 @@ namespace Silver.Data {
             public decimal AnnualGrowth { get { return Get<decimal>(this, "AnnualGrowth"); } set { this["AnnualGrowth"] = value; } }
             public bool IsAnnualGrowthNull() { return this.IsNull("AnnualGrowth"); }
             public void SetAnnualGrowthNull() { this["AnnualGrowth"] = DBNull.Value; }
+            public int Indiv1Age { get { return Get<int>(this, "Indiv1Age"); } set { this["Indiv1Age"] = value; } }
+            public bool IsIndiv1AgeNull() { return this.IsNull("Indiv1Age"); }
+            public void SetIndiv1AgeNull() { this["Indiv1Age"] = DBNull.Value; }
         }
 
         public WhatIfDataTable WhatIf { get { return (WhatIfDataTable)this.Tables["WhatIf"]; } }
@@ -3299,10 +3309,34 @@ namespace Silver.Data {
         public partial class TaxFreeCalcDataTable : TypedTableBase<TaxFreeCalcRow> {
             public TaxFreeCalcDataTable() {
                 this.TableName = "TaxFreeCalc";
+                this.Columns.Add("Indiv1RothAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1RothAnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1RothWithdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1RothBalance", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2RothAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2RothAnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2RothWithdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2RothBalance", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Additions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Balance", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public TaxFreeCalcRow this[int index] { get { return (TaxFreeCalcRow)this.Rows[index]; } }
+            public DataColumn Indiv1RothAdditionsColumn { get { return this.Columns["Indiv1RothAdditions"]; } }
+            public DataColumn Indiv1RothAnnualGrowthColumn { get { return this.Columns["Indiv1RothAnnualGrowth"]; } }
+            public DataColumn Indiv1RothWithdrawalsColumn { get { return this.Columns["Indiv1RothWithdrawals"]; } }
+            public DataColumn Indiv1RothBalanceColumn { get { return this.Columns["Indiv1RothBalance"]; } }
+            public DataColumn Indiv2RothAdditionsColumn { get { return this.Columns["Indiv2RothAdditions"]; } }
+            public DataColumn Indiv2RothAnnualGrowthColumn { get { return this.Columns["Indiv2RothAnnualGrowth"]; } }
+            public DataColumn Indiv2RothWithdrawalsColumn { get { return this.Columns["Indiv2RothWithdrawals"]; } }
+            public DataColumn Indiv2RothBalanceColumn { get { return this.Columns["Indiv2RothBalance"]; } }
+            public DataColumn AdditionsColumn { get { return this.Columns["Additions"]; } }
+            public DataColumn AnnualGrowthColumn { get { return this.Columns["AnnualGrowth"]; } }
+            public DataColumn WithdrawalsColumn { get { return this.Columns["Withdrawals"]; } }
+            public DataColumn BalanceColumn { get { return this.Columns["Balance"]; } }
             public TaxFreeCalcRow NewTaxFreeCalcRow() { return (TaxFreeCalcRow)this.NewRow(); }
             public void AddTaxFreeCalcRow(TaxFreeCalcRow row) { this.Rows.Add(row); }
             public void RemoveTaxFreeCalcRow(TaxFreeCalcRow row) { this.Rows.Remove(row); }
@@ -3313,6 +3347,42 @@ namespace Silver.Data {
 
         public partial class TaxFreeCalcRow : DataRow {
             internal TaxFreeCalcRow(DataRowBuilder rb) : base(rb) { }
+            public decimal Indiv1RothAdditions { get { return Get<decimal>(this, "Indiv1RothAdditions"); } set { this["Indiv1RothAdditions"] = value; } }
+            public bool IsIndiv1RothAdditionsNull() { return this.IsNull("Indiv1RothAdditions"); }
+            public void SetIndiv1RothAdditionsNull() { this["Indiv1RothAdditions"] = DBNull.Value; }
+            public decimal Indiv1RothAnnualGrowth { get { return Get<decimal>(this, "Indiv1RothAnnualGrowth"); } set { this["Indiv1RothAnnualGrowth"] = value; } }
+            public bool IsIndiv1RothAnnualGrowthNull() { return this.IsNull("Indiv1RothAnnualGrowth"); }
+            public void SetIndiv1RothAnnualGrowthNull() { this["Indiv1RothAnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv1RothWithdrawals { get { return Get<decimal>(this, "Indiv1RothWithdrawals"); } set { this["Indiv1RothWithdrawals"] = value; } }
+            public bool IsIndiv1RothWithdrawalsNull() { return this.IsNull("Indiv1RothWithdrawals"); }
+            public void SetIndiv1RothWithdrawalsNull() { this["Indiv1RothWithdrawals"] = DBNull.Value; }
+            public decimal Indiv1RothBalance { get { return Get<decimal>(this, "Indiv1RothBalance"); } set { this["Indiv1RothBalance"] = value; } }
+            public bool IsIndiv1RothBalanceNull() { return this.IsNull("Indiv1RothBalance"); }
+            public void SetIndiv1RothBalanceNull() { this["Indiv1RothBalance"] = DBNull.Value; }
+            public decimal Indiv2RothAdditions { get { return Get<decimal>(this, "Indiv2RothAdditions"); } set { this["Indiv2RothAdditions"] = value; } }
+            public bool IsIndiv2RothAdditionsNull() { return this.IsNull("Indiv2RothAdditions"); }
+            public void SetIndiv2RothAdditionsNull() { this["Indiv2RothAdditions"] = DBNull.Value; }
+            public decimal Indiv2RothAnnualGrowth { get { return Get<decimal>(this, "Indiv2RothAnnualGrowth"); } set { this["Indiv2RothAnnualGrowth"] = value; } }
+            public bool IsIndiv2RothAnnualGrowthNull() { return this.IsNull("Indiv2RothAnnualGrowth"); }
+            public void SetIndiv2RothAnnualGrowthNull() { this["Indiv2RothAnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv2RothWithdrawals { get { return Get<decimal>(this, "Indiv2RothWithdrawals"); } set { this["Indiv2RothWithdrawals"] = value; } }
+            public bool IsIndiv2RothWithdrawalsNull() { return this.IsNull("Indiv2RothWithdrawals"); }
+            public void SetIndiv2RothWithdrawalsNull() { this["Indiv2RothWithdrawals"] = DBNull.Value; }
+            public decimal Indiv2RothBalance { get { return Get<decimal>(this, "Indiv2RothBalance"); } set { this["Indiv2RothBalance"] = value; } }
+            public bool IsIndiv2RothBalanceNull() { return this.IsNull("Indiv2RothBalance"); }
+            public void SetIndiv2RothBalanceNull() { this["Indiv2RothBalance"] = DBNull.Value; }
+            public decimal Additions { get { return Get<decimal>(this, "Additions"); } set { this["Additions"] = value; } }
+            public bool IsAdditionsNull() { return this.IsNull("Additions"); }
+            public void SetAdditionsNull() { this["Additions"] = DBNull.Value; }
+            public decimal AnnualGrowth { get { return Get<decimal>(this, "AnnualGrowth"); } set { this["AnnualGrowth"] = value; } }
+            public bool IsAnnualGrowthNull() { return this.IsNull("AnnualGrowth"); }
+            public void SetAnnualGrowthNull() { this["AnnualGrowth"] = DBNull.Value; }
+            public decimal Withdrawals { get { return Get<decimal>(this, "Withdrawals"); } set { this["Withdrawals"] = value; } }
+            public bool IsWithdrawalsNull() { return this.IsNull("Withdrawals"); }
+            public void SetWithdrawalsNull() { this["Withdrawals"] = DBNull.Value; }
+            public decimal Balance { get { return Get<decimal>(this, "Balance"); } set { this["Balance"] = value; } }
+            public bool IsBalanceNull() { return this.IsNull("Balance"); }
+            public void SetBalanceNull() { this["Balance"] = DBNull.Value; }
         }
 
         public TaxDeferredCalcDataTable TaxDeferredCalc { get { return (TaxDeferredCalcDataTable)this.Tables["TaxDeferredCalc"]; } }
@@ -3320,10 +3390,26 @@ namespace Silver.Data {
         public partial class TaxDeferredCalcDataTable : TypedTableBase<TaxDeferredCalcRow> {
             public TaxDeferredCalcDataTable() {
                 this.TableName = "TaxDeferredCalc";
+                this.Columns.Add("Indiv1AccountAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Balance", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2AccountAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Balance", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public TaxDeferredCalcRow this[int index] { get { return (TaxDeferredCalcRow)this.Rows[index]; } }
+            public DataColumn Indiv1AccountAdditionsColumn { get { return this.Columns["Indiv1AccountAdditions"]; } }
+            public DataColumn Indiv1AnnualGrowthColumn { get { return this.Columns["Indiv1AnnualGrowth"]; } }
+            public DataColumn Indiv1WithdrawalsColumn { get { return this.Columns["Indiv1Withdrawals"]; } }
+            public DataColumn Indiv1BalanceColumn { get { return this.Columns["Indiv1Balance"]; } }
+            public DataColumn Indiv2AccountAdditionsColumn { get { return this.Columns["Indiv2AccountAdditions"]; } }
+            public DataColumn Indiv2AnnualGrowthColumn { get { return this.Columns["Indiv2AnnualGrowth"]; } }
+            public DataColumn Indiv2WithdrawalsColumn { get { return this.Columns["Indiv2Withdrawals"]; } }
+            public DataColumn Indiv2BalanceColumn { get { return this.Columns["Indiv2Balance"]; } }
             public TaxDeferredCalcRow NewTaxDeferredCalcRow() { return (TaxDeferredCalcRow)this.NewRow(); }
             public void AddTaxDeferredCalcRow(TaxDeferredCalcRow row) { this.Rows.Add(row); }
             public void RemoveTaxDeferredCalcRow(TaxDeferredCalcRow row) { this.Rows.Remove(row); }
@@ -3334,6 +3420,30 @@ namespace Silver.Data {
 
         public partial class TaxDeferredCalcRow : DataRow {
             internal TaxDeferredCalcRow(DataRowBuilder rb) : base(rb) { }
+            public decimal Indiv1AccountAdditions { get { return Get<decimal>(this, "Indiv1AccountAdditions"); } set { this["Indiv1AccountAdditions"] = value; } }
+            public bool IsIndiv1AccountAdditionsNull() { return this.IsNull("Indiv1AccountAdditions"); }
+            public void SetIndiv1AccountAdditionsNull() { this["Indiv1AccountAdditions"] = DBNull.Value; }
+            public decimal Indiv1AnnualGrowth { get { return Get<decimal>(this, "Indiv1AnnualGrowth"); } set { this["Indiv1AnnualGrowth"] = value; } }
+            public bool IsIndiv1AnnualGrowthNull() { return this.IsNull("Indiv1AnnualGrowth"); }
+            public void SetIndiv1AnnualGrowthNull() { this["Indiv1AnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv1Withdrawals { get { return Get<decimal>(this, "Indiv1Withdrawals"); } set { this["Indiv1Withdrawals"] = value; } }
+            public bool IsIndiv1WithdrawalsNull() { return this.IsNull("Indiv1Withdrawals"); }
+            public void SetIndiv1WithdrawalsNull() { this["Indiv1Withdrawals"] = DBNull.Value; }
+            public decimal Indiv1Balance { get { return Get<decimal>(this, "Indiv1Balance"); } set { this["Indiv1Balance"] = value; } }
+            public bool IsIndiv1BalanceNull() { return this.IsNull("Indiv1Balance"); }
+            public void SetIndiv1BalanceNull() { this["Indiv1Balance"] = DBNull.Value; }
+            public decimal Indiv2AccountAdditions { get { return Get<decimal>(this, "Indiv2AccountAdditions"); } set { this["Indiv2AccountAdditions"] = value; } }
+            public bool IsIndiv2AccountAdditionsNull() { return this.IsNull("Indiv2AccountAdditions"); }
+            public void SetIndiv2AccountAdditionsNull() { this["Indiv2AccountAdditions"] = DBNull.Value; }
+            public decimal Indiv2AnnualGrowth { get { return Get<decimal>(this, "Indiv2AnnualGrowth"); } set { this["Indiv2AnnualGrowth"] = value; } }
+            public bool IsIndiv2AnnualGrowthNull() { return this.IsNull("Indiv2AnnualGrowth"); }
+            public void SetIndiv2AnnualGrowthNull() { this["Indiv2AnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv2Withdrawals { get { return Get<decimal>(this, "Indiv2Withdrawals"); } set { this["Indiv2Withdrawals"] = value; } }
+            public bool IsIndiv2WithdrawalsNull() { return this.IsNull("Indiv2Withdrawals"); }
+            public void SetIndiv2WithdrawalsNull() { this["Indiv2Withdrawals"] = DBNull.Value; }
+            public decimal Indiv2Balance { get { return Get<decimal>(this, "Indiv2Balance"); } set { this["Indiv2Balance"] = value; } }
+            public bool IsIndiv2BalanceNull() { return this.IsNull("Indiv2Balance"); }
+            public void SetIndiv2BalanceNull() { this["Indiv2Balance"] = DBNull.Value; }
         }
 
         public Roth457CalcDataTable Roth457Calc { get { return (Roth457CalcDataTable)this.Tables["Roth457Calc"]; } }
@@ -3341,10 +3451,26 @@ namespace Silver.Data {
         public partial class Roth457CalcDataTable : TypedTableBase<Roth457CalcRow> {
             public Roth457CalcDataTable() {
                 this.TableName = "Roth457Calc";
+                this.Columns.Add("Indiv1AccountAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Balance", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2AccountAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Balance", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public Roth457CalcRow this[int index] { get { return (Roth457CalcRow)this.Rows[index]; } }
+            public DataColumn Indiv1AccountAdditionsColumn { get { return this.Columns["Indiv1AccountAdditions"]; } }
+            public DataColumn Indiv1AnnualGrowthColumn { get { return this.Columns["Indiv1AnnualGrowth"]; } }
+            public DataColumn Indiv1WithdrawalsColumn { get { return this.Columns["Indiv1Withdrawals"]; } }
+            public DataColumn Indiv1BalanceColumn { get { return this.Columns["Indiv1Balance"]; } }
+            public DataColumn Indiv2AccountAdditionsColumn { get { return this.Columns["Indiv2AccountAdditions"]; } }
+            public DataColumn Indiv2AnnualGrowthColumn { get { return this.Columns["Indiv2AnnualGrowth"]; } }
+            public DataColumn Indiv2WithdrawalsColumn { get { return this.Columns["Indiv2Withdrawals"]; } }
+            public DataColumn Indiv2BalanceColumn { get { return this.Columns["Indiv2Balance"]; } }
             public Roth457CalcRow NewRoth457CalcRow() { return (Roth457CalcRow)this.NewRow(); }
             public void AddRoth457CalcRow(Roth457CalcRow row) { this.Rows.Add(row); }
             public void RemoveRoth457CalcRow(Roth457CalcRow row) { this.Rows.Remove(row); }
@@ -3355,6 +3481,30 @@ namespace Silver.Data {
 
         public partial class Roth457CalcRow : DataRow {
             internal Roth457CalcRow(DataRowBuilder rb) : base(rb) { }
+            public decimal Indiv1AccountAdditions { get { return Get<decimal>(this, "Indiv1AccountAdditions"); } set { this["Indiv1AccountAdditions"] = value; } }
+            public bool IsIndiv1AccountAdditionsNull() { return this.IsNull("Indiv1AccountAdditions"); }
+            public void SetIndiv1AccountAdditionsNull() { this["Indiv1AccountAdditions"] = DBNull.Value; }
+            public decimal Indiv1AnnualGrowth { get { return Get<decimal>(this, "Indiv1AnnualGrowth"); } set { this["Indiv1AnnualGrowth"] = value; } }
+            public bool IsIndiv1AnnualGrowthNull() { return this.IsNull("Indiv1AnnualGrowth"); }
+            public void SetIndiv1AnnualGrowthNull() { this["Indiv1AnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv1Withdrawals { get { return Get<decimal>(this, "Indiv1Withdrawals"); } set { this["Indiv1Withdrawals"] = value; } }
+            public bool IsIndiv1WithdrawalsNull() { return this.IsNull("Indiv1Withdrawals"); }
+            public void SetIndiv1WithdrawalsNull() { this["Indiv1Withdrawals"] = DBNull.Value; }
+            public decimal Indiv1Balance { get { return Get<decimal>(this, "Indiv1Balance"); } set { this["Indiv1Balance"] = value; } }
+            public bool IsIndiv1BalanceNull() { return this.IsNull("Indiv1Balance"); }
+            public void SetIndiv1BalanceNull() { this["Indiv1Balance"] = DBNull.Value; }
+            public decimal Indiv2AccountAdditions { get { return Get<decimal>(this, "Indiv2AccountAdditions"); } set { this["Indiv2AccountAdditions"] = value; } }
+            public bool IsIndiv2AccountAdditionsNull() { return this.IsNull("Indiv2AccountAdditions"); }
+            public void SetIndiv2AccountAdditionsNull() { this["Indiv2AccountAdditions"] = DBNull.Value; }
+            public decimal Indiv2AnnualGrowth { get { return Get<decimal>(this, "Indiv2AnnualGrowth"); } set { this["Indiv2AnnualGrowth"] = value; } }
+            public bool IsIndiv2AnnualGrowthNull() { return this.IsNull("Indiv2AnnualGrowth"); }
+            public void SetIndiv2AnnualGrowthNull() { this["Indiv2AnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv2Withdrawals { get { return Get<decimal>(this, "Indiv2Withdrawals"); } set { this["Indiv2Withdrawals"] = value; } }
+            public bool IsIndiv2WithdrawalsNull() { return this.IsNull("Indiv2Withdrawals"); }
+            public void SetIndiv2WithdrawalsNull() { this["Indiv2Withdrawals"] = DBNull.Value; }
+            public decimal Indiv2Balance { get { return Get<decimal>(this, "Indiv2Balance"); } set { this["Indiv2Balance"] = value; } }
+            public bool IsIndiv2BalanceNull() { return this.IsNull("Indiv2Balance"); }
+            public void SetIndiv2BalanceNull() { this["Indiv2Balance"] = DBNull.Value; }
         }
 
         public Roth401kCalcDataTable Roth401kCalc { get { return (Roth401kCalcDataTable)this.Tables["Roth401kCalc"]; } }
@@ -3362,10 +3512,26 @@ namespace Silver.Data {
         public partial class Roth401kCalcDataTable : TypedTableBase<Roth401kCalcRow> {
             public Roth401kCalcDataTable() {
                 this.TableName = "Roth401kCalc";
+                this.Columns.Add("Indiv1AccountAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Balance", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2AccountAdditions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv2Balance", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public Roth401kCalcRow this[int index] { get { return (Roth401kCalcRow)this.Rows[index]; } }
+            public DataColumn Indiv1AccountAdditionsColumn { get { return this.Columns["Indiv1AccountAdditions"]; } }
+            public DataColumn Indiv1AnnualGrowthColumn { get { return this.Columns["Indiv1AnnualGrowth"]; } }
+            public DataColumn Indiv1WithdrawalsColumn { get { return this.Columns["Indiv1Withdrawals"]; } }
+            public DataColumn Indiv1BalanceColumn { get { return this.Columns["Indiv1Balance"]; } }
+            public DataColumn Indiv2AccountAdditionsColumn { get { return this.Columns["Indiv2AccountAdditions"]; } }
+            public DataColumn Indiv2AnnualGrowthColumn { get { return this.Columns["Indiv2AnnualGrowth"]; } }
+            public DataColumn Indiv2WithdrawalsColumn { get { return this.Columns["Indiv2Withdrawals"]; } }
+            public DataColumn Indiv2BalanceColumn { get { return this.Columns["Indiv2Balance"]; } }
             public Roth401kCalcRow NewRoth401kCalcRow() { return (Roth401kCalcRow)this.NewRow(); }
             public void AddRoth401kCalcRow(Roth401kCalcRow row) { this.Rows.Add(row); }
             public void RemoveRoth401kCalcRow(Roth401kCalcRow row) { this.Rows.Remove(row); }
@@ -3376,6 +3542,30 @@ namespace Silver.Data {
 
         public partial class Roth401kCalcRow : DataRow {
             internal Roth401kCalcRow(DataRowBuilder rb) : base(rb) { }
+            public decimal Indiv1AccountAdditions { get { return Get<decimal>(this, "Indiv1AccountAdditions"); } set { this["Indiv1AccountAdditions"] = value; } }
+            public bool IsIndiv1AccountAdditionsNull() { return this.IsNull("Indiv1AccountAdditions"); }
+            public void SetIndiv1AccountAdditionsNull() { this["Indiv1AccountAdditions"] = DBNull.Value; }
+            public decimal Indiv1AnnualGrowth { get { return Get<decimal>(this, "Indiv1AnnualGrowth"); } set { this["Indiv1AnnualGrowth"] = value; } }
+            public bool IsIndiv1AnnualGrowthNull() { return this.IsNull("Indiv1AnnualGrowth"); }
+            public void SetIndiv1AnnualGrowthNull() { this["Indiv1AnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv1Withdrawals { get { return Get<decimal>(this, "Indiv1Withdrawals"); } set { this["Indiv1Withdrawals"] = value; } }
+            public bool IsIndiv1WithdrawalsNull() { return this.IsNull("Indiv1Withdrawals"); }
+            public void SetIndiv1WithdrawalsNull() { this["Indiv1Withdrawals"] = DBNull.Value; }
+            public decimal Indiv1Balance { get { return Get<decimal>(this, "Indiv1Balance"); } set { this["Indiv1Balance"] = value; } }
+            public bool IsIndiv1BalanceNull() { return this.IsNull("Indiv1Balance"); }
+            public void SetIndiv1BalanceNull() { this["Indiv1Balance"] = DBNull.Value; }
+            public decimal Indiv2AccountAdditions { get { return Get<decimal>(this, "Indiv2AccountAdditions"); } set { this["Indiv2AccountAdditions"] = value; } }
+            public bool IsIndiv2AccountAdditionsNull() { return this.IsNull("Indiv2AccountAdditions"); }
+            public void SetIndiv2AccountAdditionsNull() { this["Indiv2AccountAdditions"] = DBNull.Value; }
+            public decimal Indiv2AnnualGrowth { get { return Get<decimal>(this, "Indiv2AnnualGrowth"); } set { this["Indiv2AnnualGrowth"] = value; } }
+            public bool IsIndiv2AnnualGrowthNull() { return this.IsNull("Indiv2AnnualGrowth"); }
+            public void SetIndiv2AnnualGrowthNull() { this["Indiv2AnnualGrowth"] = DBNull.Value; }
+            public decimal Indiv2Withdrawals { get { return Get<decimal>(this, "Indiv2Withdrawals"); } set { this["Indiv2Withdrawals"] = value; } }
+            public bool IsIndiv2WithdrawalsNull() { return this.IsNull("Indiv2Withdrawals"); }
+            public void SetIndiv2WithdrawalsNull() { this["Indiv2Withdrawals"] = DBNull.Value; }
+            public decimal Indiv2Balance { get { return Get<decimal>(this, "Indiv2Balance"); } set { this["Indiv2Balance"] = value; } }
+            public bool IsIndiv2BalanceNull() { return this.IsNull("Indiv2Balance"); }
+            public void SetIndiv2BalanceNull() { this["Indiv2Balance"] = DBNull.Value; }
         }
 
         public DebtPayoffDataTable DebtPayoff { get { return (DebtPayoffDataTable)this.Tables["DebtPayoff"]; } }
@@ -3383,10 +3573,14 @@ namespace Silver.Data {
         public partial class DebtPayoffDataTable : TypedTableBase<DebtPayoffRow> {
             public DebtPayoffDataTable() {
                 this.TableName = "DebtPayoff";
+                this.Columns.Add("DebtDescription", typeof(string));
+                this.Columns.Add("SummaryText", typeof(string));
             }
 
             public int Count { get { return this.Rows.Count; } }
             public DebtPayoffRow this[int index] { get { return (DebtPayoffRow)this.Rows[index]; } }
+            public DataColumn DebtDescriptionColumn { get { return this.Columns["DebtDescription"]; } }
+            public DataColumn SummaryTextColumn { get { return this.Columns["SummaryText"]; } }
             public DebtPayoffRow NewDebtPayoffRow() { return (DebtPayoffRow)this.NewRow(); }
             public void AddDebtPayoffRow(DebtPayoffRow row) { this.Rows.Add(row); }
             public void RemoveDebtPayoffRow(DebtPayoffRow row) { this.Rows.Remove(row); }
@@ -3397,6 +3591,12 @@ namespace Silver.Data {
 
         public partial class DebtPayoffRow : DataRow {
             internal DebtPayoffRow(DataRowBuilder rb) : base(rb) { }
+            public string DebtDescription { get { return Get<string>(this, "DebtDescription"); } set { this["DebtDescription"] = value; } }
+            public bool IsDebtDescriptionNull() { return this.IsNull("DebtDescription"); }
+            public void SetDebtDescriptionNull() { this["DebtDescription"] = DBNull.Value; }
+            public string SummaryText { get { return Get<string>(this, "SummaryText"); } set { this["SummaryText"] = value; } }
+            public bool IsSummaryTextNull() { return this.IsNull("SummaryText"); }
+            public void SetSummaryTextNull() { this["SummaryText"] = DBNull.Value; }
         }
 
         public AnnuitiesCalcDataTable AnnuitiesCalc { get { return (AnnuitiesCalcDataTable)this.Tables["AnnuitiesCalc"]; } }
@@ -3404,10 +3604,24 @@ namespace Silver.Data {
         public partial class AnnuitiesCalcDataTable : TypedTableBase<AnnuitiesCalcRow> {
             public AnnuitiesCalcDataTable() {
                 this.TableName = "AnnuitiesCalc";
+                this.Columns.Add("Additions", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("AnnualGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Withdrawals", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Balance", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("CumulativeGrowth", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("TaxableWithdrawal", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("IncomeTaxDue", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
             public AnnuitiesCalcRow this[int index] { get { return (AnnuitiesCalcRow)this.Rows[index]; } }
+            public DataColumn AdditionsColumn { get { return this.Columns["Additions"]; } }
+            public DataColumn AnnualGrowthColumn { get { return this.Columns["AnnualGrowth"]; } }
+            public DataColumn WithdrawalsColumn { get { return this.Columns["Withdrawals"]; } }
+            public DataColumn BalanceColumn { get { return this.Columns["Balance"]; } }
+            public DataColumn CumulativeGrowthColumn { get { return this.Columns["CumulativeGrowth"]; } }
+            public DataColumn TaxableWithdrawalColumn { get { return this.Columns["TaxableWithdrawal"]; } }
+            public DataColumn IncomeTaxDueColumn { get { return this.Columns["IncomeTaxDue"]; } }
             public AnnuitiesCalcRow NewAnnuitiesCalcRow() { return (AnnuitiesCalcRow)this.NewRow(); }
             public void AddAnnuitiesCalcRow(AnnuitiesCalcRow row) { this.Rows.Add(row); }
             public void RemoveAnnuitiesCalcRow(AnnuitiesCalcRow row) { this.Rows.Remove(row); }
@@ -3418,6 +3632,27 @@ namespace Silver.Data {
 
         public partial class AnnuitiesCalcRow : DataRow {
             internal AnnuitiesCalcRow(DataRowBuilder rb) : base(rb) { }
+            public decimal Additions { get { return Get<decimal>(this, "Additions"); } set { this["Additions"] = value; } }
+            public bool IsAdditionsNull() { return this.IsNull("Additions"); }
+            public void SetAdditionsNull() { this["Additions"] = DBNull.Value; }
+            public decimal AnnualGrowth { get { return Get<decimal>(this, "AnnualGrowth"); } set { this["AnnualGrowth"] = value; } }
+            public bool IsAnnualGrowthNull() { return this.IsNull("AnnualGrowth"); }
+            public void SetAnnualGrowthNull() { this["AnnualGrowth"] = DBNull.Value; }
+            public decimal Withdrawals { get { return Get<decimal>(this, "Withdrawals"); } set { this["Withdrawals"] = value; } }
+            public bool IsWithdrawalsNull() { return this.IsNull("Withdrawals"); }
+            public void SetWithdrawalsNull() { this["Withdrawals"] = DBNull.Value; }
+            public decimal Balance { get { return Get<decimal>(this, "Balance"); } set { this["Balance"] = value; } }
+            public bool IsBalanceNull() { return this.IsNull("Balance"); }
+            public void SetBalanceNull() { this["Balance"] = DBNull.Value; }
+            public decimal CumulativeGrowth { get { return Get<decimal>(this, "CumulativeGrowth"); } set { this["CumulativeGrowth"] = value; } }
+            public bool IsCumulativeGrowthNull() { return this.IsNull("CumulativeGrowth"); }
+            public void SetCumulativeGrowthNull() { this["CumulativeGrowth"] = DBNull.Value; }
+            public decimal TaxableWithdrawal { get { return Get<decimal>(this, "TaxableWithdrawal"); } set { this["TaxableWithdrawal"] = value; } }
+            public bool IsTaxableWithdrawalNull() { return this.IsNull("TaxableWithdrawal"); }
+            public void SetTaxableWithdrawalNull() { this["TaxableWithdrawal"] = DBNull.Value; }
+            public decimal IncomeTaxDue { get { return Get<decimal>(this, "IncomeTaxDue"); } set { this["IncomeTaxDue"] = value; } }
+            public bool IsIncomeTaxDueNull() { return this.IsNull("IncomeTaxDue"); }
+            public void SetIncomeTaxDueNull() { this["IncomeTaxDue"] = DBNull.Value; }
         }
     }
 }

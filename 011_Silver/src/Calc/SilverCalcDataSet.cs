@@ -189,23 +189,25 @@ namespace Silver.Data
             return code == (int)AssetTaxTypeCode.Indiv1QPlan || code == (int)AssetTaxTypeCode.Indiv2QPlan;
         }
 
+        /// <summary>Tax-deferred accounts; a code that also names a tax-free account or an annuity counts as that.</summary>
         public static bool IsTaxDeferred(int code)
         {
-            return IsQualifiedPlan(code) || code == (int)AssetTaxTypeCode.Indiv1IRA || code == (int)AssetTaxTypeCode.Indiv2IRA
+            return !IsTaxFree(code) && !IsAnnuity(code)
+                && (IsQualifiedPlan(code) || code == (int)AssetTaxTypeCode.Indiv1IRA || code == (int)AssetTaxTypeCode.Indiv2IRA
                 || code == (int)AssetTaxTypeCode.Deferred457Indiv1 || code == (int)AssetTaxTypeCode.Deferred457Indiv2
-                || code == (int)AssetTaxTypeCode.Inherited1 || code == (int)AssetTaxTypeCode.Inherited2;
+                || code == (int)AssetTaxTypeCode.Inherited1 || code == (int)AssetTaxTypeCode.Inherited2);
         }
 
         public static bool IsTaxFree(int code)
         {
             return code == (int)AssetTaxTypeCode.TaxFreeSavingsInvestment || code == (int)AssetTaxTypeCode.Indiv1RothIRA || code == (int)AssetTaxTypeCode.Indiv2RothIRA
                 || code == (int)AssetTaxTypeCode.Indiv1Roth401k || code == (int)AssetTaxTypeCode.Indiv2Roth401k || code == (int)AssetTaxTypeCode.Roth457
-                || code == (int)AssetTaxTypeCode.HsaAccount;
+                || code == (int)AssetTaxTypeCode.Roth457Tx || code == (int)AssetTaxTypeCode.HsaAccount;
         }
 
         public static bool IsAnnuity(int code)
         {
-            return code == (int)AssetTaxTypeCode.Annuity;
+            return code == (int)AssetTaxTypeCode.Annuity || code == (int)AssetTaxTypeCode.TaxDeferredAnnuities;
         }
 
         public static bool IsTaxable(int code)
@@ -217,7 +219,8 @@ namespace Silver.Data
         public static bool IsIndiv2(int code)
         {
             return code == (int)AssetTaxTypeCode.Indiv2IRA || code == (int)AssetTaxTypeCode.Indiv2RothIRA || code == (int)AssetTaxTypeCode.Indiv2QPlan
-                || code == (int)AssetTaxTypeCode.Indiv2Roth401k || code == (int)AssetTaxTypeCode.Deferred457Indiv2 || code == (int)AssetTaxTypeCode.Inherited2;
+                || code == (int)AssetTaxTypeCode.Indiv2Roth401k || code == (int)AssetTaxTypeCode.Deferred457Indiv2 || code == (int)AssetTaxTypeCode.Roth457Tx
+                || code == (int)AssetTaxTypeCode.Inherited2;
         }
     }
 

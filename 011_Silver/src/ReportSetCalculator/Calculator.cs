@@ -88,6 +88,8 @@ namespace Silver.ReportSetCalculator
             Report("Retirement capital projection");
             List<ProjectionYear> years = RetirementProjection.Run(plan, null);
             FillProjection(ds, years, refId);
+            FillAccounts(ds, plan, years);
+            FillItemization(ds, years);
             CalcManager.HasShortage = years.Any(y => y.Shortfall > 0);
 
             Report("Net worth and asset graphs");
@@ -241,6 +243,95 @@ namespace Silver.ReportSetCalculator
                 r.Shortfall = y.Shortfall;
                 r.Capital = y.Capital;
                 ds.RetirementCapitalProjectionCalc.AddRetirementCapitalProjectionCalcRow(r);
+            }
+        }
+
+        /// <summary>
+        /// The account pages' year-by-year tables: additions, growth, withdrawals and balance of the
+        /// taxable, tax-deferred, Roth and tax-free accounts and the annuities, and the share of the
+        /// first year the projection counts (CalcOptions.AdditionsFactor, 0 for a whole year).
+        /// </summary>
+        private static void FillAccounts(SilverCalcDataSet ds, PlanInputs plan, List<ProjectionYear> years)
+        {
+            double share = RetirementProjection.FirstYearShare(plan);
+            var options = ds.CalcOptions.NewCalcOptionsRow();
+            options.AdditionsFactor = share < 1.0 ? Math.Round((decimal)share, 6) : 0m;
+            ds.CalcOptions.AddCalcOptionsRow(options);
+
+            foreach (ProjectionYear y in years)
+            {
+                var taxable = ds.TaxableCalc.NewTaxableCalcRow();
+                taxable.Indiv1Age = y.Indiv1Age;
+                taxable.AnnualGrowth = y.Growth[(int)Account.Taxable];
+                ds.TaxableCalc.AddTaxableCalcRow(taxable);
+
+                AddAccountRow(ds.TaxDeferredCalc, y, Account.Deferred1, Account.Deferred2);
+                AddAccountRow(ds.Roth401kCalc, y, Account.Roth401k1, Account.Roth401k2);
+                AddAccountRow(ds.Roth457Calc, y, Account.Roth457Indiv1, Account.Roth457Indiv2);
+
+                var taxFree = ds.TaxFreeCalc.NewTaxFreeCalcRow();
+                for (int n = 1; n <= 2; n++)
+                {
+                    int k = (int)(n == 1 ? Account.Roth1 : Account.Roth2);
+                    taxFree["Indiv" + n + "RothAdditions"] = y.Additions[k];
+                    taxFree["Indiv" + n + "RothAnnualGrowth"] = y.Growth[k];
+                    taxFree["Indiv" + n + "RothWithdrawals"] = y.Withdrawals[k];
+                    taxFree["Indiv" + n + "RothBalance"] = y.Balance[k];
+                }
+                int other = (int)Account.TaxFreeOther;
+                taxFree.Additions = y.Additions[other];
+                taxFree.AnnualGrowth = y.Growth[other];
+                taxFree.Withdrawals = y.Withdrawals[other];
+                taxFree.Balance = y.Balance[other];
+                ds.TaxFreeCalc.AddTaxFreeCalcRow(taxFree);
+
+                int a = (int)Account.Annuity;
+                var annuity = ds.AnnuitiesCalc.NewAnnuitiesCalcRow();
+                annuity.Additions = y.Additions[a];
+                annuity.AnnualGrowth = y.Growth[a];
+                annuity.Withdrawals = y.Withdrawals[a];
+                annuity.Balance = y.Balance[a];
+                annuity.CumulativeGrowth = y.AnnuityGain;
+                annuity.TaxableWithdrawal = y.AnnuityTaxableWithdrawal;
+                annuity.IncomeTaxDue = y.AnnuityIncomeTax;
+                ds.AnnuitiesCalc.AddAnnuitiesCalcRow(annuity);
+            }
+        }
+
+        private static void AddAccountRow(DataTable table, ProjectionYear y, Account indiv1, Account indiv2)
+        {
+            DataRow row = table.NewRow();
+            for (int n = 1; n <= 2; n++)
+            {
+                int k = (int)(n == 1 ? indiv1 : indiv2);
+                row["Indiv" + n + "AccountAdditions"] = y.Additions[k];
+                row["Indiv" + n + "AnnualGrowth"] = y.Growth[k];
+                row["Indiv" + n + "Withdrawals"] = y.Withdrawals[k];
+                row["Indiv" + n + "Balance"] = y.Balance[k];
+            }
+            table.Rows.Add(row);
+        }
+
+        /// <summary>
+        /// Each year's other incomes and expenses, one column per item slot (Income1 is the item
+        /// of SortOrder 0), their total and the capital at the year's end.
+        /// </summary>
+        private static void FillItemization(SilverCalcDataSet ds, List<ProjectionYear> years)
+        {
+            foreach (ProjectionYear y in years)
+            {
+                DataRow income = ds.IncomeItemization.NewRow(), expense = ds.ExpenseItemization.NewRow();
+                foreach (DataRow row in new[] { income, expense })
+                {
+                    bool isIncome = row == income;
+                    decimal[] amounts = isIncome ? y.Incomes : y.Expenses;
+                    row["Indiv1Age"] = y.Indiv1Age;
+                    row["Indiv2Age"] = y.Indiv2Age;
+                    for (int i = 0; i < amounts.Length; i++) row[(isIncome ? "Income" : "Expense") + (i + 1)] = amounts[i];
+                    row["Total"] = amounts.Sum();
+                    row["Balance"] = y.Capital;
+                    row.Table.Rows.Add(row);
+                }
             }
         }
 
