@@ -55,7 +55,7 @@ namespace Silver.Reporting.Reports
             {
                 // The bookmark is added on every detail format. The ReportBookmark value is the
                 // one set in ReportStart.
-                this.ReportManager.AddBookMark(this, ReportBookmark);
+                ReportManager.AddBookMark(this, ReportBookmark);
             }
             catch (Exception e)
             {

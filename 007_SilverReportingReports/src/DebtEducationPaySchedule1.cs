@@ -21,7 +21,7 @@ public class DebtEducationPaySchedule1 : SilverReportingBase
 		InitializeComponent();
         _reportTitle = "Part 1: Accelerated Debt Reduction or Elimination";
 		
-        this.ReportManager.Add(this);
+        ReportManager.Add(this);
 	}
 
     private void Detail_Format(object sender, EventArgs eArgs)

@@ -117,7 +117,7 @@ namespace Silver.Reporting.Reports {
                 ReportManager.AddBookMark(this, this._reportTitle);
             }
             catch (Exception e) {
-                Silver.Manager.Manager.Log.Write(e, new System.Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
+                Manager.Log.Write(e, new System.Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
             }
         }
         
@@ -178,7 +178,7 @@ namespace Silver.Reporting.Reports {
                 dbtcalcDataTable.AcceptChanges();
             }
             catch (Exception e) {
-                Silver.Manager.Manager.Log.Write(e, new System.Guid("AA1F10C9-86E7-4A42-8A92-DB7B782A3B16"));
+                Manager.Log.Write(e, new System.Guid("AA1F10C9-86E7-4A42-8A92-DB7B782A3B16"));
             }
         }
         
@@ -207,7 +207,7 @@ namespace Silver.Reporting.Reports {
                 }
             }
             catch (Exception e) {
-                Silver.Manager.Manager.Log.Write(e, new System.Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
+                Manager.Log.Write(e, new System.Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
             }
             return endDate;
         }
@@ -246,7 +246,7 @@ namespace Silver.Reporting.Reports {
                 GetDescription(ratio);
             }
             catch (Exception e) {
-                Silver.Manager.Manager.Log.Write(e, new System.Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
+                Manager.Log.Write(e, new System.Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
             }
         }
         

@@ -447,7 +447,7 @@ namespace Silver.Reporting.Reports
             // 
             this.age2.CanGrow = false;
             this.age2.DataField = "Indiv2Age";
-            this.age2.Height = this.ExpandedDetailHeight;
+            this.age2.Height = ExpandedDetailHeight;
             this.age2.Left = 0.41F;
             this.age2.MultiLine = false;
             this.age2.Name = "age2";
@@ -461,7 +461,7 @@ namespace Silver.Reporting.Reports
             // 
             this.age1.CanGrow = false;
             this.age1.DataField = "Indiv1Age";
-            this.age1.Height = this.ExpandedDetailHeight;
+            this.age1.Height = ExpandedDetailHeight;
             this.age1.Left = 0.02F;
             this.age1.Name = "age1";
             this.age1.Padding = new GrapeCity.ActiveReports.PaddingEx(2, 0, 0, 0);
@@ -475,7 +475,7 @@ namespace Silver.Reporting.Reports
             // 
             this.Income8.CanGrow = false;
             this.Income8.DataField = "Income1";
-            this.Income8.Height = this.ExpandedDetailHeight;
+            this.Income8.Height = ExpandedDetailHeight;
             this.Income8.Left = 0.8F;
             this.Income8.Name = "Income8";
             this.Income8.OutputFormat = resources.GetString("Income8.OutputFormat");
@@ -489,7 +489,7 @@ namespace Silver.Reporting.Reports
             // 
             this.Income9.CanGrow = false;
             this.Income9.DataField = "Income2";
-            this.Income9.Height = this.ExpandedDetailHeight;
+            this.Income9.Height = ExpandedDetailHeight;
             this.Income9.Left = 1.6F;
             this.Income9.Name = "Income9";
             this.Income9.OutputFormat = resources.GetString("Income9.OutputFormat");
@@ -503,7 +503,7 @@ namespace Silver.Reporting.Reports
             // 
             this.Income10.CanGrow = false;
             this.Income10.DataField = "Income3";
-            this.Income10.Height = this.ExpandedDetailHeight;
+            this.Income10.Height = ExpandedDetailHeight;
             this.Income10.Left = 2.4F;
             this.Income10.Name = "Income10";
             this.Income10.OutputFormat = resources.GetString("Income10.OutputFormat");
@@ -517,7 +517,7 @@ namespace Silver.Reporting.Reports
             // 
             this.Income11.CanGrow = false;
             this.Income11.DataField = "Income4";
-            this.Income11.Height = this.ExpandedDetailHeight;
+            this.Income11.Height = ExpandedDetailHeight;
             this.Income11.Left = 3.2F;
             this.Income11.Name = "Income11";
             this.Income11.OutputFormat = resources.GetString("Income11.OutputFormat");
@@ -531,7 +531,7 @@ namespace Silver.Reporting.Reports
             // 
             this.Income12.CanGrow = false;
             this.Income12.DataField = "Income5";
-            this.Income12.Height = this.ExpandedDetailHeight;
+            this.Income12.Height = ExpandedDetailHeight;
             this.Income12.Left = 4F;
             this.Income12.Name = "Income12";
             this.Income12.OutputFormat = resources.GetString("Income12.OutputFormat");
@@ -545,7 +545,7 @@ namespace Silver.Reporting.Reports
             // 
             this.Income13.CanGrow = false;
             this.Income13.DataField = "Income6";
-            this.Income13.Height = this.ExpandedDetailHeight;
+            this.Income13.Height = ExpandedDetailHeight;
             this.Income13.Left = 4.8F;
             this.Income13.Name = "Income13";
             this.Income13.OutputFormat = resources.GetString("Income13.OutputFormat");
@@ -572,7 +572,7 @@ namespace Silver.Reporting.Reports
             // 
             this.Income14.CanGrow = false;
             this.Income14.DataField = "Balance";
-            this.Income14.Height = this.ExpandedDetailHeight;
+            this.Income14.Height = ExpandedDetailHeight;
             this.Income14.Left = 5.6F;
             this.Income14.Name = "Income14";
             this.Income14.OutputFormat = resources.GetString("Income14.OutputFormat");
@@ -635,7 +635,7 @@ namespace Silver.Reporting.Reports
             // textBox11
             // 
             this.textBox11.CanGrow = false;
-            this.textBox11.Height = this.ExpandedDetailHeight;
+            this.textBox11.Height = ExpandedDetailHeight;
             this.textBox11.Left = 0F;
             this.textBox11.Name = "textBox11";
             this.textBox11.Style = "font-family: Segoe UI; font-size: 9.75pt; text-align: center; vertical-align: bo" +

@@ -85,7 +85,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("9A2E6C10-8E06-4802-927F-B7CA4A437ECF"));
+                Manager.Log.Write(ex, new Guid("9A2E6C10-8E06-4802-927F-B7CA4A437ECF"));
             }
         }
 

@@ -22,14 +22,14 @@ namespace Silver.Reporting.Reports
             // Required for Windows Form Designer support
             //
             this.InitializeComponent();
-            this.ReportManager.Add(this);
+            ReportManager.Add(this);
         }
 
         private void Detail_Format(object sender, EventArgs eArgs)
         {
             try
             {
-                this.ReportManager.AddBookMark(this, this.ReportBookmark);
+                ReportManager.AddBookMark(this, this.ReportBookmark);
 
                 // The subreport and exposed-asset total need a scenario and a contact row; without
                 // them the box keeps its designer text of "$0".

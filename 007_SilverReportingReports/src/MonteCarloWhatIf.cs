@@ -14,7 +14,7 @@ namespace Silver.Reporting.Reports
             : base()
         {
             InitializeComponent();
-            this.ReportManager.Add(this);
+            ReportManager.Add(this);
         }
         #endregion
         #region Print Logic
@@ -52,11 +52,11 @@ namespace Silver.Reporting.Reports
                     }
                     // Replace acts on every "One" in the text, so a fixed part of the caption must
                     // never contain that word.
-                    this.ReportManager.AddBookMark(this, ReportBookmark.Replace("One", whatIfCaption));
+                    ReportManager.AddBookMark(this, ReportBookmark.Replace("One", whatIfCaption));
                 }
                 else
                 {
-                    this.ReportManager.AddBookMark(this, ReportBookmark.Replace("One", ""));
+                    ReportManager.AddBookMark(this, ReportBookmark.Replace("One", ""));
                 }
                 if (whatIfRow != null)
                 {
@@ -73,7 +73,7 @@ namespace Silver.Reporting.Reports
                         // table has no rows.
                         monteCarloRow = this._silverCalcData.MonteCarloCalc.Rows[0] as SilverCalcDataSet.MonteCarloCalcRow;
                     }
-                    this.Manager.Log.Write("After row is Initialized");
+                    Manager.Log.Write("After row is Initialized");
                     //Is the Monte Carlo Row is null, there is nothing to chart...
                     if (monteCarloRow != null)
                     {
@@ -85,13 +85,13 @@ namespace Silver.Reporting.Reports
                             this._silverCalcData,
                             monteCarloRow.whatIfRefId,
                             ratesRow.UseMonteCarloAreaChart ? MonteCarloChartBuilder.GraphType.Area : MonteCarloChartBuilder.GraphType.Bar);
-                        this.Manager.Log.Write("Before Creating Monte Graph");
+                        Manager.Log.Write("Before Creating Monte Graph");
                         // The chart is drawn before the footnote and sub-report are filled, so an
                         // exception there leaves those placeholders unfilled.
                         monteCarloChart.CreateGraph(_globalReportSettings.LowBandwidth);
-                        this.Manager.Log.Write("After Creating Monte Graph");
+                        Manager.Log.Write("After Creating Monte Graph");
                         PopulateReport(monteCarloRow);
-                        this.Manager.Log.Write("After Populating Row");
+                        Manager.Log.Write("After Populating Row");
                     }
                 }
                 // Runs even when no what-if or Monte Carlo row is found, so the disclaimer is

@@ -43,7 +43,7 @@ namespace Silver.Reporting.Reports
             {
                 // Each handler logs under its own fixed Guid so a log entry can be traced to this
                 // handler. Errors are swallowed so one bad row does not stop rendering.
-                this.Manager.Log.Write(ex, new Guid("37C73A8E-3359-4494-A582-CF1B63FC6A29"));
+                Manager.Log.Write(ex, new Guid("37C73A8E-3359-4494-A582-CF1B63FC6A29"));
             }
         }
 
@@ -57,7 +57,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("EE0D8EF5-FC77-43C5-8A3B-C301CBF16630"));
+                Manager.Log.Write(ex, new Guid("EE0D8EF5-FC77-43C5-8A3B-C301CBF16630"));
             }
         }
 
@@ -71,7 +71,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("F967EBB4-C75E-41C8-8D10-5396E9E96F48"));
+                Manager.Log.Write(ex, new Guid("F967EBB4-C75E-41C8-8D10-5396E9E96F48"));
             }
         }
 
@@ -89,7 +89,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("5AE6BDD8-336B-4BEB-8B58-811CAC12962A"));
+                Manager.Log.Write(ex, new Guid("5AE6BDD8-336B-4BEB-8B58-811CAC12962A"));
             }
         }
 
@@ -112,7 +112,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("F6AC5261-636C-4159-AFE2-89634A353122"));
+                Manager.Log.Write(ex, new Guid("F6AC5261-636C-4159-AFE2-89634A353122"));
             }
         }
 
@@ -159,7 +159,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("0B4E7EB3-0920-47C0-BE8F-CCA61DD322F1"));
+                Manager.Log.Write(ex, new Guid("0B4E7EB3-0920-47C0-BE8F-CCA61DD322F1"));
             }
         }
 
@@ -383,7 +383,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("A3C02C03-1A14-4848-AF9C-79B715728F24"));
+                Manager.Log.Write(ex, new Guid("A3C02C03-1A14-4848-AF9C-79B715728F24"));
             }
 
             return result;
@@ -404,7 +404,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                this.Manager.Log.Write(ex, new Guid("032917B5-0E76-4F80-A78D-2E060B3F9DBF"));
+                Manager.Log.Write(ex, new Guid("032917B5-0E76-4F80-A78D-2E060B3F9DBF"));
             }
 
             return result;

@@ -187,7 +187,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception exp)
             {
-                Silver.Reporting.Manager.Log.Write(exp, new Guid("B60266C9-D61B-4108-B02B-D275A696A317"));
+                Silver.Reporting.Reports.Manager.Log.Write(exp, new Guid("B60266C9-D61B-4108-B02B-D275A696A317"));
             }
         }
 
@@ -889,7 +889,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception exp)
             {
-                Silver.Reporting.Manager.Log.Write(exp, new Guid("61FEA7FF-C3FB-4F57-ADAE-FBFBEFC9DC3C"));
+                Silver.Reporting.Reports.Manager.Log.Write(exp, new Guid("61FEA7FF-C3FB-4F57-ADAE-FBFBEFC9DC3C"));
             }
             return subReportDataSet.NetWorth;
         }
@@ -974,7 +974,7 @@ namespace Silver.Reporting.Reports
             catch (Exception exp)
             {
 
-                Silver.Reporting.Manager.Log.Write(exp, new Guid("5BBD208A-7D50-4F4F-A6A1-E9BE10821898"));
+                Silver.Reporting.Reports.Manager.Log.Write(exp, new Guid("5BBD208A-7D50-4F4F-A6A1-E9BE10821898"));
             }
             return subReportDataSet.NetWorth;
         }
@@ -1034,7 +1034,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception exp)
             {
-                Silver.Reporting.Manager.Log.Write(exp, new Guid("C56DCACA-F251-45CB-A9D1-FB784B945AEE"));
+                Silver.Reporting.Reports.Manager.Log.Write(exp, new Guid("C56DCACA-F251-45CB-A9D1-FB784B945AEE"));
             }
             return benefit;
         }

@@ -52,7 +52,7 @@ namespace Silver.Reporting.Reports
 			// stays and the row fonts shrink to 85%, so long projections fit.
 			if (DataSourceRowCount <= 48)
 			{
-				this.Detail.Height = this.ExpandedDetailHeight;
+				this.Detail.Height = ExpandedDetailHeight;
 			}
 			// The two tests split at 48/49, so every row count takes exactly one branch.
 			if (DataSourceRowCount >= 49)
@@ -220,7 +220,7 @@ namespace Silver.Reporting.Reports
 			// age1
 			// 
 			this.age1.CanGrow = false;
-			this.age1.Height = this.ExpandedDetailHeight;
+			this.age1.Height = ExpandedDetailHeight;
 			this.age1.Left = 0.0625F;
 			this.age1.Name = "age1";
 			this.age1.Style = "font-family: Segoe UI; font-size: 9pt; text-align: left; vertical-align: top; ddo-char-set: 1";
@@ -232,7 +232,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_add1.CanGrow = false;
 			this.td_add1.DataField = "Indiv1AccountAdditions";
-			this.td_add1.Height = this.ExpandedDetailHeight;
+			this.td_add1.Height = ExpandedDetailHeight;
 			this.td_add1.Left = 0.421F;
 			this.td_add1.Name = "td_add1";
 			this.td_add1.OutputFormat = resources.GetString("td_add1.OutputFormat");
@@ -246,7 +246,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_anngro1.CanGrow = false;
 			this.td_anngro1.DataField = "Indiv1AnnualGrowth";
-			this.td_anngro1.Height = this.ExpandedDetailHeight;
+			this.td_anngro1.Height = ExpandedDetailHeight;
 			this.td_anngro1.Left = 1.15F;
 			this.td_anngro1.Name = "td_anngro1";
 			this.td_anngro1.OutputFormat = resources.GetString("td_anngro1.OutputFormat");
@@ -260,7 +260,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_with1.CanGrow = false;
 			this.td_with1.DataField = "Indiv1Withdrawals";
-			this.td_with1.Height = this.ExpandedDetailHeight;
+			this.td_with1.Height = ExpandedDetailHeight;
 			this.td_with1.Left = 1.9F;
 			this.td_with1.Name = "td_with1";
 			this.td_with1.OutputFormat = resources.GetString("td_with1.OutputFormat");
@@ -274,7 +274,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_bal1.CanGrow = false;
 			this.td_bal1.DataField = "Indiv1Balance";
-			this.td_bal1.Height = this.ExpandedDetailHeight;
+			this.td_bal1.Height = ExpandedDetailHeight;
 			this.td_bal1.Left = 2.701F;
 			this.td_bal1.Name = "td_bal1";
 			this.td_bal1.OutputFormat = resources.GetString("td_bal1.OutputFormat");
@@ -288,7 +288,7 @@ namespace Silver.Reporting.Reports
 			// age2
 			// 
 			this.age2.CanGrow = false;
-			this.age2.Height = this.ExpandedDetailHeight;
+			this.age2.Height = ExpandedDetailHeight;
 			this.age2.Left = 3.56F;
 			this.age2.Name = "age2";
 			this.age2.Style = "font-family: Segoe UI; font-size: 9pt; text-align: left; vertical-align: top; ddo-char-set: 1";
@@ -300,7 +300,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_add2.CanGrow = false;
 			this.td_add2.DataField = "Indiv2AccountAdditions";
-			this.td_add2.Height = this.ExpandedDetailHeight;
+			this.td_add2.Height = ExpandedDetailHeight;
 			this.td_add2.Left = 3.921F;
 			this.td_add2.Name = "td_add2";
 			this.td_add2.OutputFormat = resources.GetString("td_add2.OutputFormat");
@@ -314,7 +314,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_anngro2.CanGrow = false;
 			this.td_anngro2.DataField = "Indiv2AnnualGrowth";
-			this.td_anngro2.Height = this.ExpandedDetailHeight;
+			this.td_anngro2.Height = ExpandedDetailHeight;
 			this.td_anngro2.Left = 4.65F;
 			this.td_anngro2.Name = "td_anngro2";
 			this.td_anngro2.OutputFormat = resources.GetString("td_anngro2.OutputFormat");
@@ -328,7 +328,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_with2.CanGrow = false;
 			this.td_with2.DataField = "Indiv2Withdrawals";
-			this.td_with2.Height = this.ExpandedDetailHeight;
+			this.td_with2.Height = ExpandedDetailHeight;
 			this.td_with2.Left = 5.4F;
 			this.td_with2.Name = "td_with2";
 			this.td_with2.OutputFormat = resources.GetString("td_with2.OutputFormat");
@@ -342,7 +342,7 @@ namespace Silver.Reporting.Reports
 			// 
 			this.td_bal2.CanGrow = false;
 			this.td_bal2.DataField = "Indiv2Balance";
-			this.td_bal2.Height = this.ExpandedDetailHeight;
+			this.td_bal2.Height = ExpandedDetailHeight;
 			this.td_bal2.Left = 6.2F;
 			this.td_bal2.Name = "td_bal2";
 			this.td_bal2.OutputFormat = resources.GetString("td_bal2.OutputFormat");
@@ -517,7 +517,7 @@ namespace Silver.Reporting.Reports
 			// txtIndiv1Header
 			// 
 			this.txtIndiv1Header.CanGrow = false;
-			this.txtIndiv1Header.Height = this.ExpandedDetailHeight;
+			this.txtIndiv1Header.Height = ExpandedDetailHeight;
 			this.txtIndiv1Header.Left = 0F;
 			this.txtIndiv1Header.MultiLine = false;
 			this.txtIndiv1Header.Name = "txtIndiv1Header";
@@ -530,7 +530,7 @@ namespace Silver.Reporting.Reports
 			// txtIndiv2Header
 			// 
 			this.txtIndiv2Header.CanGrow = false;
-			this.txtIndiv2Header.Height = this.ExpandedDetailHeight;
+			this.txtIndiv2Header.Height = ExpandedDetailHeight;
 			this.txtIndiv2Header.Left = 3.5F;
 			this.txtIndiv2Header.MultiLine = false;
 			this.txtIndiv2Header.Name = "txtIndiv2Header";

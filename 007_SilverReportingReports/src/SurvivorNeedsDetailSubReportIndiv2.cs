@@ -42,13 +42,13 @@ namespace Silver.Reporting.Reports {
                 this.FormatCurrencyTextBox(this._shortageTextBox);
                 this._shortageTextBox.BackColor = Graphs.ColorPalette.BackGroundGrey;
 
-                this.ReportManager.SetColor(this._educationCostTextBox);
-                this.ReportManager.SetColor(this._spendingNeedTextBox);
-                this.ReportManager.SetColor(this._incomeExpTextBox);
-                this.ReportManager.SetColor(this._incomeTextBox);
-                this.ReportManager.SetColor(this._ssTextBox);
-                this.ReportManager.SetColor(this._pensionTextBox);
-                this.ReportManager.SetColor(this._shortageTextBox);
+                ReportManager.SetColor(this._educationCostTextBox);
+                ReportManager.SetColor(this._spendingNeedTextBox);
+                ReportManager.SetColor(this._incomeExpTextBox);
+                ReportManager.SetColor(this._incomeTextBox);
+                ReportManager.SetColor(this._ssTextBox);
+                ReportManager.SetColor(this._pensionTextBox);
+                ReportManager.SetColor(this._shortageTextBox);
                 // RowCount advances only after a row is fully formatted. A row that throws is not
                 // counted.
                 ++RowCount;
@@ -92,13 +92,13 @@ namespace Silver.Reporting.Reports {
             this.txtOtherIncExpHeader.Text += " ²";
 
             // Colouring runs after blanking, so it sees the final displayed values.
-            this.ReportManager.SetColor(this._shortageNPV);
-            this.ReportManager.SetColor(this._spendingNeedNPV);
-            this.ReportManager.SetColor(this._ssNPV);
-            this.ReportManager.SetColor(this._educationCostsNPV);
-            this.ReportManager.SetColor(this._incomeExpenseNPV);
-            this.ReportManager.SetColor(this._incomeNPV);
-            this.ReportManager.SetColor(this._pensionNPV);
+            ReportManager.SetColor(this._shortageNPV);
+            ReportManager.SetColor(this._spendingNeedNPV);
+            ReportManager.SetColor(this._ssNPV);
+            ReportManager.SetColor(this._educationCostsNPV);
+            ReportManager.SetColor(this._incomeExpenseNPV);
+            ReportManager.SetColor(this._incomeNPV);
+            ReportManager.SetColor(this._pensionNPV);
 
 
             this._spendingNeedNPV.BackColor = Graphs.ColorPalette.BackGroundGrey;

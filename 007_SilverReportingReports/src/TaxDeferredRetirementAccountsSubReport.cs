@@ -113,8 +113,8 @@ namespace Silver.Reporting.Reports
             balance1.Value = taxDeferredTypeBalance;
             balance2.Value = taxDeferredTypeBalanceCouple;
 
-            this.ReportManager.SetColor(balance1);
-            this.ReportManager.SetColor(balance2);
+            ReportManager.SetColor(balance1);
+            ReportManager.SetColor(balance2);
 
             // The designer text "Indiv1"/"Indiv2" is passed through CheckAndReplace each time the
             // header formats, so the header shows whatever that method returns instead of the

@@ -130,8 +130,8 @@ namespace Silver.Reporting.Reports
 				ReportManager.SetColor(this.tf_with);
 
 				// Set the background color of the Balance fields.
-				this.ReportManager.SetBackGroundColor(this.tf_bal1);
-				this.ReportManager.SetBackGroundColor(this.tf_othbal);
+				ReportManager.SetBackGroundColor(this.tf_bal1);
+				ReportManager.SetBackGroundColor(this.tf_othbal);
 
 				// increment the row counter.
 				RowCount++;
@@ -156,8 +156,8 @@ namespace Silver.Reporting.Reports
 			this.balance2.Value = this._silverCalcData.Asset.GetTotalByTaxType(AssetTaxTypeCode.HsaAccount);
 
 			// Set the Foregroun Colors
-			this.ReportManager.SetColor(this.balance1);
-			this.ReportManager.SetColor(this.balance2);
+			ReportManager.SetColor(this.balance1);
+			ReportManager.SetColor(this.balance2);
 
 			// replace all non alphanumeric characters with a space
 			this.txtIndiv1Name.Text = CheckAndReplace(this.txtIndiv1Name.Text);

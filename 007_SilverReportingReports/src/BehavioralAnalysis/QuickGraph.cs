@@ -140,7 +140,7 @@ namespace Silver.Reporting.Reports.BehavioralAnalysis
                     }
                     // Runs for every ExtendedInformation value, so an unmatched code or a wrong
                     // token count still replaces the picture with an empty chart.
-                    this.ReportManager.CreateImageFromChart(newChart, this.Picture1);
+                    ReportManager.CreateImageFromChart(newChart, this.Picture1);
                 }
             }
             catch (Exception x)

@@ -39,7 +39,7 @@ namespace Silver.Reporting.Reports.Estate
             }
             catch(Exception error)
             {
-                Silver.Reporting.Manager.Log.Write(error, new Guid("EB614BB8-8B5A-4733-A0BD-C82379E20D29"));
+                Silver.Reporting.Reports.Manager.Log.Write(error, new Guid("EB614BB8-8B5A-4733-A0BD-C82379E20D29"));
             }
         }
 
@@ -62,7 +62,7 @@ namespace Silver.Reporting.Reports.Estate
             }
             catch(Exception error)
             {
-                Silver.Reporting.Manager.Log.Write(error, new Guid("1E7BE1DF-510C-4b70-84BF-6422DE9C0425"));
+                Silver.Reporting.Reports.Manager.Log.Write(error, new Guid("1E7BE1DF-510C-4b70-84BF-6422DE9C0425"));
             }
         }
         void CreateGraph()

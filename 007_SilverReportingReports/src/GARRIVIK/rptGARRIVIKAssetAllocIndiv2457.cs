@@ -21,7 +21,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
       {
       this.InitializeComponent();
       // Every instance registers itself with ReportManager as soon as its controls exist.
-      Silver.Reporting.ReportManager.Add(this);
+      Silver.Reporting.Reports.ReportManager.Add(this);
       }
 
     #region ISilverReport Abstract Properties and Methods

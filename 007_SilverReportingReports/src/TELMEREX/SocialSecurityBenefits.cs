@@ -105,7 +105,7 @@ namespace Silver.Reporting.Reports.TELMEREX
       // A bookmark failure is logged and swallowed so that printing the sheet still goes on.
       try
       {
-        this.ReportManager.AddBookMark(this, this._reportTitle);
+        ReportManager.AddBookMark(this, this._reportTitle);
       }
       catch (Exception oEx)
       {

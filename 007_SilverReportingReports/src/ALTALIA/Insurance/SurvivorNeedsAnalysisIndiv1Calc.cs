@@ -55,7 +55,7 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
 			}
 			catch (Exception ex)
 			{
-				Silver.Reporting.Manager.Log.Write(ex, new System.Guid("A2B5F413-1189-437E-8553-65975AD701CF"));
+				Silver.Reporting.Reports.Manager.Log.Write(ex, new System.Guid("A2B5F413-1189-437E-8553-65975AD701CF"));
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
 			}
 			catch (Exception ex)
 			{
-				Silver.Reporting.Manager.Log.Write(ex, new System.Guid("6C09C91E-7F96-4087-A16C-2FDFD8CFCE5B"));
+				Silver.Reporting.Reports.Manager.Log.Write(ex, new System.Guid("6C09C91E-7F96-4087-A16C-2FDFD8CFCE5B"));
 			}
 		}
 

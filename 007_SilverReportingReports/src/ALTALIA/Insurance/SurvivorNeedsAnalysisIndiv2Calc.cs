@@ -90,11 +90,11 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
 					// example, displayed values of -500000, 0, 200000 and 100000 give -200000.
 					// These boxes must be set before this line.
 					_shortageNPV.Value = Convert.ToDouble(_spendingNeedNPV.Value) + Convert.ToDouble(_incomeExpenseNPV.Value) + Convert.ToDouble(_incomeNPV.Value) + Convert.ToDouble(_ssNPV.Value);
-					Silver.Reporting.ReportManager.SetColor(_shortageNPV);
-					Silver.Reporting.ReportManager.SetColor(_spendingNeedNPV);
-					Silver.Reporting.ReportManager.SetColor(_ssNPV);
-					Silver.Reporting.ReportManager.SetColor(_incomeExpenseNPV);
-					Silver.Reporting.ReportManager.SetColor(_incomeNPV);
+					Silver.Reporting.Reports.ReportManager.SetColor(_shortageNPV);
+					Silver.Reporting.Reports.ReportManager.SetColor(_spendingNeedNPV);
+					Silver.Reporting.Reports.ReportManager.SetColor(_ssNPV);
+					Silver.Reporting.Reports.ReportManager.SetColor(_incomeExpenseNPV);
+					Silver.Reporting.Reports.ReportManager.SetColor(_incomeNPV);
 					// "XX" is the placeholder in the footnote text. "#.###" drops a leading zero
 					// and trailing zeros, so 4.5 prints "4.5".
 					TextBox19.Text = TextBox19.Text.Replace("XX", rates.SurvivorNPVDiscountRate.ToString("#.###"));

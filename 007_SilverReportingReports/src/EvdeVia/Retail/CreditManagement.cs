@@ -172,7 +172,7 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
 
 
             //Prefill values
-            this.Paragraph2.Text = this.Paragraph2.Text.Replace("XXX", Silver.Reporting.ReportManager.TruncateTo(householdIncome, 1).ToString("C0"));
+            this.Paragraph2.Text = this.Paragraph2.Text.Replace("XXX", Silver.Reporting.Reports.ReportManager.TruncateTo(householdIncome, 1).ToString("C0"));
 
 
             // Each Replace finds the designer placeholder only the first time. If Format runs
