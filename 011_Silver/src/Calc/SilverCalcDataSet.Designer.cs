@@ -2530,11 +2530,11 @@ namespace Silver.Data {
                 this.Columns.Add("OptimalFilingDescription", typeof(string));
                 this.Columns.Add("OptimalNote", typeof(string));
                 this.Columns.Add("Indiv1Age", typeof(int)).DefaultValue = 0;
-                this.Columns.Add("OptimalIndiv1Bene", typeof(decimal)).DefaultValue = 0m;
-                this.Columns.Add("OptimalIndiv2Bene", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("OptimalIndiv1Bene", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("OptimalIndiv2Bene", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("OptimalLifeTimeBenefit", typeof(decimal)).DefaultValue = 0m;
-                this.Columns.Add("Indiv1Bene", typeof(decimal)).DefaultValue = 0m;
-                this.Columns.Add("Indiv2Bene", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Indiv1Bene", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Indiv2Bene", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("LifetimeBenefit", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("FilingDescription", typeof(string));
             }
@@ -2586,19 +2586,19 @@ namespace Silver.Data {
             public int Indiv1Age { get { return Get<int>(this, "Indiv1Age"); } set { this["Indiv1Age"] = value; } }
             public bool IsIndiv1AgeNull() { return this.IsNull("Indiv1Age"); }
             public void SetIndiv1AgeNull() { this["Indiv1Age"] = DBNull.Value; }
-            public decimal OptimalIndiv1Bene { get { return Get<decimal>(this, "OptimalIndiv1Bene"); } set { this["OptimalIndiv1Bene"] = value; } }
+            public int OptimalIndiv1Bene { get { return Get<int>(this, "OptimalIndiv1Bene"); } set { this["OptimalIndiv1Bene"] = value; } }
             public bool IsOptimalIndiv1BeneNull() { return this.IsNull("OptimalIndiv1Bene"); }
             public void SetOptimalIndiv1BeneNull() { this["OptimalIndiv1Bene"] = DBNull.Value; }
-            public decimal OptimalIndiv2Bene { get { return Get<decimal>(this, "OptimalIndiv2Bene"); } set { this["OptimalIndiv2Bene"] = value; } }
+            public int OptimalIndiv2Bene { get { return Get<int>(this, "OptimalIndiv2Bene"); } set { this["OptimalIndiv2Bene"] = value; } }
             public bool IsOptimalIndiv2BeneNull() { return this.IsNull("OptimalIndiv2Bene"); }
             public void SetOptimalIndiv2BeneNull() { this["OptimalIndiv2Bene"] = DBNull.Value; }
             public decimal OptimalLifeTimeBenefit { get { return Get<decimal>(this, "OptimalLifeTimeBenefit"); } set { this["OptimalLifeTimeBenefit"] = value; } }
             public bool IsOptimalLifeTimeBenefitNull() { return this.IsNull("OptimalLifeTimeBenefit"); }
             public void SetOptimalLifeTimeBenefitNull() { this["OptimalLifeTimeBenefit"] = DBNull.Value; }
-            public decimal Indiv1Bene { get { return Get<decimal>(this, "Indiv1Bene"); } set { this["Indiv1Bene"] = value; } }
+            public int Indiv1Bene { get { return Get<int>(this, "Indiv1Bene"); } set { this["Indiv1Bene"] = value; } }
             public bool IsIndiv1BeneNull() { return this.IsNull("Indiv1Bene"); }
             public void SetIndiv1BeneNull() { this["Indiv1Bene"] = DBNull.Value; }
-            public decimal Indiv2Bene { get { return Get<decimal>(this, "Indiv2Bene"); } set { this["Indiv2Bene"] = value; } }
+            public int Indiv2Bene { get { return Get<int>(this, "Indiv2Bene"); } set { this["Indiv2Bene"] = value; } }
             public bool IsIndiv2BeneNull() { return this.IsNull("Indiv2Bene"); }
             public void SetIndiv2BeneNull() { this["Indiv2Bene"] = DBNull.Value; }
             public decimal LifetimeBenefit { get { return Get<decimal>(this, "LifetimeBenefit"); } set { this["LifetimeBenefit"] = value; } }

@@ -209,8 +209,84 @@ namespace Silver.ReportSetCalculator
             ds.EstateFlowchartCalc.AddEstateFlowchartCalcRow(r);
         }
 
+        /// <summary>
+        /// Social Security pages: year by year to 70 the monthly benefits with the entered claiming
+        /// ages and with the ages that pay the most over the two lives (SocialSecurityTimeline),
+        /// the lifetime benefit of the usual claiming choices against the entered one
+        /// (SocialSecurityGraphs) and the claiming ages of each strategy (SocialSecurityVisualizer).
+        /// </summary>
+        private static void FillSocialSecurity(SilverCalcDataSet ds, PlanInputs plan)
+        {
+            var ss = new SocialSecurity(plan);
+            string name1 = PlanInputs.Text(plan.Contact, "Indiv1FirstName"), name2 = PlanInputs.Text(plan.Contact, "Indiv2FirstName");
+            DataRow pensions = plan.ScenarioRows("Pensions").FirstOrDefault();
+            int strategy = (int)(PlanInputs.Has(plan.WhatIf, "SSClaimingStrategy") ? PlanInputs.Number(plan.WhatIf, "SSClaimingStrategy")
+                : PlanInputs.Has(pensions, "ClaimingStrategy") ? PlanInputs.Number(pensions, "ClaimingStrategy") : PlanInputs.Number(plan.Scenario, "ClaimingStrategy"));
+            if (ds.Scenario.Count > 0) ds.Scenario[0].ClaimingStrategy = strategy;
+            foreach (SSClaimingStrategy s in Enum.GetValues(typeof(SSClaimingStrategy)))
+            {
+                int[] ages = ss.StrategyAges(s);
+                var v = ds.SocialSecurityVisualizer.NewSocialSecurityVisualizerRow();
+                v.SocialSecurityType = (int)s;
+                v.retAvailableResourceClientSSAge = ages[1].ToString();
+                v.retAvailableResourceSpouseSSAge = ss.Married ? ages[2].ToString() : "0";
+                ds.SocialSecurityVisualizer.AddSocialSecurityVisualizerRow(v);
+            }
+            if (ss.Primary[1] + ss.Primary[2] <= 0) return;
+
+            int[] current = { 0, ss.StartAge[1], ss.StartAge[2] };
+            int[] optimal = ss.Optimal();
+            decimal lifetime = RetirementProjection.Money(ss.Lifetime(current)), optimalLifetime = RetirementProjection.Money(ss.Lifetime(optimal));
+            for (int t = 0; t == 0 || ss.Age[1] + t <= SocialSecurity.LatestAge || (ss.Married && ss.Age[2] + t <= SocialSecurity.LatestAge); t++)
+            {
+                double[] now = ss.Benefits(t, current), best = ss.Benefits(t, optimal);
+                var r = ds.SocialSecurityTimeline.NewSocialSecurityTimelineRow();
+                r.Indiv1Age = ss.Age[1] + t;
+                r.Indiv2Age = ss.Married ? ss.Age[2] + t : 0;
+                r.Indiv1Name = name1;
+                r.Indiv2Name = name2;
+                r.Indiv1Bene = (int)Math.Round(now[1] / 12);
+                r.Indiv2Bene = (int)Math.Round(now[2] / 12);
+                r.OptimalIndiv1Bene = (int)Math.Round(best[1] / 12);
+                r.OptimalIndiv2Bene = (int)Math.Round(best[2] / 12);
+                r.Note = FilingNote(ss, current, t, name1, name2);
+                r.OptimalNote = FilingNote(ss, optimal, t, name1, name2);
+                r.FilingDescription = ss.Describe(current, name1, name2);
+                r.OptimalFilingDescription = ss.Describe(optimal, name1, name2);
+                r.LifetimeBenefit = lifetime;
+                r.OptimalLifeTimeBenefit = optimalLifetime;
+                ds.SocialSecurityTimeline.AddSocialSecurityTimelineRow(r);
+            }
+
+            var choices = new List<KeyValuePair<string, int[]>>
+            {
+                new KeyValuePair<string, int[]>("Current", current),
+                new KeyValuePair<string, int[]>("Earliest", new[] { 0, Math.Max(SocialSecurity.EarliestAge, ss.Age[1]), Math.Max(SocialSecurity.EarliestAge, ss.Age[2]) }),
+                new KeyValuePair<string, int[]>("Full Retirement Age", new[] { 0, Math.Max((int)Math.Ceiling(SocialSecurity.FullRetirementAge(ss.Age[1])), ss.Age[1]), Math.Max((int)Math.Ceiling(SocialSecurity.FullRetirementAge(ss.Age[2])), ss.Age[2]) }),
+                new KeyValuePair<string, int[]>("Latest", new[] { 0, Math.Max(SocialSecurity.LatestAge, ss.Age[1]), Math.Max(SocialSecurity.LatestAge, ss.Age[2]) }),
+                new KeyValuePair<string, int[]>("Optimal", optimal),
+            };
+            foreach (KeyValuePair<string, int[]> choice in choices)
+            {
+                decimal benefit = RetirementProjection.Money(ss.Lifetime(choice.Value));
+                var g = ds.SocialSecurityGraphs.NewSocialSecurityGraphsRow();
+                g.FilingStrategy = choice.Key + " (" + choice.Value[1] + (ss.Married ? "/" + choice.Value[2] : "") + ")";
+                g.Benefit = benefit;
+                g.BenefitPercentage = lifetime == 0 ? 0 : Math.Round((benefit - lifetime) / lifetime * 100m, 1);
+                ds.SocialSecurityGraphs.AddSocialSecurityGraphsRow(g);
+            }
+        }
+
+        private static string FilingNote(SocialSecurity ss, int[] start, int t, string name1, string name2)
+        {
+            var notes = new List<string>();
+            if (ss.Age[1] + t == Math.Max(start[1], ss.Age[1]) && ss.Primary[1] > 0) notes.Add(name1 + " files");
+            if (ss.Married && ss.Age[2] + t == Math.Max(start[2], ss.Age[2]) && ss.Primary[2] > 0) notes.Add(name2 + " files");
+            return string.Join(", ", notes);
+        }
+
         /// <summary>Monte Carlo over random returns around the plan's weighted average return.</summary>
-        private void FillMonteCarlo(SilverCalcDataSet ds, PlanInputs plan, List<ProjectionYear> years, string refId)
+        private MonteCarloSimulation FillMonteCarlo(SilverCalcDataSet ds, PlanInputs plan, List<ProjectionYear> years, string refId)
         {
             List<DataRow> assets = plan.ScenarioRows("Asset").ToList();
             decimal total = assets.Sum(a => PlanInputs.Number(a, "CurrentValue"));
@@ -219,7 +295,7 @@ namespace Silver.ReportSetCalculator
                 : assets.Sum(a => (double)PlanInputs.Number(a, "CurrentValue") * plan.Rate("PreRetired" + names[RetirementProjection.Bucket((int)PlanInputs.Number(a, "AssetTaxTypeCode"))], 6)) / (double)total;
             double deviation = plan.Rate("StandardDeviationRate", 12);
 
-            var simulation = new MonteCarloSimulation { Paths = MonteCarloPaths, Seed = MonteCarloSeed };
+            var simulation = new MonteCarloSimulation { Paths = MonteCarloPaths, Seed = MonteCarloSeed, FatTails = plan.Value("UseFatTails", 0m) != 0m };
             simulation.Run(plan, new ProjectionOptions(), average, deviation);
 
             var r = ds.MonteCarloCalc.NewMonteCarloCalcRow();
@@ -244,6 +320,69 @@ namespace Silver.ReportSetCalculator
                 r.MonteBlob = Convert.ToBase64String(stream.ToArray());
             }
             ds.MonteCarloCalc.AddMonteCarloCalcRow(r);
+            return simulation;
+        }
+
+        /// <summary>
+        /// Retirement ages from the allowed years before the planned one to the allowed years
+        /// after it, over the Monte Carlo paths: the share of paths that succeed retiring at each
+        /// age, and the share that first hold enough capital (in today's money) to pay the retired
+        /// expenses at the maximum withdraw rate at that age, working until the latest age. The
+        /// settings used go to BehavioralAnalysis for the report to print.
+        /// </summary>
+        private static void FillBehavioralAnalysis(SilverCalcDataSet ds, PlanInputs plan, MonteCarloSimulation simulation)
+        {
+            int early = Math.Max(0, (int)plan.Value("AllowEarlyRetirementYears", 5m));
+            bool allowLater = plan.Value("AllowLaterRetirement", 1m) != 0m;
+            int later = allowLater ? Math.Max(0, (int)plan.Value("AllowLaterRetirementYears", 5m)) : 0;
+            decimal maxRate = plan.Value("MaximumWithdrawRate", 4.5m);
+            var settings = ds.BehavioralAnalysis.NewBehavioralAnalysisRow();
+            settings.RandomizeRateOfReturn = true;
+            settings.AllowLaterRetirement = allowLater;
+            settings.AllowLaterRetirementYears = later;
+            settings.AllowEarlyRetirementYears = early;
+            settings.MaximumWithdrawRate = (double)maxRate;
+            ds.BehavioralAnalysis.AddBehavioralAnalysisRow(settings);
+
+            int age1 = plan.Age(1), retire = plan.RetireAge(1);
+            int first = Math.Max(age1, retire - early);
+            int length = RetirementProjection.Run(plan, null).Count;
+            double[][] paths = simulation.DrawReturns(length, simulation.AverageReturn, simulation.StandardDeviation);
+            double target = (double)(plan.Value("RetiredExpenses", 0m) / (maxRate > 0 ? maxRate / 100m : 1m));
+            double inflation = plan.Rate("PreRetiredExpensesInflationRate", 3);
+
+            int[] firstMet = new int[paths.Length];
+            var success = new Dictionary<int, double>();
+            for (int age = retire + later; age >= first; age--)
+            {
+                int ok = 0;
+                for (int i = 0; i < paths.Length; i++)
+                {
+                    List<ProjectionYear> run = RetirementProjection.Run(plan, MonteCarloSimulation.WithReturns(new ProjectionOptions(), paths[i], age - retire));
+                    if (run.All(y => y.Shortfall == 0m)) ok++;
+                    if (age == retire + later)
+                    {
+                        // Capital at the start of each age (the end of the year before), in today's money.
+                        firstMet[i] = 0;
+                        for (int t = 0; t < run.Count; t++)
+                        {
+                            int a = run[t].Indiv1Age;
+                            if (a < first || a > retire + later) continue;
+                            double capital = t == 0 ? (double)plan.ScenarioRows("Asset").Sum(x => PlanInputs.Number(x, "CurrentValue")) : (double)run[t - 1].Capital;
+                            if (capital / Math.Pow(1 + inflation, t) >= target) { firstMet[i] = a; break; }
+                        }
+                    }
+                }
+                success[age] = paths.Length == 0 ? 0 : (double)ok / paths.Length;
+            }
+            for (int age = first; age <= retire + later; age++)
+            {
+                var r = ds.BehavioralAnalysisAgeCalc.NewBehavioralAnalysisAgeCalcRow();
+                r.RetireAge = age;
+                r.SuccessRateAtRetireAge = Math.Round((decimal)success[age], 4);
+                r.PercentMetInitialSpending = paths.Length == 0 ? 0 : Math.Round((decimal)firstMet.Count(a => a == age) / paths.Length, 4);
+                ds.BehavioralAnalysisAgeCalc.AddBehavioralAnalysisAgeCalcRow(r);
+            }
         }
 
         /// <summary>

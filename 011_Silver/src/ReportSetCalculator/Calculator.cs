@@ -6,6 +6,7 @@ namespace Silver.ReportSetCalculator
     using System.Diagnostics;
     using System.Linq;
     using Silver.Data;
+    using Silver.MonteCarlo;
 
     public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
 
@@ -37,7 +38,7 @@ namespace Silver.ReportSetCalculator
         private readonly string _scenarioId;
         private readonly DataSet _defaultData;
         private int _step;
-        private const int Steps = 10;
+        private const int Steps = 12;
 
         public CalculationTypeCode CalcType { get; set; }
         public TimeSpan CalcTime { get; private set; }
@@ -105,6 +106,9 @@ namespace Silver.ReportSetCalculator
             Report("Debt freedom");
             FillDebtFreedom(ds, plan);
 
+            Report("Social Security");
+            FillSocialSecurity(ds, plan);
+
             Report("Survivor needs");
             FillSurvivorNeeds(ds, plan);
 
@@ -112,7 +116,10 @@ namespace Silver.ReportSetCalculator
             FillEstate(ds, plan);
 
             Report("Monte Carlo simulation");
-            FillMonteCarlo(ds, plan, years, refId);
+            MonteCarloSimulation simulation = FillMonteCarlo(ds, plan, years, refId);
+
+            Report("Behavioral analysis");
+            FillBehavioralAnalysis(ds, plan, simulation);
 
             Report("Shortage solutions");
             if ((CalcType & CalculationTypeCode.ShortageSolutionsOnly) != 0)

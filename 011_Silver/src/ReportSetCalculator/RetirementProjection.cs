@@ -226,7 +226,7 @@ namespace Silver.ReportSetCalculator
                 {
                     int ak = k == 1 ? a1 : a2;
                     int start = (int)p.Value("Indiv" + k + "SocSecStartAge", 67m);
-                    if (ak >= (start > 0 ? start : 67))
+                    if (ak >= (start > 0 ? start : 67) && !PlanInputs.Flag(p.Scenario, "DisableIndiv" + k + "SocSecBenefits"))
                     {
                         ss[k] = (double)p.Value("Indiv" + k + "SocSecBenefit", 0m) * Math.Pow(1 + ssInc[k], t) * share;
                     }
