@@ -11,32 +11,19 @@ namespace Silver
     /// CustomizationDataSet). Without that file the settings row takes the schema's defaults,
     /// which are the standard edition's.
     /// </summary>
-    public class SilverCustomizationContext
+    public static class SilverCustomizationContext
     {
         public const string FileName = "Customization.xml";
 
-        private static SilverCustomizationContext _customContext;
-        private readonly CustomizationDataSet _data;
+        private static CustomizationContext _customContext;
 
-        public SilverCustomizationContext(CustomizationDataSet data)
-        {
-            _data = data;
-            if (_data.Settings.Count == 0)
-            {
-                CustomizationDataSet.SettingsRow row = _data.Settings.NewSettingsRow();
-                row.id = Guid.Empty.ToString();
-                _data.Settings.AddSettingsRow(row);
-                _data.AcceptChanges();
-            }
-        }
-
-        public static SilverCustomizationContext CustomContext
+        public static CustomizationContext CustomContext
         {
             get
             {
                 if (_customContext == null)
                 {
-                    _customContext = Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName));
+                    _customContext = CustomizationContext.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName));
                 }
                 return _customContext;
             }
@@ -46,31 +33,9 @@ namespace Silver
             }
         }
 
-        /// <summary>The customization in a file; the standard one when there is no such file.</summary>
-        public static SilverCustomizationContext Load(string path)
-        {
-            CustomizationDataSet data = new CustomizationDataSet();
-            if (File.Exists(path))
-            {
-                data.ReadXml(path, XmlReadMode.IgnoreSchema);
-                data.AcceptChanges();
-            }
-            return new SilverCustomizationContext(data);
-        }
-
-        public CustomizationDataSet Data
-        {
-            get { return _data; }
-        }
-
-        public CustomizationDataSet.SettingsRow SettingsRow
-        {
-            get { return _data.Settings[0]; }
-        }
-
         public static CustomType CustomType
         {
-            get { return (CustomType)CustomContext.SettingsRow.CustomTypeCode; }
+            get { return CustomContext.CustomType; }
         }
 
         /// <summary>The reports the customization adds to the report set.</summary>
@@ -84,6 +49,51 @@ namespace Silver
         {
             CustomizationDataSet.TableColumnRestrictionRow row = CustomContext.Data.TableColumnRestriction.FindByTableNameColumnName(tableName, columnName);
             return row == null ? new CustomizationDataSet.TableColumnRestrictionRow[0] : new[] { row };
+        }
+    }
+
+    /// <summary>One customization: its data set, settings row and edition.</summary>
+    public class CustomizationContext
+    {
+        private readonly CustomizationDataSet _data;
+
+        public CustomizationContext(CustomizationDataSet data)
+        {
+            _data = data;
+            if (_data.Settings.Count == 0)
+            {
+                CustomizationDataSet.SettingsRow row = _data.Settings.NewSettingsRow();
+                row.id = Guid.Empty.ToString();
+                _data.Settings.AddSettingsRow(row);
+                _data.AcceptChanges();
+            }
+        }
+
+        /// <summary>The customization in a file; the standard one when there is no such file.</summary>
+        public static CustomizationContext Load(string path)
+        {
+            CustomizationDataSet data = new CustomizationDataSet();
+            if (File.Exists(path))
+            {
+                data.ReadXml(path, XmlReadMode.IgnoreSchema);
+                data.AcceptChanges();
+            }
+            return new CustomizationContext(data);
+        }
+
+        public CustomizationDataSet Data
+        {
+            get { return _data; }
+        }
+
+        public CustomizationDataSet.SettingsRow SettingsRow
+        {
+            get { return _data.Settings[0]; }
+        }
+
+        public CustomType CustomType
+        {
+            get { return (CustomType)SettingsRow.CustomTypeCode; }
         }
     }
 }

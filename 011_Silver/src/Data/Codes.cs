@@ -266,12 +266,21 @@ namespace Silver.Data
         NetWorthOnly = 8,
     }
 
-    /// <summary>How the Social Security start ages are chosen (Scenario.ClaimingStrategy).</summary>
+    /// <summary>
+    /// How the Social Security start ages are chosen (Scenario/Pensions.ClaimingStrategy,
+    /// WhatIf.SSClaimingStrategy); the codes of the what-if report's list. Restricted filing (4): the
+    /// higher earner takes his own benefit at 70, the other files at 62; file and suspend (5): the
+    /// higher earner's benefit waits to 70 while the other files at full retirement age.
+    /// </summary>
     public enum SSClaimingStrategy
     {
         ManualSelection = 0,
-        FileHigherEarnerAtAge = 1,
-        FileHigherEarnerByAge = 2,
+        EarliestAge = 1,
+        FullRetirementAge = 2,
+        LatestAge = 3,
+        FileHigherEarnerByAge = 4,
+        FileHigherEarnerAtAge = 5,
+        Optimal = 6,
     }
 
     /// <summary>The customized editions (Settings.CustomTypeCode); -1 is the standard edition.</summary>
