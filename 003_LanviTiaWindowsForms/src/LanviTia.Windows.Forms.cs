@@ -272,6 +272,18 @@ namespace LanviTia.Windows.Forms
 									break;
 							}
 							break;
+
+						case ListViewItemCompareType.StringInsensitive:
+							switch (this.Sorting)
+							{
+								case SortOrder.Ascending:
+									cnt=String.Compare(strX, strY, true);
+									break;
+								case SortOrder.Descending:
+									cnt=String.Compare(strY, strX, true);
+									break;
+							}
+							break;
 						default:
 							break;
 					}

@@ -16,6 +16,7 @@ namespace LanviTia.Windows.Forms
         Int64,
         Single,
         String,
+        StringInsensitive,
         UInt16,
         UInt32,
         UInt64

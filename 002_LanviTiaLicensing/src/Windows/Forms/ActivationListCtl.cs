@@ -48,14 +48,14 @@ namespace LanviTia.Licensing.Windows.Forms
             
             // Date columns are wrapped in "#" delimiters, as DataColumn filter expressions expect
             // for dates.
-            _sqlForm.Add(new LanviTia.Windows.Forms.SqlFilterColumn[] { new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.ActivationDateColumn.ColumnName, "Activation Date", LanviTia.Windows.Forms.SqlFilterColumnType.DateTime, "#", "#"), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.CityColumn.ColumnName, "City", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.CompanyNameColumn.ColumnName, "Company Name", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.EmailColumn.ColumnName, "Email", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.FirstNameColumn.ColumnName, "First Name", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.FirstUsageDateColumn.ColumnName, "First Usage Date", LanviTia.Windows.Forms.SqlFilterColumnType.DateTime, "#", "#"), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.MachineIdColumn.ColumnName, "Install Code", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.LastNameColumn.ColumnName, "Last Name", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.LicenseKeyColumn.ColumnName, "License Key", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.PhoneColumn.ColumnName, "Phone", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.PostalCodeColumn.ColumnName, "Postal Code", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.PreExpiredUsageVersionColumn.ColumnName, "Pre-Expired Usage Version", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.UsageCountColumn.ColumnName, "Usage Count", LanviTia.Windows.Forms.SqlFilterColumnType.Floating), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.UsageDateColumn.ColumnName, "Usage Date", LanviTia.Windows.Forms.SqlFilterColumnType.DateTime, "#", "#"), new LanviTia.Windows.Forms.SqlFilterColumn(LanviTia.Licensing.Windows.Forms.Context.Data.Activation.UsageVersionColumn.ColumnName, "Usage Version", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString) });
+            _sqlForm.Add(new LanviTia.Windows.Forms.SqlFilterColumn[] { new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.ActivationDateColumn.ColumnName, "Activation Date", LanviTia.Windows.Forms.SqlFilterColumnType.DateTime, "#", "#"), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.CityColumn.ColumnName, "City", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.CompanyNameColumn.ColumnName, "Company Name", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.EmailColumn.ColumnName, "Email", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.FirstNameColumn.ColumnName, "First Name", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.FirstUsageDateColumn.ColumnName, "First Usage Date", LanviTia.Windows.Forms.SqlFilterColumnType.DateTime, "#", "#"), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.MachineIdColumn.ColumnName, "Install Code", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.LastNameColumn.ColumnName, "Last Name", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.LicenseKeyColumn.ColumnName, "License Key", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.PhoneColumn.ColumnName, "Phone", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.PostalCodeColumn.ColumnName, "Postal Code", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.PreExpiredUsageVersionColumn.ColumnName, "Pre-Expired Usage Version", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.UsageCountColumn.ColumnName, "Usage Count", LanviTia.Windows.Forms.SqlFilterColumnType.Floating), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.UsageDateColumn.ColumnName, "Usage Date", LanviTia.Windows.Forms.SqlFilterColumnType.DateTime, "#", "#"), new LanviTia.Windows.Forms.SqlFilterColumn(Context.Data.Activation.UsageVersionColumn.ColumnName, "Usage Version", LanviTia.Windows.Forms.SqlFilterColumnType.PartialString) });
             
             //
             // Initialize the List View
             //
             _activationList.ListViewItemSorter = _comparer;
             // Float matches column 0, which the comparer was created with.
-            _comparer.Type = LanviTia.Windows.Forms.ListViewItemCompareType.Float;
+            _comparer.Type = LanviTia.Windows.Forms.ListViewItemCompareType.Single;
             OnChanged(new System.EventArgs());
         }
         protected override void Dispose(bool disposing)
@@ -780,7 +780,7 @@ namespace LanviTia.Licensing.Windows.Forms
                         System.String name = (System.String)iterator.Current;
                         if (0 == filter.Length)
                         {
-                            filter += LanviTia.Licensing.Windows.Forms.Context.Data.License.LicenseKeyColumn.ColumnName;
+                            filter += Context.Data.License.LicenseKeyColumn.ColumnName;
                             filter += " IN (";
                         }
                         else
@@ -794,7 +794,7 @@ namespace LanviTia.Licensing.Windows.Forms
                         filter += ")";
                         // Handlers receive the License table name and the IN filter. The event is
                         // raised under the lock, and any handler exception goes to ErrorHandler.
-                        OnFindLicense(new LanviTia.Data.FillEventArgs(LanviTia.Licensing.Windows.Forms.Context.Data.License.TableName, filter));
+                        OnFindLicense(new LanviTia.Data.FillEventArgs(Context.Data.License.TableName, filter));
                     }
                 }
             }
@@ -844,7 +844,7 @@ namespace LanviTia.Licensing.Windows.Forms
                 }
                 else
                 {
-                    _comparer.Type = LanviTia.Windows.Forms.ListViewItemCompareType.Float;
+                    _comparer.Type = LanviTia.Windows.Forms.ListViewItemCompareType.Single;
                 }
                 _activationList.Sort();
                 for (System.Int32 column = 0; column < _activationList.Columns.Count; column++)

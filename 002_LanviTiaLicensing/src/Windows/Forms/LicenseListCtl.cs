@@ -628,7 +628,7 @@ namespace LanviTia.Licensing.Windows.Forms {
 					|| (e.Column == _expirationDateColumn.Index)){
 					// Dates are compared as dates; compared as text, short date strings would sort
 					// by their leading digits rather than by time.
-					_comparer.Type= ListViewItemCompareType.Date;
+					_comparer.Type= ListViewItemCompareType.DateTime;
 				}
 				// Default
 				else {
