@@ -38,7 +38,7 @@ namespace Silver.ReportSetCalculator
         private readonly string _scenarioId;
         private readonly DataSet _defaultData;
         private int _step;
-        private const int Steps = 12;
+        private int _steps;
 
         public CalculationTypeCode CalcType { get; set; }
         public TimeSpan CalcTime { get; private set; }
@@ -75,6 +75,8 @@ namespace Silver.ReportSetCalculator
         {
             Stopwatch watch = Stopwatch.StartNew();
             _step = 0;
+            // The what-if screen reads no behavioral analysis, so a what-if runs one step less.
+            _steps = whatIf == null ? 12 : 11;
             SilverCalcDataSet ds = new SilverCalcDataSet();
             PlanInputs plan = new PlanInputs(_data, _scenarioId, _defaultData, whatIf);
             string refId = whatIf != null && PlanInputs.Has(whatIf, "id") ? whatIf["id"].ToString() : plan.ScenarioId;
@@ -105,6 +107,7 @@ namespace Silver.ReportSetCalculator
 
             Report("Debt freedom");
             FillDebtFreedom(ds, plan);
+            FillDebtPayoff(ds, plan);
 
             Report("Social Security");
             FillSocialSecurity(ds, plan);
@@ -118,8 +121,11 @@ namespace Silver.ReportSetCalculator
             Report("Monte Carlo simulation");
             MonteCarloSimulation simulation = FillMonteCarlo(ds, plan, years, refId);
 
-            Report("Behavioral analysis");
-            FillBehavioralAnalysis(ds, plan, simulation);
+            if (whatIf == null)
+            {
+                Report("Behavioral analysis");
+                FillBehavioralAnalysis(ds, plan, simulation);
+            }
 
             Report("Shortage solutions");
             if ((CalcType & CalculationTypeCode.ShortageSolutionsOnly) != 0)
@@ -163,7 +169,7 @@ namespace Silver.ReportSetCalculator
             ProgressEventHandler handler = ProgressChanged;
             if (handler != null)
             {
-                handler(this, new ProgressEventArgs(text, _step, Steps));
+                handler(this, new ProgressEventArgs(text, _step, _steps));
             }
         }
 
@@ -506,6 +512,24 @@ namespace Silver.ReportSetCalculator
                 double toGoal = t >= start ? (double)annualCost * Math.Pow(1 + inflation, t) : 0;
                 balance = balance * (1 + growth) + toFund - toGoal;
                 addYear(t, RetirementProjection.Money(toFund), RetirementProjection.Money(toGoal), RetirementProjection.Money(balance));
+            }
+        }
+
+        /// <summary>
+        /// Each debt as the retirement profile lists it: its yearly payment and the year the
+        /// current payment clears the balance.
+        /// </summary>
+        private static void FillDebtPayoff(SilverCalcDataSet ds, PlanInputs plan)
+        {
+            foreach (DataRow d in plan.ScenarioRows("PersonalLiability").Where(d => PlanInputs.Number(d, "Amount") > 0))
+            {
+                decimal amount = PlanInputs.Number(d, "Amount"), payment = MonthlyPayment(d);
+                int months = Amortize((double)amount, (double)PlanInputs.Number(d, "Rate") / 100.0, (double)payment, 1200, 0).Item3;
+                var r = ds.DebtPayoff.NewDebtPayoffRow();
+                r.DebtDescription = PlanInputs.Text(d, "Name");
+                r.SummaryText = "(" + (payment * 12).ToString("C0") + ") / year until " + DateTime.Today.AddMonths(months).Year
+                    + ", to pay off current balance of " + amount.ToString("C0") + ".";
+                ds.DebtPayoff.AddDebtPayoffRow(r);
             }
         }
 
