@@ -307,11 +307,11 @@ namespace ObreNo.Windows.Forms
                 ListViewItemComparer comparer = new ListViewItemComparer(e.Column);
                 if ((e.Column == _nameListHeader.Index) || (e.Column == _codeListHeader.Index))
                 {
-                    comparer.Type = ListViewItemCompareType.CaseInsensitiveString;
+                    comparer.Type = ListViewItemCompareType.StringInsensitive;
                 }
                 else
                 {
-                    comparer.Type = ListViewItemCompareType.Integer;
+                    comparer.Type = ListViewItemCompareType.Int32;
                 }
                 _list.ListViewItemSorter = comparer;
                 _list.Sort();

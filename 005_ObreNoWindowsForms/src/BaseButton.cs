@@ -5,5 +5,12 @@ namespace ObreNo.Windows.Forms
   /// </summary>
   public class BaseButton : System.Windows.Forms.Button
   {
+    /// <summary>
+    /// Acts as if the button were clicked, whether or not it is shown.
+    /// </summary>
+    public void SendClickEvent()
+    {
+      OnClick(System.EventArgs.Empty);
+    }
   }
 }

@@ -2120,7 +2120,7 @@ namespace ObreNo.Windows.Forms
             try
             {
                 ListViewItemComparer comparer = new ListViewItemComparer( e.Column );
-                comparer.Type = ListViewItemCompareType.CIString;
+                comparer.Type = ListViewItemCompareType.StringInsensitive;
                 _targetColumnList.ListViewItemSorter = comparer;
 
                 if ( comparer != null )

@@ -3,6 +3,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using LanviTia;
 using ObreNo.Data.TextFile;
 
 namespace ObreNo.Windows.Forms
