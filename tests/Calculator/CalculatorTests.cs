@@ -51,6 +51,8 @@ namespace Sfp.Tests.Calculator
             AddRow(ds, "PersonalAsset", "P1", "Name", "House", "Amount", 300000m);
             AddRow(ds, "PersonalLiability", "L1", "Name", "Mortgage", "Amount", 100000m, "Rate", 0m, "Payment", 1000m);
             AddRow(ds, "MajorExpense", "M1", "Name", "Car", "StartYear", 1, "Years", 1, "AnnualCost", 30000m);
+            AddRow(ds, "IncomeExpense", "I1", "Description", "Rent", "Amount", 6000m, "FirstYear", System.DateTime.Today.Year + 3, "NumberOfYears", 2,
+                "IncomeExpenseTypeCode", (int)IncomeExpenseTypeCode.Income, "SortOrder", 0);
             return ds;
         }
 
@@ -63,9 +65,9 @@ namespace Sfp.Tests.Calculator
             ds.Tables[table].Rows.Add(row);
         }
 
-        private static SilverCalcDataSet Calculate(decimal indiv1IraAdditions, CalculationTypeCode type = 0)
+        private static SilverCalcDataSet Calculate(decimal indiv1IraAdditions, CalculationTypeCode type = 0, int paths = 20)
         {
-            var calculator = new Silver.ReportSetCalculator.Calculator(Plan(indiv1IraAdditions), "S1", new SilverDataSet()) { MonteCarloPaths = 300, MonteCarloSeed = 7, CalcType = type };
+            var calculator = new Silver.ReportSetCalculator.Calculator(Plan(indiv1IraAdditions), "S1", new SilverDataSet()) { MonteCarloPaths = paths, MonteCarloSeed = 7, CalcType = type };
             return calculator.Calculate();
         }
 
@@ -90,6 +92,18 @@ namespace Sfp.Tests.Calculator
             // Year 2: the first person draws Social Security at 62.
             Assert.Equal(24000m, years[2].Indiv1SocialSecurity);
             Assert.Equal(0m, years[2].Indiv2SocialSecurity);
+            // Year 3: both retired, the rent is the only other income, itemized in its slot.
+            Assert.Equal(6000m, years[3].OtherIncomeExpenses);
+            var rent = ds.IncomeItemization.Single(i => i.Indiv1Age == 63);
+            Assert.Equal(6000m, rent.Income1);
+            Assert.Equal(6000m, rent.Total);
+            Assert.Equal(0m, ds.IncomeItemization.Single(i => i.Indiv1Age == 65).Income1);
+
+            // The accounts apart after year 0: IRA 200,000 x 1.05 + 10,000, Roth 50,000 x 1.05 + 2,000;
+            // the taxable account grows 5% on 110,000 in year 1.
+            Assert.Equal(220000m, ds.TaxDeferredCalc[0].Indiv1Balance);
+            Assert.Equal(54500m, ds.TaxFreeCalc[0].Indiv2RothBalance);
+            Assert.Equal(5500m, ds.TaxableCalc[1].AnnualGrowth);
 
             // Net worth after year 0: 384,500 + 300,000 house - (100,000 - 12 x 1,000) mortgage.
             var graph = ds.AssetsGraphDataCalc.First(g => g.Indiv1Age == 60);
@@ -100,11 +114,23 @@ namespace Sfp.Tests.Calculator
         [Fact]
         public void SeededMonteCarloSuccessDoesNotFallWhenSavingsRise()
         {
-            decimal low = Calculate(10000m).MonteCarloCalc[0].SuccessRate;
-            decimal high = Calculate(60000m).MonteCarloCalc[0].SuccessRate;
+            decimal low = Calculate(10000m, 0, 300).MonteCarloCalc[0].SuccessRate;
+            decimal high = Calculate(60000m, 0, 300).MonteCarloCalc[0].SuccessRate;
             Assert.InRange(low, 0.1m, 99.9m);
             Assert.True(high >= low, "success " + high + " with more savings below " + low);
-            Assert.Equal(low, Calculate(10000m).MonteCarloCalc[0].SuccessRate);
+            Assert.Equal(low, Calculate(10000m, 0, 300).MonteCarloCalc[0].SuccessRate);
+        }
+
+        [Fact]
+        public void SocialSecurityClaimingAgesFollowTheReductionCreditAndSurvivorRules()
+        {
+            // Entered: 24,000 and 12,000 a year claimed at 62 (70% of the full benefit at 67).
+            // At 67: Ann 34,285.71 x 24 years to 90; Bob 17,142.86 x 22 years, then Ann's larger
+            // benefit for his 4 years after her death: 1,337,142.86 in all.
+            var rows = Calculate(10000m).SocialSecurityGraphs.ToList();
+            Assert.Equal(1337142.86m, rows.Single(r => r.FilingStrategy.StartsWith("Full Retirement Age")).Benefit);
+            Assert.Equal("Optimal (70/70)", rows.Last().FilingStrategy);
+            Assert.True(rows.Last().BenefitPercentage > 0);
         }
 
         [Fact]
