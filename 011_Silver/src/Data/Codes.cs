@@ -295,11 +295,40 @@ namespace Silver.Data
         Quabevia_Army = 8,
         SYRALORCustom = 9,
         Spinnaker = 10,
-        SynoNia = 11,
+        SynoNia = 16,
         Syvirel_Group = 12,
         WelmeLin = 13,
         ZalnoMex = 14,
         ZenteroCustom = 15,
+    }
+
+    /// <summary>
+    /// The edition codes the reports compare with Settings.CustomTypeCode: the broker editions
+    /// (1 and 22) that always show the action summary and the editions that show the rates net
+    /// of the management fee (11 and 23).
+    /// </summary>
+    public static class SilverEnums
+    {
+        public enum CustomTypeDesignation
+        {
+            brokerStandard = 1,
+            peak = 11,
+            dataSummit = 22,
+            effusion = 23,
+        }
+    }
+
+    /// <summary>The broker clients' edition (Settings.CustomTypeCode).</summary>
+    public enum CustomClientTypes
+    {
+        BrokerClients = SilverEnums.CustomTypeDesignation.brokerStandard,
+    }
+
+    /// <summary>The web editions (Settings.CustomTypeCode).</summary>
+    public enum SilverWebClientTypes
+    {
+        garrivan = SilverEnums.CustomTypeDesignation.dataSummit,
+        telvavan = 24,
     }
 
     /// <summary>Further customized editions the reports name (Settings.CustomTypeCode).</summary>

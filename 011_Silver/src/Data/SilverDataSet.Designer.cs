@@ -351,21 +351,25 @@ namespace Silver.Data
         {
             public ContactNoteDataTable() : base("ContactNote")
             {
-                AddColumn("Note", typeof(string), "");
                 AddColumn("id", typeof(string), null);
                 AddColumn("contactRefId", typeof(string), "");
+                AddColumn("Who", typeof(string), "");
+                AddColumn("When", typeof(System.DateTime), null);
+                AddColumn("Note", typeof(string), "");
                 PrimaryKey = new DataColumn[] { Columns["id"] };
             }
-            public DataColumn NoteColumn { get { return Columns["Note"]; } }
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn contactRefIdColumn { get { return Columns["contactRefId"]; } }
+            public DataColumn WhoColumn { get { return Columns["Who"]; } }
+            public DataColumn WhenColumn { get { return Columns["When"]; } }
+            public DataColumn NoteColumn { get { return Columns["Note"]; } }
             public ContactNoteRow NewContactNoteRow() { return (ContactNoteRow)NewRow(); }
             public void AddContactNoteRow(ContactNoteRow row) { Rows.Add(row); }
             public void RemoveContactNoteRow(ContactNoteRow row) { Rows.Remove(row); }
-            public ContactNoteRow AddContactNoteRow(string Note, string id, string contactRefId)
+            public ContactNoteRow AddContactNoteRow(string id, string contactRefId, string Who, System.DateTime When, string Note)
             {
                 ContactNoteRow row = NewContactNoteRow();
-                row.ItemArray = new object[] { Note, id, contactRefId };
+                row.ItemArray = new object[] { id, contactRefId, Who, When, Note };
                 Rows.Add(row);
                 return row;
             }
@@ -376,15 +380,21 @@ namespace Silver.Data
         public partial class ContactNoteRow : TypedDataRow
         {
             internal ContactNoteRow(DataRowBuilder builder) : base(builder) { }
-            public string Note { get { return (string)GetValue("Note"); } set { this["Note"] = value; } }
-            public bool IsNoteNull() { return IsNull("Note"); }
-            public void SetNoteNull() { this["Note"] = DBNull.Value; }
             public string id { get { return (string)GetValue("id"); } set { this["id"] = value; } }
             public bool IsidNull() { return IsNull("id"); }
             public void SetidNull() { this["id"] = DBNull.Value; }
             public string contactRefId { get { return (string)GetValue("contactRefId"); } set { this["contactRefId"] = value; } }
             public bool IscontactRefIdNull() { return IsNull("contactRefId"); }
             public void SetcontactRefIdNull() { this["contactRefId"] = DBNull.Value; }
+            public string Who { get { return (string)GetValue("Who"); } set { this["Who"] = value; } }
+            public bool IsWhoNull() { return IsNull("Who"); }
+            public void SetWhoNull() { this["Who"] = DBNull.Value; }
+            public System.DateTime When { get { return (System.DateTime)GetValue("When"); } set { this["When"] = value; } }
+            public bool IsWhenNull() { return IsNull("When"); }
+            public void SetWhenNull() { this["When"] = DBNull.Value; }
+            public string Note { get { return (string)GetValue("Note"); } set { this["Note"] = value; } }
+            public bool IsNoteNull() { return IsNull("Note"); }
+            public void SetNoteNull() { this["Note"] = DBNull.Value; }
             public ContactRow ContactRow { get { return (ContactRow)GetParentRow(Table.DataSet.Relations["FK_Contact_ContactNote"]); } set { SetParentRow(value, Table.DataSet.Relations["FK_Contact_ContactNote"]); } }
         }
 

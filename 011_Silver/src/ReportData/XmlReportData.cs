@@ -1,4 +1,4 @@
-namespace Silver.Reporting.ReportData
+namespace Silver.Reporting
 {
     using System;
     using System.IO;
