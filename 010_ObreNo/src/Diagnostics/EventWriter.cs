@@ -49,6 +49,11 @@ namespace ObreNo.Diagnostics
             LogToFile(error, id);
         }
 
+        public void Write(Exception error)
+        {
+            Write(error, Guid.Empty);
+        }
+
         public void Write(string message)
         {
             Write(message, EventLogEntryType.Information);
