@@ -1813,7 +1813,7 @@ namespace Silver.Data
                 AddColumn("Indiv1RetireAge", typeof(int), 0);
                 AddColumn("Indiv1Roth401kAdditions", typeof(decimal), 0m);
                 AddColumn("Indiv1RothIRAAdditions", typeof(decimal), 0m);
-                AddColumn("Indiv1SocSecBenefit", typeof(decimal), 0m);
+                AddColumn("Indiv1SocSecBenefit", typeof(double), 0d);
                 AddColumn("Indiv1SocSecStartAge", typeof(int), 0);
                 AddColumn("Indiv1TermLifeAmt", typeof(decimal), 0m);
                 AddColumn("Indiv2401kAdditionsIncreaseRate", typeof(decimal), 0m);
@@ -1825,7 +1825,7 @@ namespace Silver.Data
                 AddColumn("Indiv2RetireAge", typeof(int), 0);
                 AddColumn("Indiv2Roth401kAdditions", typeof(decimal), 0m);
                 AddColumn("Indiv2RothIRAAdditions", typeof(decimal), 0m);
-                AddColumn("Indiv2SocSecBenefit", typeof(decimal), 0m);
+                AddColumn("Indiv2SocSecBenefit", typeof(double), 0d);
                 AddColumn("Indiv2SocSecStartAge", typeof(int), 0);
                 AddColumn("Indiv2TermLifeAmt", typeof(decimal), 0m);
                 AddColumn("PreRetiredAnnuityAssetRate", typeof(decimal), 0m);
@@ -1907,7 +1907,7 @@ namespace Silver.Data
             public WhatIfRow NewWhatIfRow() { return (WhatIfRow)NewRow(); }
             public void AddWhatIfRow(WhatIfRow row) { Rows.Add(row); }
             public void RemoveWhatIfRow(WhatIfRow row) { Rows.Remove(row); }
-            public WhatIfRow AddWhatIfRow(decimal AnnuityAdditions, string CoverName, decimal Indiv1401kAdditionsIncreaseRate, int Indiv1AltLifeExpectancy, decimal Indiv1IRAAdditions, int Indiv1Pen1Age, int Indiv1Pen2Age, decimal Indiv1QPlanAdditions, int Indiv1RetireAge, decimal Indiv1Roth401kAdditions, decimal Indiv1RothIRAAdditions, decimal Indiv1SocSecBenefit, int Indiv1SocSecStartAge, decimal Indiv1TermLifeAmt, decimal Indiv2401kAdditionsIncreaseRate, int Indiv2AltLifeExpectancy, decimal Indiv2IRAAdditions, int Indiv2Pen1Age, int Indiv2Pen2Age, decimal Indiv2QPlanAdditions, int Indiv2RetireAge, decimal Indiv2Roth401kAdditions, decimal Indiv2RothIRAAdditions, decimal Indiv2SocSecBenefit, int Indiv2SocSecStartAge, decimal Indiv2TermLifeAmt, decimal PreRetiredAnnuityAssetRate, decimal PreRetiredExpensesInflationRate, decimal PreRetiredTaxDeferredAssetRate, decimal PreRetiredTaxFreeAssetRate, decimal PreRetiredTaxRate, decimal PreRetiredTaxableAssetRate, decimal RetiredAnnuityAssetRate, decimal RetiredExpenses, decimal RetiredExpensesInflationRate, decimal RetiredSurvExpenses, decimal RetiredSurvExpensesInflationRate, decimal RetiredTaxDeferredAssetRate, decimal RetiredTaxFreeAssetRate, decimal RetiredTaxRate, decimal RetiredTaxableAssetRate, int SSClaimingStrategy, decimal SavingAndInvestmentAdditionsIncreaseRate, decimal SavingsInvestmentAdditions, int SortOrder, decimal StandardDeviationRate, decimal TaxFreeSavingsInvestmentAdditions, bool UseFatTails, string scenarioRefId, string id)
+            public WhatIfRow AddWhatIfRow(decimal AnnuityAdditions, string CoverName, decimal Indiv1401kAdditionsIncreaseRate, int Indiv1AltLifeExpectancy, decimal Indiv1IRAAdditions, int Indiv1Pen1Age, int Indiv1Pen2Age, decimal Indiv1QPlanAdditions, int Indiv1RetireAge, decimal Indiv1Roth401kAdditions, decimal Indiv1RothIRAAdditions, double Indiv1SocSecBenefit, int Indiv1SocSecStartAge, decimal Indiv1TermLifeAmt, decimal Indiv2401kAdditionsIncreaseRate, int Indiv2AltLifeExpectancy, decimal Indiv2IRAAdditions, int Indiv2Pen1Age, int Indiv2Pen2Age, decimal Indiv2QPlanAdditions, int Indiv2RetireAge, decimal Indiv2Roth401kAdditions, decimal Indiv2RothIRAAdditions, double Indiv2SocSecBenefit, int Indiv2SocSecStartAge, decimal Indiv2TermLifeAmt, decimal PreRetiredAnnuityAssetRate, decimal PreRetiredExpensesInflationRate, decimal PreRetiredTaxDeferredAssetRate, decimal PreRetiredTaxFreeAssetRate, decimal PreRetiredTaxRate, decimal PreRetiredTaxableAssetRate, decimal RetiredAnnuityAssetRate, decimal RetiredExpenses, decimal RetiredExpensesInflationRate, decimal RetiredSurvExpenses, decimal RetiredSurvExpensesInflationRate, decimal RetiredTaxDeferredAssetRate, decimal RetiredTaxFreeAssetRate, decimal RetiredTaxRate, decimal RetiredTaxableAssetRate, int SSClaimingStrategy, decimal SavingAndInvestmentAdditionsIncreaseRate, decimal SavingsInvestmentAdditions, int SortOrder, decimal StandardDeviationRate, decimal TaxFreeSavingsInvestmentAdditions, bool UseFatTails, string scenarioRefId, string id)
             {
                 WhatIfRow row = NewWhatIfRow();
                 row.ItemArray = new object[] { AnnuityAdditions, CoverName, Indiv1401kAdditionsIncreaseRate, Indiv1AltLifeExpectancy, Indiv1IRAAdditions, Indiv1Pen1Age, Indiv1Pen2Age, Indiv1QPlanAdditions, Indiv1RetireAge, Indiv1Roth401kAdditions, Indiv1RothIRAAdditions, Indiv1SocSecBenefit, Indiv1SocSecStartAge, Indiv1TermLifeAmt, Indiv2401kAdditionsIncreaseRate, Indiv2AltLifeExpectancy, Indiv2IRAAdditions, Indiv2Pen1Age, Indiv2Pen2Age, Indiv2QPlanAdditions, Indiv2RetireAge, Indiv2Roth401kAdditions, Indiv2RothIRAAdditions, Indiv2SocSecBenefit, Indiv2SocSecStartAge, Indiv2TermLifeAmt, PreRetiredAnnuityAssetRate, PreRetiredExpensesInflationRate, PreRetiredTaxDeferredAssetRate, PreRetiredTaxFreeAssetRate, PreRetiredTaxRate, PreRetiredTaxableAssetRate, RetiredAnnuityAssetRate, RetiredExpenses, RetiredExpensesInflationRate, RetiredSurvExpenses, RetiredSurvExpensesInflationRate, RetiredTaxDeferredAssetRate, RetiredTaxFreeAssetRate, RetiredTaxRate, RetiredTaxableAssetRate, SSClaimingStrategy, SavingAndInvestmentAdditionsIncreaseRate, SavingsInvestmentAdditions, SortOrder, StandardDeviationRate, TaxFreeSavingsInvestmentAdditions, UseFatTails, scenarioRefId, id };
@@ -1954,7 +1954,7 @@ namespace Silver.Data
             public decimal Indiv1RothIRAAdditions { get { return (decimal)GetValue("Indiv1RothIRAAdditions"); } set { this["Indiv1RothIRAAdditions"] = value; } }
             public bool IsIndiv1RothIRAAdditionsNull() { return IsNull("Indiv1RothIRAAdditions"); }
             public void SetIndiv1RothIRAAdditionsNull() { this["Indiv1RothIRAAdditions"] = DBNull.Value; }
-            public decimal Indiv1SocSecBenefit { get { return (decimal)GetValue("Indiv1SocSecBenefit"); } set { this["Indiv1SocSecBenefit"] = value; } }
+            public double Indiv1SocSecBenefit { get { return (double)GetValue("Indiv1SocSecBenefit"); } set { this["Indiv1SocSecBenefit"] = value; } }
             public bool IsIndiv1SocSecBenefitNull() { return IsNull("Indiv1SocSecBenefit"); }
             public void SetIndiv1SocSecBenefitNull() { this["Indiv1SocSecBenefit"] = DBNull.Value; }
             public int Indiv1SocSecStartAge { get { return (int)GetValue("Indiv1SocSecStartAge"); } set { this["Indiv1SocSecStartAge"] = value; } }
@@ -1990,7 +1990,7 @@ namespace Silver.Data
             public decimal Indiv2RothIRAAdditions { get { return (decimal)GetValue("Indiv2RothIRAAdditions"); } set { this["Indiv2RothIRAAdditions"] = value; } }
             public bool IsIndiv2RothIRAAdditionsNull() { return IsNull("Indiv2RothIRAAdditions"); }
             public void SetIndiv2RothIRAAdditionsNull() { this["Indiv2RothIRAAdditions"] = DBNull.Value; }
-            public decimal Indiv2SocSecBenefit { get { return (decimal)GetValue("Indiv2SocSecBenefit"); } set { this["Indiv2SocSecBenefit"] = value; } }
+            public double Indiv2SocSecBenefit { get { return (double)GetValue("Indiv2SocSecBenefit"); } set { this["Indiv2SocSecBenefit"] = value; } }
             public bool IsIndiv2SocSecBenefitNull() { return IsNull("Indiv2SocSecBenefit"); }
             public void SetIndiv2SocSecBenefitNull() { this["Indiv2SocSecBenefit"] = DBNull.Value; }
             public int Indiv2SocSecStartAge { get { return (int)GetValue("Indiv2SocSecStartAge"); } set { this["Indiv2SocSecStartAge"] = value; } }
