@@ -200,6 +200,11 @@ namespace Silver.ReportSetCalculator
                 scenario["Indiv1RetireAge"] = plan.RetireAge(1);
                 scenario["Indiv2RetireAge"] = plan.IsMarried ? plan.RetireAge(2) : 0;
             }
+            // The inflation note of the reports: the cost-of-living rate (a fraction) and amounts shown as figures.
+            var product = ds.ProductSpecificAmounts.NewProductSpecificAmountsRow();
+            product.CostOfLivingRatePct = (decimal)plan.Rate("PreRetiredExpensesInflationRate", 3);
+            ds.ProductSpecificAmounts.AddProductSpecificAmountsRow(product);
+            ds.ReportOptions.AddReportOptionsRow(ds.ReportOptions.NewReportOptionsRow());
             if (ds.Contact.Count > 0)
             {
                 ds.Contact[0].Indiv1Age = plan.Age(1);
