@@ -84,7 +84,16 @@ namespace LanviTia.Licensing
 			Identity.Password = password ?? "";
 			try
 			{
-				_store = _dataSource.IsFile ? (ICLicConnection)new CLicLocalConnection(this) : new CLicRemoteConnection(this);
+				// The store's CreateSignin lets the first sign-in to a store that has no
+				// administrator yet create itself; it works on a connection of its own and closes it.
+				using (CLicConnection creator = new CLicConnection(_dataSource, proxy))
+				{
+					creator.Identity.Email = Identity.Email;
+					creator.Identity.Password = Identity.Password;
+					using (ICLicConnection store = CreateStore(creator))
+						store.CreateSignin();
+				}
+				_store = CreateStore(this);
 				_store.Authenticate();
 			}
 			catch (Exception exception)
@@ -93,6 +102,11 @@ namespace LanviTia.Licensing
 			}
 			if (AfterAuthentication != null)
 				AfterAuthentication(this, EventArgs.Empty);
+		}
+
+		private static ICLicConnection CreateStore(CLicConnection connection)
+		{
+			return connection.DataSource.IsFile ? (ICLicConnection)new CLicLocalConnection(connection) : new CLicRemoteConnection(connection);
 		}
 
 		/// <summary>Signs out; the roles go with it.</summary>

@@ -436,7 +436,8 @@ namespace LanviTia.Windows.Forms
 								Uri uri = new Uri(value[i]);
 								// StringDictionary keys are case-insensitive and stored
 								// lowercased. Entries differing only in case collapse to one, and
-								// the lowercased key is what gets listed.
+								// the value (the Uri text as given) is what gets listed, so a
+								// case-sensitive file path keeps its case.
 								uriStrings[uri.ToString()] = uri.ToString();
 							}
 							catch
@@ -448,7 +449,7 @@ namespace LanviTia.Windows.Forms
 						lock(GetLockObject())
 						{
 							// Add each of the string dictionary items to the ListView
-							foreach(string uriString in uriStrings.Keys)
+							foreach(string uriString in uriStrings.Values)
 							{
 								try
 								{
