@@ -84,15 +84,6 @@ namespace LanviTia.Licensing
 			Identity.Password = password ?? "";
 			try
 			{
-				// The store's CreateSignin lets the first sign-in to a store that has no
-				// administrator yet create itself; it works on a connection of its own and closes it.
-				using (CLicConnection creator = new CLicConnection(_dataSource, proxy))
-				{
-					creator.Identity.Email = Identity.Email;
-					creator.Identity.Password = Identity.Password;
-					using (ICLicConnection store = CreateStore(creator))
-						store.CreateSignin();
-				}
 				_store = CreateStore(this);
 				_store.Authenticate();
 			}
@@ -102,6 +93,22 @@ namespace LanviTia.Licensing
 			}
 			if (AfterAuthentication != null)
 				AfterAuthentication(this, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// The store's CreateSignin: on a store that has no administrator yet, a sign-in with this
+		/// e-mail and password is created (an e-mail already there is left as it is). It works on a
+		/// connection of its own, which it closes; Connect signs in afterwards.
+		/// </summary>
+		public bool CreateSignin(string email, string password)
+		{
+			using (CLicConnection creator = new CLicConnection(_dataSource, Proxy))
+			{
+				creator.Identity.Email = email ?? "";
+				creator.Identity.Password = password ?? "";
+				using (ICLicConnection store = CreateStore(creator))
+					return store.CreateSignin();
+			}
 		}
 
 		private static ICLicConnection CreateStore(CLicConnection connection)

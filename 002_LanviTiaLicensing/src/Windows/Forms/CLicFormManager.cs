@@ -275,6 +275,7 @@ namespace LanviTia.Licensing.Windows.Forms
 					{
 						try
 						{
+							connection.CreateSignin(signinForm.Email, signinForm.Password);
 							connection.Connect(connection.DataSource, signinForm.Email, signinForm.Password);
 						}
 						catch(Exception exp)
