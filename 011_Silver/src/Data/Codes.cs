@@ -22,17 +22,11 @@ namespace Silver.Data
         StockMutualFund = MUTUALFUNDS,
         StockMF = MUTUALFUNDS,
         MutualFundStock = MUTUALFUNDS,
-        BondMutualFund = MUTUALFUNDS,
-        BondMF = MUTUALFUNDS,
-        MutualFundBond = MUTUALFUNDS,
-        MunicipalBondsFunds = MUTUALFUNDS,
         STOCKS = 7,
         Stock = STOCKS,
         Stocks = STOCKS,
         CommonStock = STOCKS,
         Equity = STOCKS,
-        PreferredStock = STOCKS,
-        EquityPreferred = STOCKS,
         BONDS = 8,
         Bond = BONDS,
         Bonds = BONDS,
@@ -43,11 +37,6 @@ namespace Silver.Data
         GovernmentBondsTBills = BONDS,
         TBills = BONDS,
         Tbill = BONDS,
-        Muni = BONDS,
-        Munis = BONDS,
-        Municipal = BONDS,
-        MunicipalBond = BONDS,
-        MunicipalBonds = BONDS,
         PRIVATEPLACEMENT = 9,
         OPTIONS = 10,
         HEDGEFUNDS = 11,
@@ -85,6 +74,18 @@ namespace Silver.Data
         OtherOwnership = Other,
         PC_Investments = Other,
         BusinessIndirect = Other,
+        BondMutualFunds = 21,
+        BondMutualFund = BondMutualFunds,
+        BondMF = BondMutualFunds,
+        MutualFundBond = BondMutualFunds,
+        MunicipalBonds = 22,
+        Muni = MunicipalBonds,
+        Munis = MunicipalBonds,
+        Municipal = MunicipalBonds,
+        MunicipalBond = MunicipalBonds,
+        MunicipalBondsFunds = MunicipalBonds,
+        PreferredStock = 23,
+        EquityPreferred = PreferredStock,
     }
 
     /// <summary>Tax treatment and owner of an asset (Asset.AssetTaxTypeCode).</summary>
@@ -101,13 +102,11 @@ namespace Silver.Data
         IRA1 = Indiv1IRA,
         Ira1 = Indiv1IRA,
         IraIndiv1 = Indiv1IRA,
-        Ira = Indiv1IRA,
         TraditionalIRA = Indiv1IRA,
         TradIRAIndiv1 = Indiv1IRA,
         TradIndiv1 = Indiv1IRA,
         IRAAssets = Indiv1IRA,
         IndividualTDA_IRA_Keogh = Indiv1IRA,
-        IraRollover = Indiv1IRA,
         Ira401 = Indiv1IRA,
         _401K_IRA_TSP = Indiv1IRA,
         TaxDeferred = Indiv1IRA,
@@ -133,7 +132,6 @@ namespace Silver.Data
         Roth1 = Indiv1RothIRA,
         RothIndiv1 = Indiv1RothIRA,
         RothIRA = Indiv1RothIRA,
-        RothIra = Indiv1RothIRA,
         RothIRAAssets = Indiv1RothIRA,
         IndividualRothIRA = Indiv1RothIRA,
         IndividualRoth = Indiv1RothIRA,
@@ -218,6 +216,10 @@ namespace Silver.Data
         ConvertedEquity = 19,
         NetRealAndSelfEmployment = 20,
         SSProj = 21,
+        // IRAs not yet given to an individual: the asset allocation gives them no row of their own.
+        Ira = 22,
+        IraRollover = 23,
+        RothIra = 24,
     }
 
     /// <summary>Who a policy insures (InsurancePolicy.InsuredTypeCode): 0 and 1 the individuals, 2 second to die.</summary>
@@ -354,16 +356,19 @@ namespace Silver.Data
         MarketingV3 = 37,
     }
 
-    /// <summary>The retirement-account tax types under the names a report uses (Asset.AssetTaxTypeCode).</summary>
+    /// <summary>
+    /// The retirement-account tax types under the names a report uses (Asset.AssetTaxTypeCode);
+    /// the employer Roth plans are the Roth 401(k) and the Roth 457 of each individual.
+    /// </summary>
     public enum WmAssetTaxTypeCode
     {
         Individual1_TraditionalIRA = AssetTaxTypeCode.Indiv1IRA,
         Individual1_RothIRA = AssetTaxTypeCode.Indiv1RothIRA,
         Individual1_401k = AssetTaxTypeCode.Indiv1QPlan,
         Individual1_401kRothMatch = AssetTaxTypeCode.Indiv1Roth401k,
-        Individual1_401kRothMatchLt = AssetTaxTypeCode.Indiv1Roth401k,
+        Individual1_401kRothMatchLt = AssetTaxTypeCode.Roth457,
         Individual1_401krothLong = AssetTaxTypeCode.Indiv1Roth401k,
         Individual2_401kRothMatch = AssetTaxTypeCode.Indiv2Roth401k,
-        Individual2_401kRothMatchLt = AssetTaxTypeCode.Indiv2Roth401k,
+        Individual2_401kRothMatchLt = AssetTaxTypeCode.Roth457Tx,
     }
 }
