@@ -1,4 +1,5 @@
 using ObreNo;
+using ObreNo.Calculator;
 
 using Silver;
 using Silver.Data;

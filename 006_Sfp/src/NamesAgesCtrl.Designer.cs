@@ -120,6 +120,12 @@ namespace Sfp
 			this.viewReportsButton = new System.Windows.Forms.Button();
 			this.addressPanel = new DevComponents.DotNetBar.PanelEx();
 			this.notesPanel = new DevComponents.DotNetBar.PanelEx();
+			this.contactInfoPanel = new DevComponents.DotNetBar.PanelEx();
+			this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.contactRefIdDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.whoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.whenDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.noteDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.SuspendLayout();
 			// tableLayoutPanel1
 			this.tableLayoutPanel1.ColumnCount = 3;
