@@ -611,6 +611,7 @@ namespace Silver.Data {
         public partial class DependantChildDataTable : TypedTableBase<DependantChildRow> {
             public DependantChildDataTable() {
                 this.TableName = "DependantChild";
+                this.Columns.Add("Has529Plan", typeof(bool)).DefaultValue = false;
                 this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("Age", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("AnnualAdditions", typeof(decimal)).DefaultValue = 0m;
@@ -626,6 +627,7 @@ namespace Silver.Data {
 
             public int Count { get { return this.Rows.Count; } }
             public DependantChildRow this[int index] { get { return (DependantChildRow)this.Rows[index]; } }
+            public DataColumn Has529PlanColumn { get { return this.Columns["Has529Plan"]; } }
             public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
             public DataColumn AgeColumn { get { return this.Columns["Age"]; } }
             public DataColumn AnnualAdditionsColumn { get { return this.Columns["AnnualAdditions"]; } }
@@ -647,6 +649,9 @@ namespace Silver.Data {
 
         public partial class DependantChildRow : DataRow {
             internal DependantChildRow(DataRowBuilder rb) : base(rb) { }
+            public bool Has529Plan { get { return Get<bool>(this, "Has529Plan"); } set { this["Has529Plan"] = value; } }
+            public bool IsHas529PlanNull() { return this.IsNull("Has529Plan"); }
+            public void SetHas529PlanNull() { this["Has529Plan"] = DBNull.Value; }
             public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
             public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
             public void SetSortOrderNull() { this["SortOrder"] = DBNull.Value; }
