@@ -48,8 +48,10 @@ namespace Silver.ReportSetCalculator
                     int ssStart = (int)plan.Value("Indiv" + survivor + "SocSecStartAge", 67m);
                     double ss = age + t >= (ssStart > 0 ? ssStart : 67)
                         ? (double)Math.Max(plan.Value("Indiv1SocSecBenefit", 0m), plan.Value("Indiv2SocSecBenefit", 0m)) * Math.Pow(1 + plan.Rate("Indiv" + survivor + "SocSecIncreaseRate", 2), t) : 0;
+                    double pensions = SurvivorPension(plan, survivor, survivor, t, 1.0) + SurvivorPension(plan, dead, survivor, t, -1.0);
                     employment += earned * factor;
                     socSec += ss * factor;
+                    pension += pensions * factor;
                     expenses += need * factor;
 
                     SilverCalcDataSet.SurvivorNeedsDetailCalcRow d;
@@ -64,12 +66,12 @@ namespace Silver.ReportSetCalculator
                     }
                     string p = "Indiv" + dead;
                     d[p + "Need"] = RetirementProjection.Money(need);
-                    d[p + "Income"] = RetirementProjection.Money(earned);
+                    d[p + "Income"] = RetirementProjection.Money(earned + pensions);
                     d[p + "SS"] = RetirementProjection.Money(ss);
-                    d[p + "IncomeExpense"] = RetirementProjection.Money(earned + ss - need);
-                    d[p + "Surv"] = RetirementProjection.Money(Math.Max(0, need - earned - ss));
+                    d[p + "IncomeExpense"] = RetirementProjection.Money(earned + pensions + ss - need);
+                    d[p + "Surv"] = RetirementProjection.Money(Math.Max(0, need - earned - pensions - ss));
                 }
-                decimal insurance = ds.InsurancePolicy.Where(i => i.InsuredTypeCode == dead).Sum(i => i.DeathBenefit);
+                decimal insurance = LifeInsurance(ds, plan, dead);
                 decimal projected = RetirementProjection.Money(expenses - employment - socSec - pension) + finalExpenses + education + debts;
                 string n = "Indiv" + dead;
                 s[n + "Employment"] = RetirementProjection.Money(employment);
@@ -82,6 +84,39 @@ namespace Silver.ReportSetCalculator
                 s[n + "AdditionalLifeInsuranceNeed"] = Math.Max(0m, projected - assets - insurance);
             }
             ds.SurvivorNeedsSummaryCalc.AddSurvivorNeedsSummaryCalcRow(s);
+        }
+
+        /// <summary>
+        /// Pensions paid in year t to the survivor: the survivor's own (share 1) from their start
+        /// ages, or (share -1) the survivor's percent of the deceased's pensions from the age the
+        /// deceased would have started them, as the projection grows them.
+        /// </summary>
+        private static double SurvivorPension(PlanInputs plan, int owner, int survivor, int t, double share)
+        {
+            DataRow pensions = plan.ScenarioRows("Pensions").FirstOrDefault();
+            double total = 0;
+            for (int k = 1; k <= 2 && pensions != null; k++)
+            {
+                string name = "Indiv" + owner + "Pen" + k;
+                double benefit = (double)PlanInputs.Number(pensions, name + "Benefit");
+                int start = (int)PlanInputs.Number(pensions, name + "StartAge"), age = plan.Age(owner);
+                if (benefit <= 0 || PlanInputs.Flag(pensions, name + "LumpSum") || age + t < start) continue;
+                int yearsBefore = Math.Max(0, Math.Min(t, start - age));
+                double amount = benefit * Math.Pow(1 + (double)PlanInputs.Number(pensions, name + "PreStartIncreaseRate") / 100.0, yearsBefore)
+                    * Math.Pow(1 + (double)PlanInputs.Number(pensions, name + "StartIncreaseRate") / 100.0, t - yearsBefore);
+                total += share > 0 ? amount : amount * (double)PlanInputs.Number(pensions, name + "SurvPercent") / 100.0;
+            }
+            return total;
+        }
+
+        /// <summary>
+        /// Death benefit of the policies on one person (InsuredTypeCode Indiv1 or Indiv2), with the
+        /// what-if's change to that person's term cover (Indiv{n}TermLifeAmt).
+        /// </summary>
+        private static decimal LifeInsurance(SilverCalcDataSet ds, PlanInputs plan, int person)
+        {
+            int insured = (int)(person == 1 ? InsuredTypeCode.Indiv1 : InsuredTypeCode.Indiv2);
+            return ds.InsurancePolicy.Where(i => i.InsuredTypeCode == insured).Sum(i => i.DeathBenefit) + PlanInputs.Number(plan.WhatIf, "Indiv" + person + "TermLifeAmt");
         }
 
         private static decimal Survivor(PlanInputs plan, string survivorColumn, string column)
@@ -105,7 +140,7 @@ namespace Silver.ReportSetCalculator
             decimal assets = plan.ScenarioRows("Asset").Sum(a => PlanInputs.Number(a, "CurrentValue")) + plan.ScenarioRows("PersonalAsset").Sum(a => PlanInputs.Number(a, "Amount"));
             decimal retirement = plan.ScenarioRows("Asset").Where(a => !AssetTaxTypes.IsTaxable((int)PlanInputs.Number(a, "AssetTaxTypeCode"))).Sum(a => PlanInputs.Number(a, "CurrentValue"));
             decimal debts = plan.ScenarioRows("PersonalLiability").Sum(d => PlanInputs.Number(d, "Amount"));
-            Func<int, decimal> insurance = n => ds.InsurancePolicy.Where(i => i.InsuredTypeCode == n).Sum(i => i.DeathBenefit);
+            Func<int, decimal> insurance = n => LifeInsurance(ds, plan, n);
 
             decimal taxBase = assets - debts + insurance(1) + insurance(2);
             var estimate = ds.EstateTaxEstimateCalc.NewEstateTaxEstimateCalcRow();
