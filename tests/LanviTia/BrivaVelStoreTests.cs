@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using global::LanviTia.Data;
+using global::LanviTia.Licensing;
+using global::LanviTia.Licensing.Windows.Forms;
+using Xunit;
+
+namespace Sfp.Tests.LanviTia
+{
+    /// <summary>
+    /// BrivaVel over a new local store (the Jet file of CLic.cs on the OleDb stand-in): the first
+    /// sign-in creates itself, and the lists show what the store holds.
+    /// </summary>
+    public class BrivaVelStoreTests
+    {
+        private static Uri NewStore()
+        {
+            var directory = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            return new Uri(Path.Combine(directory, "Data.cldb"));
+        }
+
+        [Fact]
+        public void FirstSigninCreatesItselfAndTheListsShowTheStore()
+        {
+            var store = NewStore();
+            var connection = new CLicConnection(store, null);
+            Assert.True(connection.CreateSignin("admin@example.com", "first-pass"));
+            connection.Connect(store, "admin@example.com", "wrong");
+            Assert.False(connection.Identity.IsAuthenticated);
+            connection.Connect(store, "admin@example.com", "first-pass");
+            Assert.True(connection.Identity.IsAuthenticated);
+            Assert.True(connection.User.IsDeveloper);
+
+            var data = new CLicData();
+            var family = data.NewProductFamilyRow("00000000-0000-0000-0000-000000000000");
+            family.Name = "Silver Financial Planner";
+            data.ProductFamily.AddProductFamilyRow(family);
+            var product = data.NewProductRow(family.Id, "SDEMO");
+            product.Name = "Demo";
+            data.Product.AddProductRow(product);
+            var cdata = new DornenoData();
+            cdata.AddUpdateExpression(data.ProductFamily.TableName);
+            cdata.AddUpdateExpression(data.Product.TableName);
+            connection.Update(data, cdata);
+
+            var products = new ProductListCtl();
+            products.Connection = connection;
+            var row = products.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single();
+            Assert.Equal(new[] { "SDEMO", "Demo", "Silver Financial Planner" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+
+            var families = new ProductFamilyListCtl();
+            families.Connection = connection;
+            Assert.Equal("Silver Financial Planner", families.Controls.OfType<ListView>().Single().Items[0].Text);
+        }
+
+        [Fact]
+        public void OnceAnAdministratorIsNamedNewSigninsAreRefused()
+        {
+            var store = NewStore();
+            var connection = new CLicConnection(store, null);
+            connection.CreateSignin("admin@example.com", "pw");
+            connection.Connect(store, "admin@example.com", "pw");
+
+            var data = new CLicData();
+            var role = data.SigninRole.NewSigninRoleRow();
+            role.Id = Guid.NewGuid().ToString();
+            role.SigninId = connection.Identity.Id.ToString().ToUpper();
+            role.Code = CLicPrincipal.Administrator;
+            data.SigninRole.AddSigninRoleRow(role);
+            var cdata = new DornenoData();
+            cdata.AddUpdateExpression(data.SigninRole.TableName);
+            connection.Update(data, cdata);
+
+            Assert.False(connection.CreateSignin("other@example.com", "pw"));
+            connection.Connect(store, "other@example.com", "pw");
+            Assert.False(connection.Identity.IsAuthenticated);
+        }
+    }
+}
