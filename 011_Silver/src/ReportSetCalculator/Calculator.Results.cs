@@ -136,7 +136,8 @@ namespace Silver.ReportSetCalculator
         {
             decimal exemption = plan.Value("EstateTaxExemptionAmount", 13610000m);
             decimal rate = plan.Value("EstateTaxRate", 40m) / 100m;
-            decimal probate = plan.Value("ProbateExpensePercent", 0m) / 100m;
+            DataRow estate = plan.ScenarioRows("Estate").FirstOrDefault();
+            decimal probate = (PlanInputs.Has(estate, "ProbateExpensePercent") ? PlanInputs.Number(estate, "ProbateExpensePercent") : plan.Value("ProbateExpensePercent", 0m)) / 100m;
             decimal assets = plan.ScenarioRows("Asset").Sum(a => PlanInputs.Number(a, "CurrentValue")) + plan.ScenarioRows("PersonalAsset").Sum(a => PlanInputs.Number(a, "Amount"));
             decimal retirement = plan.ScenarioRows("Asset").Where(a => !AssetTaxTypes.IsTaxable((int)PlanInputs.Number(a, "AssetTaxTypeCode"))).Sum(a => PlanInputs.Number(a, "CurrentValue"));
             decimal debts = plan.ScenarioRows("PersonalLiability").Sum(d => PlanInputs.Number(d, "Amount"));
@@ -160,7 +161,7 @@ namespace Silver.ReportSetCalculator
                     decimal taxable = Math.Max(0m, total - debts - expenses);
                     decimal tax = Math.Max(0m, taxable - exemption) * rate;
                     AddSituation(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.First,
-                        total, assets, 0, retirement, insurance(1), debts, 0, expenses, taxable, tax, exemption);
+                        total, assets, 0, retirement, insurance(1), debts, 0, expenses, taxable, tax, exemption, rate);
                     AddFlowchart(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, total, expenses + tax, 0, 0, total - debts - expenses - tax, insurance(1) > 0);
                 }
                 estateCalc.SavingsWithPlanning = 0;
@@ -184,14 +185,14 @@ namespace Silver.ReportSetCalculator
                     decimal firstTaxable = Math.Max(0m, net - marital);
                     decimal firstTax = Math.Max(0m, firstTaxable - exemption) * rate;
                     AddSituation(ds, situation, deathType, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.First,
-                        firstTotal, half, half, retirement / 2, insurance(first), halfDebt, marital, firstExpenses, firstTaxable, firstTax, exemption);
+                        firstTotal, half, half, retirement / 2, insurance(first), halfDebt, marital, firstExpenses, firstTaxable, firstTax, exemption, rate);
 
                     decimal secondTotal = half + marital + insurance(3 - first);
                     decimal secondExpenses = secondTotal * probate;
                     decimal secondTaxable = Math.Max(0m, secondTotal - halfDebt - secondExpenses);
                     decimal secondTax = Math.Max(0m, secondTaxable - exemption) * rate;
                     AddSituation(ds, situation, deathType, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.Second,
-                        secondTotal, half + marital, 0, retirement / 2, insurance(3 - first), halfDebt, 0, secondExpenses, secondTaxable, secondTax, exemption);
+                        secondTotal, half + marital, 0, retirement / 2, insurance(3 - first), halfDebt, 0, secondExpenses, secondTaxable, secondTax, exemption, rate);
                     AddFlowchart(ds, situation, deathType, firstTotal, firstExpenses + firstTax, marital, shelter,
                         secondTotal - halfDebt - secondExpenses - secondTax + shelter, insurance(first) > 0, secondTotal, insurance(3 - first) > 0);
                     if (first == 1) totalTax = firstTax + secondTax;
@@ -204,7 +205,7 @@ namespace Silver.ReportSetCalculator
 
         private static void AddSituation(SilverCalcDataSet ds, SilverCalcDataSet.EstateSituationTypeCode situation, SilverCalcDataSet.EstateSituationDeathTypeCode deathType,
             SilverCalcDataSet.EstateSituationDeathOrderTypeCode order, decimal total, decimal separate, decimal joint, decimal retirement, decimal insurance,
-            decimal debt, decimal marital, decimal expenses, decimal taxable, decimal tax, decimal exemption)
+            decimal debt, decimal marital, decimal expenses, decimal taxable, decimal tax, decimal exemption, decimal rate)
         {
             var r = ds.EstateSituationCalc.NewEstateSituationCalcRow();
             r.EstateSituationTypeCode = (int)situation;
@@ -220,8 +221,8 @@ namespace Silver.ReportSetCalculator
             r.AdministrativeProbateFinalExpenses = expenses;
             r.TotalDeductions = debt + marital + expenses;
             r.TotalFederalTaxableEstate = taxable;
-            r.FederalEstateTax = taxable * 0.40m;
-            r.CreditAmount = Math.Min(taxable, exemption) * 0.40m;
+            r.FederalEstateTax = taxable * rate;
+            r.CreditAmount = Math.Min(taxable, exemption) * rate;
             r.UtilizedTaxCredits = r.CreditAmount;
             r.TotalFederalEstateTax = tax;
             ds.EstateSituationCalc.AddEstateSituationCalcRow(r);
