@@ -8,13 +8,13 @@ namespace Silver.Reporting.Reports.DALSAFEN
 {
     public class DALSAFENReportManager
     {
-        public static void LayoutFooter(ActiveReport rpt)
+        public static void LayoutFooter(GrapeCity.ActiveReports.SectionReport rpt)
         {
-            TextBox page = (TextBox)GetControl(rpt, "PageFooter", "_pageNumber");
+            GrapeCity.ActiveReports.SectionReportModel.TextBox page = (GrapeCity.ActiveReports.SectionReportModel.TextBox)GetControl(rpt, "PageFooter", "_pageNumber");
             // For example, "Page 3" becomes "3".
             page.Text = page.Text.Replace("Page ", "");
             page.Left = 2.9f;
-            TextBox t1 = (TextBox)GetControl(rpt, "PageFooter", "_disclaimerLine1");
+            GrapeCity.ActiveReports.SectionReportModel.TextBox t1 = (GrapeCity.ActiveReports.SectionReportModel.TextBox)GetControl(rpt, "PageFooter", "_disclaimerLine1");
             t1.Left = 4.69f;
             t1.Top = 0.125f;
             t1.Width = 2;
@@ -28,7 +28,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
         /// <summary>
         /// Returns null instead of throwing when the section or control lookup fails.
         /// </summary>
-        private static ARControl GetControl(ActiveReport rpt, string sectionName, string controlName)
+        private static ARControl GetControl(GrapeCity.ActiveReports.SectionReport rpt, string sectionName, string controlName)
         {
             ARControl c = null;
             try

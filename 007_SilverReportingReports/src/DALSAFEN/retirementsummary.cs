@@ -1256,7 +1256,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		{
 			// Footer layout is shared through the DALSAFEN report manager and uses the page number
 			// and total set on this report.
-			DALSAFENReportManager.LayoutFooter((ISilverReport)this);
+			DALSAFENReportManager.LayoutFooter(this);
 		}
 	}
 }

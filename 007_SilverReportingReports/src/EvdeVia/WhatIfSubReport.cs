@@ -5,7 +5,7 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using ObreNo;
-using ObreNo.Data;
+using LanviTia.Data;
 using Silver.Data;
 using Silver.Reporting.Reports;
 using System.Data.SqlClient;
@@ -241,8 +241,8 @@ namespace Silver.Reporting.Reports.EvdeVia
         private SilverCalcDataSet.WhatIfRow GetOriginalRow()
         {
             SilverCalcDataSet.WhatIfRow originalRow = new SilverCalcDataSet().WhatIf.NewWhatIfRow();
-            DataSetManager.CopyColumns(originalRow, _calcData.Scenario[0], "id", "CoverName");
-            DataSetManager.CopyColumns(originalRow, _calcData.Rates[0], "id");
+            DataSetManager.CopyColumns(originalRow, _calcData.Scenario[0], new string[] { "id", "CoverName" });
+            DataSetManager.CopyColumns(originalRow, _calcData.Rates[0], new string[] { "id" });
             // A zero alternate life expectancy is replaced with the calculated one. Without this,
             // a what-if age would be compared against 0 and would always be listed as a change.
             if (originalRow.Indiv1AltLifeExpectancy == 0) originalRow.Indiv1AltLifeExpectancy = _calcData.Scenario[0].Indiv1LifeExpectancyCalc;

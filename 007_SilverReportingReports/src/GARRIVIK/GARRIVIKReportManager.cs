@@ -6,15 +6,15 @@ namespace Silver.Reporting.Reports.GARRIVIK
 {
     public class GARRIVIKReportManager
     {
-        public static void LayoutFooter(ActiveReport rpt)
+        public static void LayoutFooter(GrapeCity.ActiveReports.SectionReport rpt)
         {
-            TextBox txtPageNumber = (TextBox)GetControl(rpt, "PageFooter", "_pageNumber");
+            GrapeCity.ActiveReports.SectionReportModel.TextBox txtPageNumber = (GrapeCity.ActiveReports.SectionReportModel.TextBox)GetControl(rpt, "PageFooter", "_pageNumber");
             // Only the literal "Page " prefix is stripped, so a footer text without it passes
             // through unchanged; a missing control throws here, since GetControl returns null.
             txtPageNumber.Text = txtPageNumber.Text.Replace("Page ", "");
             txtPageNumber.Left = 2.90F;
 
-            TextBox txtDisclaimer = (TextBox)GetControl(rpt, "PageFooter", "_disclaimerLine1");
+            GrapeCity.ActiveReports.SectionReportModel.TextBox txtDisclaimer = (GrapeCity.ActiveReports.SectionReportModel.TextBox)GetControl(rpt, "PageFooter", "_disclaimerLine1");
             txtDisclaimer.Left = 4.69F;
             txtDisclaimer.Top = 0.125F;
             txtDisclaimer.Width = 2f;
@@ -30,7 +30,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
         /// Returns null instead of throwing when the section or control name is not found, leaving
         /// the caller to handle a missing control.
         /// </summary>
-        private static ARControl GetControl(ActiveReport rpt, string sectionName, string controlName)
+        private static ARControl GetControl(GrapeCity.ActiveReports.SectionReport rpt, string sectionName, string controlName)
         {
             ARControl control = null;
             try

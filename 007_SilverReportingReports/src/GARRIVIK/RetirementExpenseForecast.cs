@@ -66,7 +66,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
         {
             try
             {
-                Data.SilverCalcDataSet.ScenarioRow scenarioRow = _silverCalcData.Scenario[0];
+                Silver.Data.SilverCalcDataSet.ScenarioRow scenarioRow = _silverCalcData.Scenario[0];
 
                 DataTable dt = new DataTable("expense_forcast");
                 dt.Columns.Add("Age", typeof(double));
@@ -78,7 +78,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
                 int startingAge = 0;
                 bool faWhoHoProcessed = false;
                 int counter = 0;
-                foreach (Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow capitalProjRow in rows)
+                foreach (Silver.Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow capitalProjRow in rows)
                 {
                     // Leading years with no income need and no benefits for either individual are
                     // skipped; once one qualifying year is found, the flag keeps every later year,
@@ -124,7 +124,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
                     // empty.
                     for(var x=0; x<rows.Length; x++)
                     {
-                        Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow capitalProjRow = rows[x] as Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow;
+                        Silver.Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow capitalProjRow = rows[x] as Silver.Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow;
 
                         if (x == 0)
                         {

@@ -203,11 +203,6 @@ namespace Silver.Reporting.Reports.GARRIVIK
         private DataDynamics.ActiveReports.TextBox TextBox_endingBalance24;
         private DataDynamics.ActiveReports.PageFooter PageFooter;
 		
-		/// <summary>
-		/// The table name is read once, when the type is first used, from the typed data set's
-		/// static singleton table.
-		/// </summary>
-		public static readonly string EducationSingletonTableName = SilverCalcDataSet.EducationSingletonTable.Table.ToString();
 
         private string _reportTitle = "Title Page";
 

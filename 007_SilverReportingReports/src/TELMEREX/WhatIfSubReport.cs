@@ -8,7 +8,6 @@ namespace Silver.Reporting.Reports.TELMEREX
 	using DataDynamics.ActiveReports.Document;
 	using Silver.Data;
 	using Silver.Reporting.Reports.Data;
-	using ObreNo.Data;
 
 	public class WhatIfSubReport : DataDynamics.ActiveReports.ActiveReport	
 	{
@@ -277,13 +276,13 @@ namespace Silver.Reporting.Reports.TELMEREX
 			SilverCalcDataSet.WhatIfRow result = new SilverCalcDataSet().WhatIf.NewWhatIfRow();
 			
 			//---- get the scenario data first
-			ObreNo.Data.DataSetManager.CopyColumns( result, _calcData.Scenario[0],
+			LanviTia.Data.DataSetManager.CopyColumns( result, _calcData.Scenario[0],
 				new string[] {
 					"id",
 					"CoverName"
 				});
 			
-			ObreNo.Data.DataSetManager.CopyColumns( result, _calcData.Rates[0],
+			LanviTia.Data.DataSetManager.CopyColumns( result, _calcData.Rates[0],
 					new string[] {
 									"id"
 								 } );

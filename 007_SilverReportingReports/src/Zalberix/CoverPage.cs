@@ -59,7 +59,7 @@ namespace Silver.Reporting.Reports.Zalberix
 				// designer placeholder text and only the date is filled in.
 				if (_silverCalcData.Scenario.Rows.Count > 0)
 				{
-					Data.SilverCalcDataSet.ScenarioRow scenarioRow = _silverCalcData.Scenario.Rows[0] as Data.SilverCalcDataSet.ScenarioRow;
+					Silver.Data.SilverCalcDataSet.ScenarioRow scenarioRow = _silverCalcData.Scenario.Rows[0] as Silver.Data.SilverCalcDataSet.ScenarioRow;
 					if (!scenarioRow.IsCoverNameNull())
 					{
 						covername.Text = scenarioRow.CoverName;
@@ -80,7 +80,7 @@ namespace Silver.Reporting.Reports.Zalberix
 				// resource image.
 				if (_silverCalcData.DefaultRatesAndValues.Rows.Count > 0)
 				{
-					Data.SilverCalcDataSet.DefaultRatesAndValuesRow defaultRow = _silverCalcData.DefaultRatesAndValues.Rows[0] as Data.SilverCalcDataSet.DefaultRatesAndValuesRow;
+					Silver.Data.SilverCalcDataSet.DefaultRatesAndValuesRow defaultRow = _silverCalcData.DefaultRatesAndValues.Rows[0] as Silver.Data.SilverCalcDataSet.DefaultRatesAndValuesRow;
 					// These fields are copied without null checks, unlike the scenario fields
 					// above. The outer catch logs any failure here and ends the handler, so every
 					// later assignment, including the logo, is skipped.

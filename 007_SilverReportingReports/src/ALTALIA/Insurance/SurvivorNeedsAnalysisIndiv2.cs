@@ -24,7 +24,7 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
             {
                 // Only the subtitle wording changes here. The figures below are the same whether
                 // or not the contact is married.
-                if (!_silverCalcData.Contact.Rows[0].As<SilverCalcDataSet.ContactRow>().IsMarried)
+                if (!_silverCalcData.Contact[0].IsMarried)
                 {
                     SubTitle.Text = SubTitle.Text.Replace("Spouse", "Partner");
                 }
@@ -83,7 +83,7 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
         public override bool CanGenerateReport()
         {
             // An age of 0 is treated as no second person, so the page is left out.
-            if (_silverCalcData.Contact.Rows[0].As<SilverCalcDataSet.ContactRow>().Indiv2Age == 0)
+            if (_silverCalcData.Contact[0].Indiv2Age == 0)
             {
                 return false;
             }

@@ -70,7 +70,7 @@ namespace Silver.Reporting.Reports.EvdeVia.InvestmentConsultant
 			}
 			catch (Exception ex)
 			{
-				Silver.Log.Manager.Log.Write(ex, new Guid("ED0F8B29-5D45-47E4-8354-BA8DCE96495B"));
+				Silver.Manager.Log.Write(ex, new Guid("ED0F8B29-5D45-47E4-8354-BA8DCE96495B"));
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace Silver.Reporting.Reports.EvdeVia.InvestmentConsultant
             }
             catch (Exception ex)
             {
-                Silver.Log.Manager.Log.Write(ex, new Guid("4BA8BD78-0639-453A-827B-28AB270CA24C"));
+                Silver.Manager.Log.Write(ex, new Guid("4BA8BD78-0639-453A-827B-28AB270CA24C"));
             }
         }
 
