@@ -36,10 +36,10 @@ namespace ObreNo.Windows.Forms.SqlClient
 
                 if (!String.IsNullOrEmpty(connectionString))
                 {
-                    Data.SqlClient.SqlServerDataSet ds = new Data.SqlClient.SqlServerDataSet();
+                    ObreNo.Data.SqlClient.SqlServerDataSet ds = new ObreNo.Data.SqlClient.SqlServerDataSet();
                     ds.ServerInstanceDatabase.FillByConnectionString(connectionString);
 
-                    foreach (Data.SqlClient.SqlServerDataSet.ServerInstanceDatabaseRow row in ds.ServerInstanceDatabase)
+                    foreach (ObreNo.Data.SqlClient.SqlServerDataSet.ServerInstanceDatabaseRow row in ds.ServerInstanceDatabase)
                     {
                         Items.Add(row.DatabaseName);
                     }

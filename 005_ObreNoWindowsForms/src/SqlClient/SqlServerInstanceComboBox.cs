@@ -33,10 +33,10 @@ namespace ObreNo.Windows.Forms.SqlClient
                 // names.
                 Items.Clear();
 
-                Data.SqlClient.SqlServerDataSet dataSet = new Data.SqlClient.SqlServerDataSet();
+                ObreNo.Data.SqlClient.SqlServerDataSet dataSet = new ObreNo.Data.SqlClient.SqlServerDataSet();
                 dataSet.ServerInstance.FillFromEnumerator();
 
-                foreach (Data.SqlClient.SqlServerDataSet.ServerInstanceRow row in dataSet.ServerInstance)
+                foreach (ObreNo.Data.SqlClient.SqlServerDataSet.ServerInstanceRow row in dataSet.ServerInstance)
                 {
                     Items.Add(row.ServerInstanceName);
                 }

@@ -34,7 +34,7 @@ namespace ObreNo.Windows.Forms.Data.Common
             this._mappedTargetTableColHeader = new System.Windows.Forms.ColumnHeader();
             this._tableMappingBtnPanel = new DevComponents.DotNetBar.PanelEx();
             this._textFileSelectionPanel = new DevComponents.DotNetBar.PanelEx();
-            this._addTextFileBtn = new ObreNo.Windows.Forms.Data.Common.OpenFileButton();
+            this._addTextFileBtn = new ObreNo.Windows.Forms.OpenFileButton();
             this._removeTextFileBtn = new DevComponents.DotNetBar.ButtonX();
             this._unmapTableBtn = new DevComponents.DotNetBar.ButtonX();
             this._mapTableBtn = new DevComponents.DotNetBar.ButtonX();
