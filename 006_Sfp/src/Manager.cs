@@ -1,6 +1,7 @@
 namespace Sfp
 {
     using LanviTia.Data;
+    using LanviTia.Interop.Win32;
     using ObreNo;
     using ObreNo.Data;
     using ObreNo.Diagnostics;

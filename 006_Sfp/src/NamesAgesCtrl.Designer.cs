@@ -126,6 +126,9 @@ namespace Sfp
 			this.whoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.whenDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.noteDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			((System.ComponentModel.ISupportInitialize)(this.tableLayoutPanel1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tableLayoutPanel2)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tableLayoutPanel3)).BeginInit();
 			this.SuspendLayout();
 			// tableLayoutPanel1
 			this.tableLayoutPanel1.ColumnCount = 3;
@@ -563,6 +566,9 @@ namespace Sfp
 			this.Name = "NamesAgesCtrl";
 			this.Size = new System.Drawing.Size(640, 520);
 			this.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.NamesAgesCtrl_HelpRequested);
+			((System.ComponentModel.ISupportInitialize)(this.tableLayoutPanel1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tableLayoutPanel2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tableLayoutPanel3)).EndInit();
 			this.ResumeLayout(false);
 		}
 	}

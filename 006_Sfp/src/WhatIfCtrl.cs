@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Silver;
 using Silver.Data;
 using ObreNo.Data;
+using ObreNo.Utility;
 using LanviTia.Data;
 using Silver.ReportSetCalculator;
 using Sfp.Settings;
