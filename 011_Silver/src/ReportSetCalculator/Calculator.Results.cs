@@ -383,8 +383,8 @@ namespace Silver.ReportSetCalculator
             int age1 = plan.Age(1), retire = plan.RetireAge(1);
             int first = Math.Max(age1, retire - early);
             int length = RetirementProjection.Run(plan, null).Count;
-            // The first 200 paths of the Monte Carlo run are enough for the age-by-age shares.
-            double[][] paths = simulation.DrawReturns(length, simulation.AverageReturn, simulation.StandardDeviation).Take(200).ToArray();
+            // The first 100 paths of the Monte Carlo run are enough for the age-by-age shares.
+            double[][] paths = simulation.DrawReturns(length, simulation.AverageReturn, simulation.StandardDeviation).Take(100).ToArray();
             double target = (double)(plan.Value("RetiredExpenses", 0m) / (maxRate > 0 ? maxRate / 100m : 1m));
             double inflation = plan.Rate("PreRetiredExpensesInflationRate", 3);
 
