@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Security.Cryptography;
+using LanviTia.Security.Cryptography;
 using Sops;
 using Sops.Data;
 using Xunit;
@@ -59,6 +61,53 @@ namespace Sfp.Tests.ObreNoTests
             using (SopsDataSet target = new SopsDataSet())
             {
                 Assert.Equal(0, new SopsDataAdapter().Fill(target.Response, "", ""));
+            }
+        }
+
+        [Fact]
+        public void ProtectedSurveyFileReadsWithItsPasswordOnly()
+        {
+            string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sops");
+            try
+            {
+                string xml;
+                using (SopsDataSet data = new SopsDataSet())
+                {
+                    SopsDataSet.ResponseRow row = data.Response.NewResponseRow();
+                    row.Indiv1FirstName = "Alan";
+                    data.Response.AddResponseRow(row);
+                    StringWriter writer = new StringWriter();
+                    data.WriteXml(writer, XmlWriteMode.IgnoreSchema);
+                    xml = writer.ToString();
+                }
+                // The survey tool's layout: salt, then the XML under the key and IV made from password and salt.
+                byte[] salt = new byte[16];
+                new Random(7).NextBytes(salt);
+                RijndaelCipher cipher = new RijndaelCipher();
+                using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes("s3cret", salt, 10000))
+                {
+                    cipher.Cryptor.Key = derive.GetBytes(32);
+                    cipher.Cryptor.IV = derive.GetBytes(16);
+                }
+                using (FileStream file = File.Create(fileName))
+                {
+                    file.Write(salt, 0, salt.Length);
+                    byte[] cipherText = cipher.Encrypt(System.Text.Encoding.UTF8.GetBytes(xml));
+                    file.Write(cipherText, 0, cipherText.Length);
+                }
+
+                using (SopsDataSet data = new SopsDataSet())
+                {
+                    Assert.ThrowsAny<Exception>(() => data.ReadXmlFile(fileName, "wrong"));
+                    Assert.Equal(0, data.Response.Count);
+
+                    data.ReadXmlFile(fileName, "s3cret");
+                    Assert.Equal("Alan", data.Response[0].Indiv1FirstName);
+                }
+            }
+            finally
+            {
+                File.Delete(fileName);
             }
         }
     }
