@@ -46,8 +46,11 @@ namespace Silver.ReportSetCalculator
                     double need = (double)(working ? Survivor(plan, "PreRetiredSurvExpenses", "PreRetiredExpenses") : Survivor(plan, "RetiredSurvExpenses", "RetiredExpenses")) * Math.Pow(1 + infl, t);
                     double earned = working ? (double)plan.Value("Indiv" + survivor + "Income", 0m) * Math.Pow(1 + infl, t) : 0;
                     int ssStart = (int)plan.Value("Indiv" + survivor + "SocSecStartAge", 67m);
+                    // From the survivor's start age: their own benefit, raised to the larger one (the survivor's benefit).
+                    double growth = Math.Pow(1 + plan.Rate("Indiv" + survivor + "SocSecIncreaseRate", 2), t);
+                    double ownSS = age + t >= (ssStart > 0 ? ssStart : 67) ? (double)plan.Value("Indiv" + survivor + "SocSecBenefit", 0m) * growth : 0;
                     double ss = age + t >= (ssStart > 0 ? ssStart : 67)
-                        ? (double)Math.Max(plan.Value("Indiv1SocSecBenefit", 0m), plan.Value("Indiv2SocSecBenefit", 0m)) * Math.Pow(1 + plan.Rate("Indiv" + survivor + "SocSecIncreaseRate", 2), t) : 0;
+                        ? (double)Math.Max(plan.Value("Indiv1SocSecBenefit", 0m), plan.Value("Indiv2SocSecBenefit", 0m)) * growth : 0;
                     double pensions = SurvivorPension(plan, survivor, survivor, t, 1.0) + SurvivorPension(plan, dead, survivor, t, -1.0);
                     employment += earned * factor;
                     socSec += ss * factor;
@@ -67,7 +70,8 @@ namespace Silver.ReportSetCalculator
                     string p = "Indiv" + dead;
                     d[p + "Need"] = RetirementProjection.Money(need);
                     d[p + "Income"] = RetirementProjection.Money(earned + pensions);
-                    d[p + "SS"] = RetirementProjection.Money(ss);
+                    d[p + "SS"] = RetirementProjection.Money(ownSS);
+                    d[p + "SSSurv"] = RetirementProjection.Money(ss - ownSS);
                     d[p + "IncomeExpense"] = RetirementProjection.Money(earned + pensions + ss - need);
                     d[p + "Surv"] = RetirementProjection.Money(Math.Max(0, need - earned - pensions - ss));
                 }
@@ -119,6 +123,9 @@ namespace Silver.ReportSetCalculator
             return ds.InsurancePolicy.Where(i => i.InsuredTypeCode == insured).Sum(i => i.DeathBenefit) + PlanInputs.Number(plan.WhatIf, "Indiv" + person + "TermLifeAmt");
         }
 
+        /// <summary>InsuranceOwnerTypeCode of a policy owned by an irrevocable life insurance trust.</summary>
+        private const int OwnedByTrust = 3;
+
         private static decimal Survivor(PlanInputs plan, string survivorColumn, string column)
         {
             decimal v = plan.Value(survivorColumn, 0m);
@@ -141,7 +148,10 @@ namespace Silver.ReportSetCalculator
             decimal assets = plan.ScenarioRows("Asset").Sum(a => PlanInputs.Number(a, "CurrentValue")) + plan.ScenarioRows("PersonalAsset").Sum(a => PlanInputs.Number(a, "Amount"));
             decimal retirement = plan.ScenarioRows("Asset").Where(a => !AssetTaxTypes.IsTaxable((int)PlanInputs.Number(a, "AssetTaxTypeCode"))).Sum(a => PlanInputs.Number(a, "CurrentValue"));
             decimal debts = plan.ScenarioRows("PersonalLiability").Sum(d => PlanInputs.Number(d, "Amount"));
-            Func<int, decimal> insurance = n => LifeInsurance(ds, plan, n);
+            // Policies an irrevocable life insurance trust owns pay to the trust, outside the estate.
+            Func<int, decimal> trust = n => ds.InsurancePolicy.Where(i => i.InsuredTypeCode == (n == 1 ? (int)InsuredTypeCode.Indiv1 : (int)InsuredTypeCode.Indiv2)
+                && i.InsuranceOwnerTypeCode == OwnedByTrust).Sum(i => i.DeathBenefit);
+            Func<int, decimal> insurance = n => LifeInsurance(ds, plan, n) - trust(n);
 
             decimal taxBase = assets - debts + insurance(1) + insurance(2);
             var estimate = ds.EstateTaxEstimateCalc.NewEstateTaxEstimateCalcRow();
@@ -162,7 +172,7 @@ namespace Silver.ReportSetCalculator
                     decimal tax = Math.Max(0m, taxable - exemption) * rate;
                     AddSituation(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.First,
                         total, assets, 0, retirement, insurance(1), debts, 0, expenses, taxable, tax, exemption, rate);
-                    AddFlowchart(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, total, expenses + tax, 0, 0, total - debts - expenses - tax, insurance(1) > 0);
+                    AddFlowchart(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, total, expenses + tax, 0, 0, total - debts - expenses - tax, insurance(1) > 0, trust(1));
                 }
                 estateCalc.SavingsWithPlanning = 0;
                 ds.EstateCalc.AddEstateCalcRow(estateCalc);
@@ -194,7 +204,7 @@ namespace Silver.ReportSetCalculator
                     AddSituation(ds, situation, deathType, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.Second,
                         secondTotal, half + marital, 0, retirement / 2, insurance(3 - first), halfDebt, 0, secondExpenses, secondTaxable, secondTax, exemption, rate);
                     AddFlowchart(ds, situation, deathType, firstTotal, firstExpenses + firstTax, marital, shelter,
-                        secondTotal - halfDebt - secondExpenses - secondTax + shelter, insurance(first) > 0, secondTotal, insurance(3 - first) > 0);
+                        secondTotal - halfDebt - secondExpenses - secondTax + shelter, insurance(first) > 0, trust(first), secondTotal, insurance(3 - first) > 0, trust(3 - first));
                     if (first == 1) totalTax = firstTax + secondTax;
                 }
                 savings = situation == SilverCalcDataSet.EstateSituationTypeCode.Current ? totalTax : savings - totalTax;
@@ -229,7 +239,8 @@ namespace Silver.ReportSetCalculator
         }
 
         private static void AddFlowchart(SilverCalcDataSet ds, SilverCalcDataSet.EstateSituationTypeCode situation, SilverCalcDataSet.EstateSituationDeathTypeCode deathType,
-            decimal estate, decimal expenses, decimal marital, decimal shelter, decimal toBeneficiaries, bool hasInsurance, decimal recipientEstate = 0, bool recipientHasInsurance = false)
+            decimal estate, decimal expenses, decimal marital, decimal shelter, decimal toBeneficiaries, bool hasInsurance, decimal lifeInsuranceTrust,
+            decimal recipientEstate = 0, bool recipientHasInsurance = false, decimal recipientLifeInsuranceTrust = 0)
         {
             var r = ds.EstateFlowchartCalc.NewEstateFlowchartCalcRow();
             r.EstateSituationTypeCode = (int)situation;
@@ -242,6 +253,8 @@ namespace Silver.ReportSetCalculator
             r.BeneficiaryAmount = Math.Max(0m, toBeneficiaries);
             r.HasInsurance = hasInsurance;
             r.RecipientHasInsurance = recipientHasInsurance;
+            r.LifeInsuranceTrust = lifeInsuranceTrust;
+            r.RecipientLifeInsuranceTrust = recipientLifeInsuranceTrust;
             ds.EstateFlowchartCalc.AddEstateFlowchartCalcRow(r);
         }
 
