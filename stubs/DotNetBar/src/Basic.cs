@@ -163,6 +163,8 @@ namespace DevComponents.DotNetBar
     /// <summary>A Windows Forms Form.</summary>
     public class Office2007Form : Form
     {
+        /// <summary>The caption's font; the plain window caption is drawn by the system, so it is only kept.</summary>
+        public Font CaptionFont { get; set; }
     }
 
     /// <summary>Settings of a super tooltip.</summary>
