@@ -6,9 +6,15 @@ namespace Silver.Reporting
     /// </summary>
     public class ReportSettings
     {
-        public ReportSettings(object customContext)
+        /// <summary>
+        /// Without a customization context the program's current one applies.
+        /// </summary>
+        public ReportSettings(CustomizationContext customContext)
         {
+            CustomContext = customContext ?? SilverCustomizationContext.CustomContext;
         }
+
+        public CustomizationContext CustomContext { get; set; }
 
         public string ReportHeaderText { get; set; } = string.Empty;
 
