@@ -8,7 +8,6 @@ using LanviTia.Licensing;
 using LanviTia.Licensing.Windows.Forms;
 using LanviTia.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
 using ObreNo;
 
