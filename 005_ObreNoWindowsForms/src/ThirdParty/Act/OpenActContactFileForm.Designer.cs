@@ -31,7 +31,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act
             this._selectContactFileBtn = new ObreNo.Windows.Forms.OpenFileButton();
             this._contactFilePath = new DevComponents.DotNetBar.Controls.TextBoxX();
             this._selectContactGroup = new System.Windows.Forms.GroupBox();
-            this._contactList = new ObreNo.Windows.Forms.ThirdParty.Act.ContactListView();
+            this._contactList = new ObreNo.Windows.Forms.ContactListView();
             this._okBtn = new DevComponents.DotNetBar.ButtonX();
             this._cancelBtn = new DevComponents.DotNetBar.ButtonX();
             this._selectFileGroup.SuspendLayout();

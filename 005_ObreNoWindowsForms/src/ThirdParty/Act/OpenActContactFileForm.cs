@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ObreNo;
-using ObreNo.IO;
-using ObreNo.Windows.Forms.ThirdParty.DotNetBarEx;
 using ObreNo.ThirdParty.Act;
 
 namespace ObreNo.Windows.Forms.ThirdParty.Act
@@ -26,10 +24,10 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act
             try
             {
                 
-                // The ContactFilePath setter runs LoadData. At this point _context is still null,
-                // so that call only clears the list.
-                this.ContactFilePath = ActManager.LastContactTextFilePath;
+                // The ContactFilePath setter runs LoadData, so the context comes first and the
+                // remembered file's contacts are listed.
                 _context = new ActTextContext();
+                this.ContactFilePath = ActManager.LastContactTextFilePath;
             }
             catch (Exception ex)
             {

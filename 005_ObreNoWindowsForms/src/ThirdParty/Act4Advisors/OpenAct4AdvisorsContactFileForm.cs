@@ -44,8 +44,8 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act4Advisors
             try
             {
                 // Restores the previous path into the text box; the setter also calls LoadData.
-                this.ContactFilePath = Act4AdvisorsManager.LastContactTextFilePath;
                 _context = new Act4AdvisorsTextContext();
+                this.ContactFilePath = Act4AdvisorsManager.LastContactTextFilePath;
             }
             catch (Exception ex)
             {
@@ -378,7 +378,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act4Advisors
             this._cancelBtn = new DevComponents.DotNetBar.ButtonX();
             this._okBtn = new DevComponents.DotNetBar.ButtonX();
             this._selectContactGroup = new System.Windows.Forms.GroupBox();
-            this._contactList = new ObreNo.Windows.Forms.ThirdParty.Act4Advisors.ContactListView();
+            this._contactList = new ObreNo.Windows.Forms.ContactListView();
             this._selectFileGroup = new System.Windows.Forms.GroupBox();
             this._selectContactFileBtn = new ObreNo.Windows.Forms.OpenFileButton();
             this._contactFilePath = new DevComponents.DotNetBar.Controls.TextBoxX();

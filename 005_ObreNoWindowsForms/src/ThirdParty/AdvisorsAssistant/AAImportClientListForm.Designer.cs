@@ -71,6 +71,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.AdvisorsAssistant
 			this._okBtn.Size = new global::System.Drawing.Size(75, 23);
 			this._okBtn.TabIndex = 2;
 			this._okBtn.Text = "OK";
+			this._okBtn.DialogResult = global::System.Windows.Forms.DialogResult.OK;
 			this._okBtn.Click += new global::System.EventHandler(this._okBtn_Click);
 			// 
 			// _cancelBtn

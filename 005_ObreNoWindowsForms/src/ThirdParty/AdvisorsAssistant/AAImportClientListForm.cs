@@ -2,8 +2,8 @@ using System;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using LanviTia;
 using ObreNo;
-using ObreNo.Serializer;
 using ObreNo.ThirdParty.AdvisorsAssistant;
 
 namespace ObreNo.Windows.Forms.ThirdParty.AdvisorsAssistant
@@ -22,11 +22,11 @@ namespace ObreNo.Windows.Forms.ThirdParty.AdvisorsAssistant
 		public AAImportClientListForm()
 		{
 			this.InitializeComponent();
+			this.Initialize();
 		}
 
 		/// <summary>
-		/// Never called from the constructor here, so the file filter, the last path and the
-		/// Disposed hook take effect only if something else calls it.
+		/// Sets the file filter, the last path and the Disposed hook.
 		/// </summary>
 		private void Initialize()
 		{
@@ -289,8 +289,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.AdvisorsAssistant
 		}
 
 		/// <summary>
-		/// OK has no DialogResult, so the caller sees whatever result was set before Close. The
-		/// last path is kept even when saving it fails.
+		/// The last path is kept even when saving it fails.
 		/// </summary>
 		private void _okBtn_Click(object sender, EventArgs e)
 		{

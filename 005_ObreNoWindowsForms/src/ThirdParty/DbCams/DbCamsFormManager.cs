@@ -3,6 +3,7 @@ using System.Diagnostics;
 using SqliteOleDb;
 using System.Windows.Forms;
 
+using LanviTia;
 using ObreNo.ThirdParty.DbCams;
 
 namespace ObreNo.Windows.Forms.ThirdParty.DbCams
