@@ -3,13 +3,14 @@ using System.Data;
 using System.IO;
 using System.Threading;
 using LanviTia.Configuration;
+using LanviTia.Security.Cryptography;
 
 namespace ObreNo.Configuration
 {
     /// <summary>
     /// Settings kept in a file of their own (the ConfigurationDataSet written as XML without
-    /// schema). The file is read on each get and rewritten on each set, so instances on the same
-    /// file see each other's changes.
+    /// schema), encrypted through Cipher when one is set. The file is read on each get and
+    /// rewritten on each set, so instances on the same file see each other's changes.
     /// </summary>
     public class ConfigurationSettings : IConfigurationSettings
     {
@@ -40,6 +41,11 @@ namespace ObreNo.Configuration
         {
             get { return _fileName; }
         }
+
+        /// <summary>
+        /// The cipher the file is read and written through; null (the default) for a plain file.
+        /// </summary>
+        public SymmetricCipher Cipher { get; set; }
 
         public string GetSetting(string keyName)
         {
@@ -142,7 +148,12 @@ namespace ObreNo.Configuration
         {
             ConfigurationDataSet ds = new ConfigurationDataSet();
             if (File.Exists(_fileName) && new FileInfo(_fileName).Length > 0)
-                ds.ReadXml(_fileName, XmlReadMode.IgnoreSchema);
+            {
+                if (Cipher == null)
+                    ds.ReadXml(_fileName, XmlReadMode.IgnoreSchema);
+                else
+                    ds.ReadXml(new StringReader(Cipher.ReadTextFile(_fileName)), XmlReadMode.IgnoreSchema);
+            }
             ds.AcceptChanges();
             return ds;
         }
@@ -152,7 +163,16 @@ namespace ObreNo.Configuration
             ds.AcceptChanges();
             string folder = Path.GetDirectoryName(Path.GetFullPath(_fileName));
             Directory.CreateDirectory(folder);
-            ds.WriteXml(_fileName, XmlWriteMode.IgnoreSchema);
+            if (Cipher == null)
+            {
+                ds.WriteXml(_fileName, XmlWriteMode.IgnoreSchema);
+            }
+            else
+            {
+                StringWriter writer = new StringWriter();
+                ds.WriteXml(writer, XmlWriteMode.IgnoreSchema);
+                Cipher.WriteTextFile(_fileName, writer.ToString());
+            }
         }
 
         private object GetLockObject()

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using LanviTia.Security.Cryptography;
 using ObreNo.Configuration;
 using Xunit;
 
@@ -41,6 +42,24 @@ namespace Sfp.Tests.ObreNoTests
                 settings.SetSetting(key, null);
                 Assert.Equal("", settings.GetSetting(key));
                 Assert.Throws<ArgumentException>(() => settings.GetSetting(""));
+            }
+        }
+
+        [Fact]
+        public void SettingsWithACipherAreStoredEncrypted()
+        {
+            string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".mtconfig");
+            try
+            {
+                RijndaelCipher cipher = new RijndaelCipher();
+                new ConfigurationSettings(fileName) { Cipher = cipher }.SetSetting("UserName", "advisor1");
+
+                Assert.DoesNotContain("advisor1", File.ReadAllText(fileName));
+                Assert.Equal("advisor1", new ConfigurationSettings(fileName) { Cipher = cipher }.GetSetting("UserName"));
+            }
+            finally
+            {
+                File.Delete(fileName);
             }
         }
     }
