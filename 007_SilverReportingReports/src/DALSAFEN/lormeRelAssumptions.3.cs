@@ -16,5 +16,11 @@ namespace Silver.Reporting.Reports.DALSAFEN
             // Footer layout lives in DALSAFENReportManager so all DALSAFEN reports share one style.
             DALSAFENReportManager.LayoutFooter(this);
         }
+
+        /// <summary>Fills the page's boxes from the calculated plan (see AssumptionsPage).</summary>
+        private void PopulateAssumptions()
+        {
+            AssumptionsPage.Populate(Detail, _silverCalcData);
+        }
     }
 }
