@@ -112,6 +112,25 @@ namespace Sfp.Tests.Calculator
         }
 
         [Fact]
+        public void AccountPagePrintsTheProjectedFigures()
+        {
+            var reports = new Silver.Reporting.SilverReportDataSet();
+            var detail = reports.ReportDetail.NewReportDetailRow();
+            detail.id = "D1";
+            detail.FullClassName = "Silver.Reporting.Reports.TaxDeferredRetirementAccounts";
+            reports.ReportDetail.AddReportDetailRow(detail);
+            reports.ReportList.AddReportListRow("L1", 0, "D1", "S1");
+            var document = new Silver.Reporting.ReportBuilder().ProcessReport(Calculate(10000m), reports, new Silver.Reporting.ReportSettings(null), null).Document;
+            string file = System.IO.Path.GetTempFileName();
+            new GrapeCity.ActiveReports.Export.Word.Section.RtfExport().Export(document, file);
+            string text = System.IO.File.ReadAllText(file);
+            System.IO.File.Delete(file);
+            // Year 0 of the IRA: 10,000 added, 10,000 growth, 220,000 at the year's end; year 1: 241,000.
+            Assert.Contains("$220,000", text);
+            Assert.Contains("241,000", text);
+        }
+
+        [Fact]
         public void SeededMonteCarloSuccessDoesNotFallWhenSavingsRise()
         {
             decimal low = Calculate(10000m, 0, 300).MonteCarloCalc[0].SuccessRate;
