@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using LanviTia;
 using ObreNo.Data;
 using ObreNo.Data.CollegeCost;
-using ObreNo.Elements;
+using LanviTia.Data;
 
 namespace ObreNo.Windows.Forms
 {
@@ -257,7 +257,7 @@ namespace ObreNo.Windows.Forms
 		{
 			try
 			{
-				if (e.NewValue == CheckState.Checked)
+				if (e.NewValue == System.Windows.Forms.CheckState.Checked)
 				{
 					RefreshList(_stateList.Items[e.Index].ToString(), "");
 				}
