@@ -53,7 +53,7 @@ namespace Silver.Reporting.Reports.DorleNor
         {
             this.InitializeComponent();
             _reportTitle = "Summary";
-            this.o = 11;
+            this.bg = 11;
             ReportManager.Add(this);
         }
         #endregion

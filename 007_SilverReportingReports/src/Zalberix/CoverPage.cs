@@ -9,6 +9,7 @@ using GrapeCity.ActiveReports.Data;
 using System.Data;
 
 using System.IO;
+using Silver.Drawing.Image;
 
 namespace Silver.Reporting.Reports.Zalberix
 {
