@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using ObreNo;
-using ObreNo.Sessions;
-using ObreNo.ThirdParty.PersonalCapital;
 using ObreNo.ThirdParty.Albridge;
 
-using Manager = LanviTia.Common.Manager;
 using ObreNo.Configuration;
 using System.IO;
 using LanviTia.Security.Cryptography;

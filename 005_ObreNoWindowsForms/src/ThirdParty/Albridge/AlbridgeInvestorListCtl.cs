@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using ObreNo;
 using ObreNo.ThirdParty.Albridge;
 
-using Manager = LanviTia.Common.Manager;
 using LanviTia.Windows.Forms;
 using System.Threading;
 

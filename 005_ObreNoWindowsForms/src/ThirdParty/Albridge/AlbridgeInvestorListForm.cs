@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.Threading;
 
 using ObreNo;
-using ObreNo.Sessions;
 using ObreNo.ThirdParty.Albridge;
 
-using Manager = LanviTia.Common.Manager;
 using System.Diagnostics.CodeAnalysis;
 
 namespace ObreNo.Windows.Forms.ThirdParty.Albridge

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.SqlClient;
+using SqliteSqlClient;
 using System.Diagnostics;
 using System.Drawing;
 using System.Threading;

@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using SqliteSqlClient;
 using System.Windows.Forms;
 
 using ObreNo.ThirdParty.Junxure;

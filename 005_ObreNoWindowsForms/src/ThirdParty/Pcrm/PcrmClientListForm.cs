@@ -2,7 +2,7 @@ using ObreNo.ThirdParty.Pcrm;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.SqlClient;
+using SqliteSqlClient;
 using System.Diagnostics;
 using System.Drawing;
 using System.Threading;

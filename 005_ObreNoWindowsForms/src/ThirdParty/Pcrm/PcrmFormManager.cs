@@ -1,7 +1,7 @@
 using ObreNo.ThirdParty.Pcrm;
 using ObreNo.Windows.Forms.SqlClient;
 using System;
-using System.Data.SqlClient;
+using SqliteSqlClient;
 using System.Diagnostics;
 using System.Windows.Forms;
 
