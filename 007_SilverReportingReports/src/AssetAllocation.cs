@@ -40,7 +40,7 @@ namespace Silver.Reporting.Reports
 			//
 			InitializeComponent();
 			_reportTitle = "Asset Allocation";
-			o = 25;
+			bg = 25;
 			
 			//register this report as current in the static class
 			ReportManager.Add(this);

@@ -12,6 +12,7 @@ using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
+using Silver.Drawing.Image;
 #endregion
 
 namespace Silver.Reporting.Reports

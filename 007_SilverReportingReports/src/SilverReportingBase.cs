@@ -205,6 +205,16 @@ namespace Silver.Reporting.Reports
 
 		public String ReportBookmark { get; set; }
 
+		/// <summary>
+		/// The report's title under the name the older report classes set it by; the same value
+		/// as ReportBookmark.
+		/// </summary>
+		protected String _reportTitle
+		{
+			get { return ReportBookmark; }
+			set { ReportBookmark = value; }
+		}
+
 		string ISilverReport.ReportTitle
 		{
 			get { return ReportBookmark; }

@@ -12,7 +12,7 @@ namespace Sfp.Tests.Reports
 {
     /// <summary>
     /// The shipped sample client calculated as ReportViewerCtl calculates it, then printed through
-    /// ReportBuilder for two report sets: the shipped "Complete Plan" and a one-page set.
+    /// ReportBuilder for two report sets: the shipped "Complete Plan" and the summary page alone.
     /// </summary>
     public class ReportBuilderTests
     {
@@ -79,12 +79,21 @@ namespace Sfp.Tests.Reports
             Assert.Contains("210,000", text);
             Assert.Contains("Page " + all.Pages.Count + " of " + all.Pages.Count, text);
 
-            SilverReportDataSet netWorth = new SilverReportDataSet();
-            AddReport(netWorth, completePlan.ReportDetail.FindByid("7E1C0000-0000-4000-8000-000000000202"));
-            SectionDocument one = new ReportBuilder().ProcessReport(plan, netWorth, settings, null).Document;
+            // SummaryReportCtrl's set: the summary page alone, with the plan's total assets.
+            SilverReportDataSet summary = new SilverReportDataSet();
+            SilverReportDataSet.ReportDetailRow detail = summary.ReportDetail.NewReportDetailRow();
+            detail.id = Guid.NewGuid().ToString().ToUpper();
+            detail.Name = "Summary";
+            detail.AssemblyName = "Silver.Reporting.Reports.dll";
+            detail.FullClassName = "Silver.Reporting.Reports.Summary";
+            summary.ReportDetail.AddReportDetailRow(detail);
+            summary.ReportList.AddReportListRow(Guid.NewGuid().ToString().ToUpper(), 0, detail.id, null);
+            SectionDocument one = new ReportBuilder().ProcessReport(plan, summary, settings, null).Document;
             text = Text(one);
             Assert.Contains("John and Mary Sample", text);
-            Assert.Contains("210,000", text);
+            Assert.Contains("assets of approximately", text);
+            Assert.Contains("912,000", text);
+            Assert.Contains("Page " + one.Pages.Count + " of " + one.Pages.Count, text);
             Assert.True(one.Pages.Count < all.Pages.Count);
         }
     }
