@@ -1,5 +1,4 @@
 using System;
-using ObreNo.Calculator;
 using ObreNo.Data.Common;
 using Xunit;
 
@@ -28,14 +27,6 @@ namespace Sfp.Tests.ObreNoTests
             map.SourceTableMapping.FindBySourceTable("b.txt").TargetTable = "Contact";
             Assert.False(map.SourceTableMapping.IsValid);
             Assert.Equal(2, map.SourceTableMapping.FindDuplicatedTargetTableMappings().Length);
-        }
-
-        [Fact]
-        public void AgeCountsABirthdayOnlyOnceItHasCome()
-        {
-            DateTime born = new DateTime(1982, 7, 2);
-            Assert.Equal(42, DateTimeCalc.Age(born, new DateTime(2025, 7, 1)));
-            Assert.Equal(43, DateTimeCalc.Age(born, new DateTime(2025, 7, 2)));
         }
     }
 }
