@@ -1,6 +1,5 @@
 using System;
 using DataDynamics.ActiveReports;
-using Silver.Reporting.Reports;
 using Db = Silver.Reporting;
 using System.Drawing;
 

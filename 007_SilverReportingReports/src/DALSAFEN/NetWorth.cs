@@ -1,11 +1,9 @@
 using System;
-using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data;
 using System.Drawing;
 using Silver.Data;
 using Silver.Reporting.Reports.Data;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

@@ -1,14 +1,11 @@
 namespace Silver.Reporting.Reports.DALSAFEN
 {
 	using System;
-	using System.ComponentModel;
 	using System.Data;
 	using System.Drawing;
-	using System.Windows.Forms;
 
 	using System.Windows.Forms.DataVisualization.Charting;
 
-	using DataDynamics.ActiveReports;
 	using DataDynamics.ActiveReports.Document;
 
 	public class RetirementExpenseForecast :  DataDynamics.ActiveReports.ActiveReport, ISilverReport

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Text;
 using System.Globalization;
 
@@ -7,7 +6,6 @@ using Silver.Data;
 using Silver.Reporting.Reports.Data;
 
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports.DALSAFEN {

@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Drawing;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using Silver.Reporting;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO;
-using System.Drawing.Imaging;
 
 namespace Silver.Reporting.Reports.DALSAFEN {
     /// <summary>

@@ -1,10 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 using Label = DataDynamics.ActiveReports.Label;
 using Line = DataDynamics.ActiveReports.Line;

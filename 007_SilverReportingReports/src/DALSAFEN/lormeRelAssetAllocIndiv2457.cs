@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using Silver.Data;
-using System.Data.SqlClient;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.DALSAFEN {
 /// <summary>

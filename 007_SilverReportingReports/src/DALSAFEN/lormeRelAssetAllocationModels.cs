@@ -3,9 +3,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
     using System;
     using System.Drawing;
     using DataDynamics.ActiveReports;
-    using DataDynamics.ActiveReports.Document;
     using Silver.Data;
-    using System.Resources;
     using System.IO;
 
     /// <summary>

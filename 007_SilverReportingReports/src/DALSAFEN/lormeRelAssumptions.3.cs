@@ -1,4 +1,3 @@
-using System;
 using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.DALSAFEN

@@ -1,6 +1,5 @@
 #region Usings
 
-using System;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;

@@ -1,9 +1,7 @@
-using System;
 using System.ComponentModel;
 using System.Data;
 
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

@@ -1,5 +1,4 @@
 using System;
-using Silver;
 using Silver.Reporting;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;

@@ -1,10 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Linq;
 using System.Data;
 using System.Globalization;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports.DALSAFEN

@@ -1,11 +1,8 @@
 using System;
 using System.IO;
-using Silver;
 using Silver.Reporting;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 namespace Silver.Reporting.Reports.DALSAFEN

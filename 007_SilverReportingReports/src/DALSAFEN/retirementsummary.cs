@@ -1,12 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using System.Windows.Forms.DataVisualization.Charting;
 using Legend = System.Windows.Forms.DataVisualization.Charting.Legend;
-using Silver;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports.DALSAFEN

@@ -1,10 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using Silver.Data;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 
 namespace Silver.Reporting.Reports.DorleNor

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Text;
 using Silver.Reporting.Reports;
 using Silver.Data;
-using System.Data;
 
 namespace Silver.Reporting.Reports.EvdeVia
 {

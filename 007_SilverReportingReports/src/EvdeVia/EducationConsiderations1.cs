@@ -1,4 +1,3 @@
-using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 

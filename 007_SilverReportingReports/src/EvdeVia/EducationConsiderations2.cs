@@ -1,7 +1,6 @@
 namespace Silver.Reporting.Reports.EvdeVia
 {
     using System;
-    using System.Collections.Generic;   
     using System.ComponentModel;
     using System.Drawing;
     using System.Text;

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System;
 using Silver.Reporting;
 using DataDynamics.ActiveReports.Document;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
@@ -7,7 +6,6 @@ using DataDynamics.ActiveReports.Document;
 using ObreNo;
 using LanviTia.Data;
 using Silver.Data;
-using Silver.Reporting.Reports;
 using System.Data.SqlClient;
 
 namespace Silver.Reporting.Reports.EvdeVia

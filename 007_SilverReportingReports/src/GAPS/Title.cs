@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.IO;
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using Label = GrapeCity.ActiveReports.SectionReportModel.Label;
 

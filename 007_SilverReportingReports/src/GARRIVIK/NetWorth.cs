@@ -1,14 +1,11 @@
 #region
 
 using System;
-using System.Data;
 using System.Data.Common;
 using System.Drawing;
-using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver;
 using Silver.Data;
-using Silver.Reporting;
 using Silver.Reporting.Reports.Data;
 
 #endregion

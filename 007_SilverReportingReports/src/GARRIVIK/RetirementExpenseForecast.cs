@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms.DataVisualization.Charting;
-using DataDynamics.ActiveReports;
 namespace Silver.Reporting.Reports.GARRIVIK
 {
     

@@ -1,14 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using System.Text;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 
 using DD = DataDynamics.ActiveReports;
-using TextBox = DataDynamics.ActiveReports.TextBox;
 
 namespace Silver.Reporting.Reports.GARRIVIK
 {

@@ -2,14 +2,12 @@ namespace Silver.Reporting.Reports.GARRIVIK
 {
 	using DDCssLib;
 	using DataDynamics.ActiveReports;
-	using DataDynamics.ActiveReports.Document;
 	using Silver.Data;
 	using System;
 	using System.Data;
 	using System.IO;
 	using System.Drawing;
 	using System.Windows.Forms.DataVisualization.Charting;
-	using System.Windows.Forms.DataVisualization.Charting.Utilities;
 
 	/// <summary>
 	/// Summary description for rptGARRIVIKAssetAllocIndiv1401k.

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.ComponentModel;
 using Silver.Data;
-using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;

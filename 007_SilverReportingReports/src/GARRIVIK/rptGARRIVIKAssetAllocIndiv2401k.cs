@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using System.Collections.Generic;
 using System.Text;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
@@ -10,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using Silver.Data;
 using Silver.Reporting;
 using Silver.Reporting.Reports.GARRIVIK;
 

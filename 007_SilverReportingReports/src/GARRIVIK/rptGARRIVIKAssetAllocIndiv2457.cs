@@ -1,6 +1,5 @@
 namespace Silver.Reporting.Reports.GARRIVIK
 {
-  using ObreNo;
   using Silver.Reporting;
   using System.Data;
   using System.Drawing;

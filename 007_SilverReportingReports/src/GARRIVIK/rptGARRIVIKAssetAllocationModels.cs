@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO;
 
-using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using Microsoft.VisualBasic;

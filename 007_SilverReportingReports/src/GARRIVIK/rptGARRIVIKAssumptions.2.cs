@@ -1,6 +1,5 @@
 #region Using directives
 
-using System;
 using System.ComponentModel;
 using DDCssLib;
 using DataDynamics.ActiveReports;

@@ -1,5 +1,4 @@
 using System;
-using Silver.Reporting.Reports.GARRIVIK;
 
 namespace Silver.Reporting.Reports.GARRIVIK {
     public partial class rptGARRIVIKAssumptions : DataDynamics.ActiveReports.ActiveReport, ISilverReport {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 using Silver.Data;
 

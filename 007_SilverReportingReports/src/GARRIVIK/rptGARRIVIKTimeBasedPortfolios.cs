@@ -1,18 +1,15 @@
 using System;
 using System.Drawing;
-using System.Data;
 
  
 
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 
 
  
 using Silver;
 using System.IO;
-using System.Windows.Forms.DataVisualization.Charting;
 using Silver.Reporting.Reports.DALSAFEN.Graphs;
 
 namespace Silver.Reporting.Reports.GARRIVIK

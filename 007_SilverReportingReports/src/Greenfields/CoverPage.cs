@@ -1,9 +1,6 @@
 using System;
-using System.IO;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.Greenfields
 {

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using DataDynamics.ActiveReports;
-using Silver.Data;
 using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.TELMEREX

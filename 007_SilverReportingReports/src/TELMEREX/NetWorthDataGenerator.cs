@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using Silver.Data;
 using Silver.Reporting.Reports.Data;
 

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.TELMEREX
 {

@@ -1,7 +1,6 @@
 namespace Silver.Reporting.Reports.TELMEREX
 {
 	using System;
-	using System.Windows.Forms;
 	using System.ComponentModel;
 	using System.Data;
 	using DataDynamics.ActiveReports;

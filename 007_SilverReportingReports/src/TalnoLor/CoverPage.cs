@@ -1,8 +1,6 @@
 namespace Silver.Reporting.Reports.TalnoLor
 {
-    using GrapeCity.ActiveReports.Document.Section;
     using System;
-    using System.Drawing;
     using System.Windows.Forms;
 
     using Silver.Data;

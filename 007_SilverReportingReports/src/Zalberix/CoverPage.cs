@@ -1,9 +1,7 @@
 using System;
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Data;
 using System.Data;

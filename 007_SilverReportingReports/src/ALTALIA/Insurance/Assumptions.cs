@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
 
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 using Silver;
 using Silver.Data;

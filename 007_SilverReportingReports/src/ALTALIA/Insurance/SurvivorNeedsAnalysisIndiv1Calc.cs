@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.ComponentModel;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.ALTALIA.Insurance
 {

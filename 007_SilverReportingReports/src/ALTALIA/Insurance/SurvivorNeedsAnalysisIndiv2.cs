@@ -1,6 +1,5 @@
 using System;
 using Silver.Data;
-using DataDynamics.ActiveReports;
 
 namespace Silver.Reporting.Reports.ALTALIA.Insurance
 {

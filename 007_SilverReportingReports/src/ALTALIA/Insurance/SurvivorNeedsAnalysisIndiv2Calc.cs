@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Text;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using System.Data;
 using Silver.Data;
 

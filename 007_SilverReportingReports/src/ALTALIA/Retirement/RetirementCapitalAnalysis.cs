@@ -1,8 +1,6 @@
 using System; 
-using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using Silver.Reporting;
 using Silver.Reporting.Reports;
 namespace Silver.Reporting.Reports.ALTALIA.Retirement
 {

@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;
-using Report.Graphs;
 #endregion
 
 namespace Silver.Reporting.Reports.DALSAFEN.Graphs

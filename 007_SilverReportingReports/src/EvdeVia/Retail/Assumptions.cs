@@ -1,7 +1,5 @@
 using System;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using Silver.Reporting.Reports.EvdeVia.Retail;
 
 namespace Silver.Reporting.Reports.EvdeVia.Retail
 {

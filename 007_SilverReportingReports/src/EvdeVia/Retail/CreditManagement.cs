@@ -2,9 +2,7 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
 {
     using System;
     using System.Drawing;
-    using System.IO;
     using DataDynamics.ActiveReports;
-    using DataDynamics.ActiveReports.Document;
     using Silver.Data;
     using System.Windows.Forms.DataVisualization.Charting;
     

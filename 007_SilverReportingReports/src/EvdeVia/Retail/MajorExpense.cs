@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Silver;

@@ -1,16 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 using Silver;
 using Silver.Data;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.EvdeVia.Retail
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing;
 using System.IO;

@@ -1,5 +1,4 @@
 using System;
-using Silver.Reporting.Reports.DALSAFEN.Graphs;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing;
 using System.IO;
