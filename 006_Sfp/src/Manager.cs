@@ -1,5 +1,6 @@
 namespace Sfp
 {
+    using LanviTia;
     using LanviTia.Data;
     using LanviTia.Interop.Win32;
     using ObreNo;
@@ -218,7 +219,7 @@ namespace Sfp
 
         internal static string GetFolderPath(Environment.SpecialFolder folder)
         {
-            string path = EnvironmentManager.GetFolderPath(folder, Manager.DefaultPath, true);
+            string path = EnvironmentManager.GetFolderPath(folder, Manager.DefaultPath);
             try
             {
                 // The path is returned even if creating the folder fails. The error is only
@@ -237,7 +238,7 @@ namespace Sfp
 
         internal static string GetFolderPath(Environment.SpecialFolder folder, string defaultPath)
         {
-            string path = EnvironmentManager.GetFolderPath(folder, defaultPath, true);
+            string path = EnvironmentManager.GetFolderPath(folder, defaultPath);
             try
             {
                 if (!Directory.Exists(path))
