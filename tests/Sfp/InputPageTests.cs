@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Silver;
+using Silver.Data;
+using Xunit;
+
+namespace Sfp.Tests.SfpTests
+{
+    /// <summary>An edit on an input page is written back to the scenario, marks the input changed and survives Save and Open.</summary>
+    public class InputPageTests : IDisposable
+    {
+        private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sfp");
+
+        public void Dispose()
+        {
+            File.Delete(_path);
+        }
+
+        /// <summary>The steps of StartForm2.OpenContactFile.</summary>
+        private static SilverScenarioContext Open(string path)
+        {
+            SilverDataAdapter adapter = new SilverDataAdapter();
+            Assert.True(adapter.Connect(new Uri(path)));
+            SilverContext context = new SilverContext(adapter);
+            context.AddFillExpression(context.Data.Contact);
+            context.Fill();
+            SilverDataSet client = adapter.ExportContact(context.Data.Contact[0].id);
+            SilverScenarioContext scenario = new SilverScenarioContext(client.Scenario[0].id, adapter);
+            scenario.Data = client;
+            return scenario;
+        }
+
+        [Fact]
+        public void EducationPageEditSurvivesSaveAndOpen()
+        {
+            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            using (Form host = new Form())
+            {
+                EducationPlannerCtrl page = new EducationPlannerCtrl();
+                host.Controls.Add(page);
+                host.Show();
+                page.SetScenarioContext(scenario);
+                page.LoadData();
+                StateManager.SetInputChanged(false);
+
+                DataGridView grid = page.Controls.Find("_DependantChildGrid", true).OfType<DataGridView>().Single();
+                Assert.Equal(2, grid.Rows.Count);
+                grid.Rows[0].Cells["Name"].Value = "Zoe";
+                Assert.True(0 < page.UpdateData());
+                Assert.True(StateManager.InputHasChanges);
+            }
+
+            scenario.Adapter.Write(_path);
+            SilverScenarioContext reopened = Open(_path);
+            Assert.Contains("Zoe", reopened.ScenarioRow.GetDependantChildRows().Select(r => r.Name));
+        }
+    }
+}
