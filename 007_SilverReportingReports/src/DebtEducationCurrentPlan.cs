@@ -60,7 +60,7 @@ namespace Silver.Reporting.Reports
               }
               catch (Exception ex)
               {
-                Log.Write(ex, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
+                Manager.Log.Write(ex, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
               }
         }
 
@@ -88,7 +88,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                Log.Write(ex, new Guid("49551903-CA3E-2443-BF90-AACE45F8C099"));
+                Manager.Log.Write(ex, new Guid("49551903-CA3E-2443-BF90-AACE45F8C099"));
             }
         }
 
@@ -180,7 +180,7 @@ namespace Silver.Reporting.Reports
 
                 // planResults[0] throws when DebtFreedomResults is empty, and the catch then skips
                 // everything below, including the assignment of DataSource.
-                Label21.Text = planResults[0].CurrentPlanDebtFreeDate;
+                Label21.Text = planResults[0].CurrentPlanDebtFreeDate.ToShortDateString();
 
                 decimal interestPayments = Convert.ToDecimal(planResults[0].CurrentPlanTotalInterestPayments);
                 String totalInterestPayments = interestPayments.ToString("C2");
@@ -235,7 +235,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                Log.Write(ex, new Guid("AA1F10C9-86E7-4A42-8A92-DB7B782A3B16"));
+                Manager.Log.Write(ex, new Guid("AA1F10C9-86E7-4A42-8A92-DB7B782A3B16"));
             }
         }
 
@@ -260,7 +260,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                Log.Write(ex, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
+                Manager.Log.Write(ex, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
             }
             return strEndDate;
         }
@@ -306,7 +306,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception ex)
             {
-                Log.Write(ex, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
+                Manager.Log.Write(ex, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
             }
         }
 

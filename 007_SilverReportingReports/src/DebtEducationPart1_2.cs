@@ -59,7 +59,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception e)
             {
-                Reporting.Manager.Log.Write((Exception) e, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
+                Manager.Log.Write((Exception) e, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
             }
         }
 
@@ -86,7 +86,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception e)
             {
-                Reporting.Manager.Log.Write((Exception) e, new Guid("83DEBB78-AAEC-22E2-EF88-0EBCCE2386FE"));
+                Manager.Log.Write((Exception) e, new Guid("83DEBB78-AAEC-22E2-EF88-0EBCCE2386FE"));
             }
         }
         /// <summary>
@@ -310,7 +310,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception e)
             {
-                Reporting.Manager.Log.Write((Exception) e, new Guid("AA1F10C9-86E7-4A42-8A92-DB7B782A3B16"));
+                Manager.Log.Write((Exception) e, new Guid("AA1F10C9-86E7-4A42-8A92-DB7B782A3B16"));
             }
         }
 
@@ -340,7 +340,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception e)
             {
-                Reporting.Manager.Log.Write((Exception) e, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
+                Manager.Log.Write((Exception) e, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
             }
             return endDate;
         }
@@ -384,7 +384,7 @@ namespace Silver.Reporting.Reports
             }
             catch (Exception e)
             {
-                Reporting.Manager.Log.Write((Exception) e, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
+                Manager.Log.Write((Exception) e, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
             }
         }
                 

@@ -70,7 +70,7 @@ namespace Silver.Reporting.Reports
 			}
 			catch (Exception ex)
 			{
-			    Silver.Core.Manager.Log.Write(ex, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
+			    Manager.Log.Write(ex, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Silver.Reporting.Reports
 			}
 			catch (Exception ex)
 			{
-				Silver.Core.Manager.Log.Write(ex, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
+				Manager.Log.Write(ex, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
 			}
 			return result;
 		}
@@ -130,7 +130,7 @@ namespace Silver.Reporting.Reports
 			}
 			catch (Exception ex)
 			{
-				Silver.Core.Manager.Log.Write(ex, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
+				Manager.Log.Write(ex, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
 			}
 		}
 

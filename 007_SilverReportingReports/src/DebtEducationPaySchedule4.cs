@@ -69,7 +69,7 @@ namespace Silver.Reporting.Reports {
 				// row.
 				ReportManager.AddBookMark(this, _reportTitle);
 			} catch (Exception ex) {
-                Silver.Framework.Manager.Log.Write(ex, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
+                Manager.Log.Write(ex, new Guid("9239FB40-9306-4405-A136-D9C7698902FD"));
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace Silver.Reporting.Reports {
 					ret = iEndYear.ToString();
 				}
 			} catch (Exception ex) {
-                Silver.Framework.Manager.Log.Write(ex, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
+                Manager.Log.Write(ex, new Guid("37070F61-8E0D-4E6E-B234-5A78AD648E1F"));
 			}
 			return ret;
 		}
@@ -132,7 +132,7 @@ namespace Silver.Reporting.Reports {
 					ratio = totalDebt / monthlyIncome;
 				string ratioDescription = GetDescription(ratio);
 			} catch (Exception ex) {
-                Silver.Framework.Manager.Log.Write(ex, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
+                Manager.Log.Write(ex, new Guid("0356DF0C-E59A-49A7-894B-34E928FBB7B8"));
 			}
 		}
 

@@ -17,7 +17,7 @@ public class ExpenseItemization2 : SilverReportingBase
     public ExpenseItemization2()
     {
         InitializeComponent();
-        Manager.ReportManager.Add(this);
+        ReportManager.Add(this);
         return;
     }
 
@@ -29,7 +29,7 @@ public class ExpenseItemization2 : SilverReportingBase
         try
         {
             // The bookmark is added even when the data check below ends the handler early.
-            Manager.ReportManager.AddBookMark(this, ReportBookmark);
+            ReportManager.AddBookMark(this, ReportBookmark);
             // Ensure we have data to report.
             if (_silverCalcData == null ||
                 _silverCalcData.Contact.Count <= 0 ||

@@ -18,7 +18,7 @@ public class ExpenseItemization3 : SilverReportingBase
     public ExpenseItemization3()
     {
         InitializeComponent();
-        Manager.ReportManager.Add(this);
+        ReportManager.Add(this);
         return;
     }
 
@@ -31,7 +31,7 @@ public class ExpenseItemization3 : SilverReportingBase
         {
             // The bookmark is added before the data check, so the page keeps its bookmark even
             // when no sub-report is built.
-            Manager.ReportManager.AddBookMark(this, ReportBookmark);
+            ReportManager.AddBookMark(this, ReportBookmark);
             // Ensure we have data to report.
             if (_silverCalcData == null ||
                 _silverCalcData.Contact.Count <= 0 ||

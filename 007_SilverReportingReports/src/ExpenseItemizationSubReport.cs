@@ -74,7 +74,7 @@ namespace Silver.Reporting.Reports
             int index = 7 * (page - 1);
             int realColumns = 0;
 
-            var table = isIncome ? silverCalcDataSet.IncomeItemization : silverCalcDataSet.ExpenseItemization;
+            var table = isIncome ? (DataTable)silverCalcDataSet.IncomeItemization : silverCalcDataSet.ExpenseItemization;
             var firstColumn = IncomeExpenseItemizationHelper.FirstColumnForNthPageIncomeExpense(table, page - 1, isIncome);
 
             var numberOfIncomeItems = IncomeExpenseItemizationHelper.NumberOfNonEmptyIncomeExpenseItems(table, isIncome);
@@ -108,7 +108,7 @@ namespace Silver.Reporting.Reports
                 // Column positions start at 1 on page 1. For page 2 with x = 1,
                 // firstIndexOnCurrentPage is 8 and column 9 is read. Column 0 is never read here.
                 var firstIndexOnCurrentPage = (page - 1) * MAX_INCOME_EXPENSE_PER_PAGE + 1;
-                var itemizationTable = isIncome ? silverCalcDataSet.IncomeItemization : silverCalcDataSet.ExpenseItemization;
+                var itemizationTable = isIncome ? (DataTable)silverCalcDataSet.IncomeItemization : silverCalcDataSet.ExpenseItemization;
                 return itemizationTable.Columns[firstIndexOnCurrentPage + x].ColumnName.ToString();
             };
 
@@ -226,7 +226,7 @@ namespace Silver.Reporting.Reports
         {
             var sum = 0.0M;
 
-            var table = isIncome ? silverCalcDataSet.IncomeItemization : silverCalcDataSet.ExpenseItemization;
+            var table = isIncome ? (DataTable)silverCalcDataSet.IncomeItemization : silverCalcDataSet.ExpenseItemization;
 
             for (var i = 0; i < table.Rows.Count; ++i)
             {

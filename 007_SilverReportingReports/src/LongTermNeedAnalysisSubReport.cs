@@ -10,9 +10,6 @@ using Silver.Reporting.Reports.Data;
 using Silver.Data;
 
 using GrapeCity.ActiveReports;
-using Silver.Reporting.Reports.Charting.GraphBuilders;
-using Silver.Reporting.Reports.Charting;
-using System.Windows.Threading;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ObreNo.Data;
+using LanviTia.Data;
 
 using Silver.Data;
 using GrapeCity.ActiveReports;
