@@ -13,6 +13,7 @@ namespace Sfp
     {
         private readonly System.Windows.Forms.TableLayoutPanel _fieldsPanel;
         private readonly System.Collections.Generic.List<DataRow> _rows = new System.Collections.Generic.List<DataRow>();
+        private readonly FlowLayoutPanel _buttons;
         protected Button _okButton;
         protected Button _cancelButton;
 
@@ -23,8 +24,6 @@ namespace Sfp
             this.StartPosition = FormStartPosition.CenterParent;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.AutoSize = true;
-            this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 
             _fieldsPanel = new System.Windows.Forms.TableLayoutPanel();
             _fieldsPanel.ColumnCount = 2;
@@ -32,7 +31,8 @@ namespace Sfp
             _fieldsPanel.Dock = DockStyle.Top;
             _fieldsPanel.Padding = new Padding(8);
 
-            FlowLayoutPanel buttons = new FlowLayoutPanel();
+            _buttons = new FlowLayoutPanel();
+            FlowLayoutPanel buttons = _buttons;
             buttons.FlowDirection = FlowDirection.RightToLeft;
             buttons.Dock = DockStyle.Bottom;
             buttons.AutoSize = true;
@@ -50,6 +50,15 @@ namespace Sfp
             this.AcceptButton = _okButton;
             this.CancelButton = _cancelButton;
             this.ClientSize = new Size(420, 100);
+        }
+
+        /// <summary>
+        /// The dialog takes the height of its fields and buttons.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            this.ClientSize = new Size(this.ClientSize.Width, _fieldsPanel.GetPreferredSize(new Size(this.ClientSize.Width, 0)).Height + _buttons.GetPreferredSize(new Size(this.ClientSize.Width, 0)).Height + 8);
+            base.OnLoad(e);
         }
 
         /// <summary>
