@@ -1,6 +1,5 @@
 using System;
 using DataDynamics.ActiveReports;
-using Db = Silver.Reporting;
 using System.Drawing;
 
 namespace Silver.Reporting.Reports.DALSAFEN

@@ -1,6 +1,4 @@
 using System;
-using DataDynamics.ActiveReports.Document;
-using System.Data;
 using System.Drawing;
 using Silver.Data;
 using Silver.Reporting.Reports.Data;

@@ -6,7 +6,6 @@ namespace Silver.Reporting.Reports.DALSAFEN
 
 	using System.Windows.Forms.DataVisualization.Charting;
 
-	using DataDynamics.ActiveReports.Document;
 
 	public class RetirementExpenseForecast :  DataDynamics.ActiveReports.ActiveReport, ISilverReport
 	{

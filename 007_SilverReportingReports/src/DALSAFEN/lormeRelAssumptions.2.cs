@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.ComponentModel;
-using DDCssLib;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

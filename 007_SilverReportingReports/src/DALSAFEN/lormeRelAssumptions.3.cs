@@ -1,4 +1,3 @@
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

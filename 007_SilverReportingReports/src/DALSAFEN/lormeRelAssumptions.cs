@@ -1,8 +1,6 @@
 #region Usings
 
 
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 
 #endregion

@@ -1,12 +1,4 @@
 using System;
-using Silver.Reporting;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
-using Silver.Data;
-using ObreNo;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Runtime.CompilerServices;
-using System.Data.SqlClient;    
 
 namespace Silver.Reporting.Reports.DALSAFEN
 {

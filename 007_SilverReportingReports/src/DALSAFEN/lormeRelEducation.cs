@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Data;
 using System.Globalization;
 using DataDynamics.ActiveReports;
 using Silver.Data;

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Silver.Reporting;
 using DataDynamics.ActiveReports;
 using Silver.Data;
 

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Data;
 using Silver.Data;
 using DataDynamics.ActiveReports;

@@ -1,6 +1,4 @@
 using System;
-using System.Text;
-using Silver.Reporting.Reports;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports.EvdeVia

@@ -1,5 +1,3 @@
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.EvdeVia
 {

@@ -1,11 +1,6 @@
 namespace Silver.Reporting.Reports.EvdeVia
 {
     using System;
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Text;
-    using DataDynamics.ActiveReports;
-    using DataDynamics.ActiveReports.Document;
 
     /// <summary>
     /// Fixed one-page report whose layout is built entirely in InitializeComponent; the Detail

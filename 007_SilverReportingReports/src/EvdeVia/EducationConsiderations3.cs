@@ -1,10 +1,6 @@
 namespace Silver.Reporting.Reports.EvdeVia
 {
 	#region using;
-	using System.Collections.Generic;
-	using System.ComponentModel;
-	using System.Drawing;
-	using System.Linq;
 	#endregion
 
 	public class EducationConsiderations3 : SilverReportingBase

@@ -1,7 +1,3 @@
-using System;
-using Silver.Reporting;
-using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports;
 
 
 namespace Silver.Reporting.Reports.EvdeVia

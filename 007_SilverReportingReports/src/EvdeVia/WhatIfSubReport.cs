@@ -1,12 +1,7 @@
 using System;
-using System.Data;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
-using ObreNo;
 using LanviTia.Data;
 using Silver.Data;
-using System.Data.SqlClient;
 
 namespace Silver.Reporting.Reports.EvdeVia
 {

@@ -1,12 +1,8 @@
 #region
 
 using System;
-using System.Data.Common;
 using System.Drawing;
-using DataDynamics.ActiveReports.Document;
-using Silver;
 using Silver.Data;
-using Silver.Reporting.Reports.Data;
 
 #endregion
 

@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.Text;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 
 using DD = DataDynamics.ActiveReports;

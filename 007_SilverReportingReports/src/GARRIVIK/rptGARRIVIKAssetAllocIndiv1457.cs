@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using Silver.Data;
-using DataDynamics.ActiveReports.Document;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;
 

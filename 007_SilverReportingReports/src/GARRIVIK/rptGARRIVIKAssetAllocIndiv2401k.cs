@@ -1,16 +1,11 @@
 #region Using directives
 
 using System;
-using System.Text;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 using System.IO;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using Silver.Reporting;
-using Silver.Reporting.Reports.GARRIVIK;
 
 #endregion
 

@@ -3,14 +3,8 @@ using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO;
 
-using DataDynamics.ActiveReports.Document;
 
-using Microsoft.VisualBasic;
 
-using ObreNo;
-using Silver;
-using Silver.Data;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.GARRIVIK
 {

@@ -1,8 +1,5 @@
 #region Using directives
 
-using System.ComponentModel;
-using DDCssLib;
-using DataDynamics.ActiveReports;
 #endregion
 
 namespace Silver.Reporting.Reports.GARRIVIK

@@ -1,7 +1,4 @@
-using System.Xml.Serialization;
 
-using DataDynamics.ActiveReports;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 namespace Silver.Reporting.Reports.GARRIVIK

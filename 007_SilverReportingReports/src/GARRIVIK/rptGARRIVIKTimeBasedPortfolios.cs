@@ -8,7 +8,6 @@ using DataDynamics.ActiveReports;
 
 
  
-using Silver;
 using System.IO;
 using Silver.Reporting.Reports.DALSAFEN.Graphs;
 

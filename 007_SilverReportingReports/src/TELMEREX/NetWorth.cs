@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using DataDynamics.ActiveReports;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.TELMEREX
 {

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Text;
 using DataDynamics.ActiveReports;
 
 namespace Silver.Reporting.Reports.TELMEREX

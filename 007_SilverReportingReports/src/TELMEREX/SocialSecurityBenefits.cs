@@ -1,10 +1,5 @@
 using System;
-using System.Data;
-using System.ComponentModel;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.TELMEREX
 {

@@ -1,10 +1,6 @@
 namespace Silver.Reporting.Reports.TELMEREX
 {
 	using System;
-	using System.ComponentModel;
-	using System.Data;
-	using DataDynamics.ActiveReports;
-	using DataDynamics.ActiveReports.Document;
 	using Silver.Data;
 	using Silver.Reporting.Reports.Data;
 

@@ -1,7 +1,6 @@
 using DataDynamics.ActiveReports;
 using Silver.Data;
 
-using Silver.Reporting.Reports;
 
 namespace Silver.Reporting.Reports.WELVEREN
 {

@@ -1,12 +1,6 @@
 using System;
-using GrapeCity.ActiveReports.Document;
-using System.Collections.Generic;
 using System.Drawing;
-using GrapeCity.ActiveReports.Controls;
-using GrapeCity.ActiveReports.Data;
-using System.Data;
 
-using System.IO;
 using Silver.Drawing.Image;
 
 namespace Silver.Reporting.Reports.Zalberix

@@ -1,11 +1,7 @@
 using System;
-using System.ComponentModel;
-using System.Linq;
-using System.Text;
 
 using DataDynamics.ActiveReports;
 
-using Silver;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports.ALTALIA.Insurance

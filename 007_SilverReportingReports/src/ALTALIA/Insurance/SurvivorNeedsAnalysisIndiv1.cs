@@ -1,5 +1,4 @@
 using System;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.ALTALIA.Insurance
 {

@@ -1,5 +1,4 @@
 using System;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.ALTALIA.Insurance
 {

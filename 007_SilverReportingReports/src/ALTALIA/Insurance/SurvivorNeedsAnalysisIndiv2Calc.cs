@@ -1,6 +1,4 @@
 using System;
-using System.Text;
-using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using System.Data;
 using Silver.Data;

@@ -1,11 +1,6 @@
 using System;
-using System.ComponentModel;
-using System.Text;
 
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports.ALTALIA.Retirement
 {

@@ -1,7 +1,5 @@
 using System; 
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
-using Silver.Reporting.Reports;
 namespace Silver.Reporting.Reports.ALTALIA.Retirement
 {
 	/// <summary>

@@ -1,7 +1,4 @@
 using System;
-using System.Drawing;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 namespace Silver.Reporting.Reports.EvdeVia.LanmeTra
 {

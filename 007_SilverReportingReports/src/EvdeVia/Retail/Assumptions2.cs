@@ -1,14 +1,4 @@
 using System;
-using System.Data;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
-using System.Text;
-using System.Collections.Generic;
-using ObreNo;
-using Silver.Data;
-using System.Runtime.InteropServices;
-using Silver.Reporting;
-using Silver.Reporting.Reports;
 
 namespace Silver.Reporting.Reports.EvdeVia.Retail
 { 

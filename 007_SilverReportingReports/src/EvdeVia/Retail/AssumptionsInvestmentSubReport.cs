@@ -1,5 +1,4 @@
 using System;
-using DataDynamics.ActiveReports.Document;
 using Silver.Data;
 using System.Data;
 

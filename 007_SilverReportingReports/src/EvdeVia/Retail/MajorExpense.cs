@@ -1,8 +1,4 @@
 using System;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
-using Silver;
-using Silver.Reporting;
 namespace Silver.Reporting.Reports.EvdeVia.Retail {
     public partial class MajorExpense : DataDynamics.ActiveReports.ActiveReport, ISilverReport {
         private DataDynamics.ActiveReports.PageHeader PageHeader;

@@ -1,12 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using DataDynamics.ActiveReports;
 
-using Silver;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports.EvdeVia.Retail
