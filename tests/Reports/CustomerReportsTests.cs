@@ -59,9 +59,11 @@ namespace Sfp.Tests.Reports
             foreach (string report in new[] { "Silver.Reporting.Reports.DALSAFEN.lormeRelAssumptions", "Silver.Reporting.Reports.GARRIVIK.rptGARRIVIKAssumptions" })
             {
                 string text = Print(plan, report);
-                // The sample's pre-retirement taxable return, first earned income, 401(k) and asset total.
+                // The sample's pre-retirement taxable return, first earned income, home, 401(k) and asset total.
                 Assert.Contains("6.00%", text);
                 Assert.Contains("$85,000", text);
+                Assert.Contains("Home", text);
+                Assert.Contains("$450,000", text);
                 Assert.Contains("401(k) John", text);
                 Assert.Contains("$462,000", text);
             }

@@ -83,7 +83,8 @@ namespace Silver.Reporting.Reports.DALSAFEN
 				Set(detail, "TextBox_assAdditionsTaxFree", assets.GetAdditionsByTaxType(AssetTaxTypeCode.TaxFreeSavingsInvestment));
 				Set(detail, "TextBox_assAdditionsAnnuity", assets.GetAdditionsByTaxType(AssetTaxTypeCode.Annuity));
 
-				// The five lines of each list are filled in SortOrder; a named line renames its label.
+				// The five lines of each list (hidden in the layout) show the rows in SortOrder, each
+				// under its row's name.
 				SetPersonalLines(detail, data.PersonalAsset.Select("", "SortOrder ASC"), "TextBox_assPersonalAssets", "lblAsset");
 				SetPersonalLines(detail, data.PersonalLiability.Select("", "SortOrder ASC"), "TextBox_assPersonalLiab", "lblLiability");
 
@@ -124,12 +125,14 @@ namespace Silver.Reporting.Reports.DALSAFEN
 			for (int i = 0; i < rows.Length && i < 5; i++)
 			{
 				Set(detail, valueName + (i + 1), rows[i]["Amount"]);
-				Model.Label label = detail.Controls[labelName + (i + 1)] as Model.Label;
+				detail.Controls[valueName + (i + 1)].Visible = true;
+				Model.Label label = (Model.Label)detail.Controls[labelName + (i + 1)];
 				string name = rows[i]["Name"] as string;
-				if (label != null && !string.IsNullOrEmpty(name))
+				if (!string.IsNullOrEmpty(name))
 				{
 					label.Text = name;
 				}
+				label.Visible = true;
 			}
 		}
 
