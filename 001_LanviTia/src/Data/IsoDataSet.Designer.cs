@@ -431,6 +431,8 @@ namespace LanviTia.Data {
             
             private System.Data.DataColumn columnName;
             
+            private System.Data.DataColumn columnSubCountryCode;
+            
             internal IsoSubCountryDataTable() : 
                     base("IsoSubCountry") {
                 this.InitClass();
@@ -479,6 +481,12 @@ namespace LanviTia.Data {
             public System.Data.DataColumn NameColumn {
                 get {
                     return this.columnName;
+                }
+            }
+            
+            public System.Data.DataColumn SubCountryCodeColumn {
+                get {
+                    return this.columnSubCountryCode;
                 }
             }
             
@@ -533,6 +541,7 @@ namespace LanviTia.Data {
                 this.columnCode = this.Columns["Code"];
                 this.columnIsoCountryCode = this.Columns["IsoCountryCode"];
                 this.columnName = this.Columns["Name"];
+                this.columnSubCountryCode = this.Columns["SubCountryCode"];
             }
             
             private void InitClass() {
@@ -542,6 +551,8 @@ namespace LanviTia.Data {
                 this.Columns.Add(this.columnIsoCountryCode);
                 this.columnName = new System.Data.DataColumn("Name", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnName);
+                this.columnSubCountryCode = new System.Data.DataColumn("SubCountryCode", typeof(string), "SUBSTRING(Code, 4, 3)", System.Data.MappingType.Element);
+                this.Columns.Add(this.columnSubCountryCode);
                 this.Constraints.Add(new System.Data.UniqueConstraint("IsoSubCountryKey", new System.Data.DataColumn[] {
                                 this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
@@ -635,6 +646,12 @@ namespace LanviTia.Data {
                 }
                 set {
                     this[this.tableIsoSubCountry.NameColumn] = value;
+                }
+            }
+            
+            public string SubCountryCode {
+                get {
+                    return ((string)(this[this.tableIsoSubCountry.SubCountryCodeColumn]));
                 }
             }
             
