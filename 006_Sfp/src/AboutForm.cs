@@ -25,6 +25,7 @@ namespace Sfp
             this.Controls.Add(_textLabel);
             this.Controls.Add(_okButton);
             this.AcceptButton = _okButton;
+            this.CancelButton = _okButton;
             this.ClientSize = new Size(390, 170);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;

@@ -35,10 +35,16 @@ namespace Sfp
             presentButton.Text = "Present Value";
             presentButton.AutoSize = true;
             presentButton.Click += new EventHandler(this._presentValueButton_Click);
+            Button closeButton = new Button();
+            closeButton.Text = "Close";
+            closeButton.AutoSize = true;
+            closeButton.DialogResult = DialogResult.Cancel;
             panel.Controls.Add(presentButton);
             panel.Controls.Add(futureButton);
+            panel.Controls.Add(closeButton);
+            this.CancelButton = closeButton;
             this.Controls.Add(panel);
-            this.ClientSize = new Size(330, 200);
+            this.ClientSize = new Size(330, 230);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "PV / FV Calculator";
