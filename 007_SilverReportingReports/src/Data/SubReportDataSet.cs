@@ -446,21 +446,22 @@ namespace Silver.Reporting.Reports.Data {
         public partial class AssetAllocationDataTable : TypedTableBase<AssetAllocationRow> {
             public AssetAllocationDataTable() {
                 this.TableName = "AssetAllocation";
+                this.Columns.Add("GroupName", typeof(string));
+                this.Columns.Add("Description", typeof(string));
+                this.Columns.Add("CurrentBalance", typeof(decimal));
                 this.Columns.Add("Cash", typeof(decimal));
                 this.Columns.Add("Income", typeof(decimal));
                 this.Columns.Add("Growth", typeof(decimal));
+                this.Columns.Add("Other", typeof(decimal));
             }
 
             public int Count { get { return this.Rows.Count; } }
             public AssetAllocationRow this[int index] { get { return (AssetAllocationRow)this.Rows[index]; } }
-            public DataColumn CashColumn { get { return this.Columns["Cash"]; } }
-            public DataColumn IncomeColumn { get { return this.Columns["Income"]; } }
-            public DataColumn GrowthColumn { get { return this.Columns["Growth"]; } }
             public AssetAllocationRow NewAssetAllocationRow() { return (AssetAllocationRow)this.NewRow(); }
             public void AddAssetAllocationRow(AssetAllocationRow row) { this.Rows.Add(row); }
-            public AssetAllocationRow AddAssetAllocationRow(decimal Cash, decimal Income, decimal Growth) {
+            public AssetAllocationRow AddAssetAllocationRow(string GroupName, string Description, decimal CurrentBalance, decimal Cash, decimal Income, decimal Growth, decimal Other) {
                 AssetAllocationRow row = this.NewAssetAllocationRow();
-                row.ItemArray = new object[] { Cash, Income, Growth };
+                row.ItemArray = new object[] { GroupName, Description, CurrentBalance, Cash, Income, Growth, Other };
                 this.Rows.Add(row);
                 return row;
             }
@@ -471,12 +472,13 @@ namespace Silver.Reporting.Reports.Data {
 
         public partial class AssetAllocationRow : DataRow {
             internal AssetAllocationRow(DataRowBuilder rb) : base(rb) { }
+            public string GroupName { get { return Get<string>(this, "GroupName"); } set { this["GroupName"] = value; } }
+            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
+            public decimal CurrentBalance { get { return Get<decimal>(this, "CurrentBalance"); } set { this["CurrentBalance"] = value; } }
             public decimal Cash { get { return Get<decimal>(this, "Cash"); } set { this["Cash"] = value; } }
-            public bool IsCashNull() { return this.IsNull("Cash"); }
             public decimal Income { get { return Get<decimal>(this, "Income"); } set { this["Income"] = value; } }
-            public bool IsIncomeNull() { return this.IsNull("Income"); }
             public decimal Growth { get { return Get<decimal>(this, "Growth"); } set { this["Growth"] = value; } }
-            public bool IsGrowthNull() { return this.IsNull("Growth"); }
+            public decimal Other { get { return Get<decimal>(this, "Other"); } set { this["Other"] = value; } }
         }
     }
 }

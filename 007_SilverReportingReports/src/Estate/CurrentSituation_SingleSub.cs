@@ -151,7 +151,7 @@ namespace Silver.Reporting.Reports.Estate
 			{
 				SilverCalcDataSet.EstateSituationCalcRow esRow = null;
 				//for first death
-				DataRow[] rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + Convert.ToUInt16(EstateSituationDeathTypeCode.First) + " AND EstateSituationTypeCode=" + Convert.ToUInt16(EstateSituationTypeCode.Current) + " AND EstateSituationDeathOrderTypeCode=" + Convert.ToUInt16(Enums.EstateSituationDeathOrderTypeCode.NotApplicable));
+				DataRow[] rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + Convert.ToUInt16(SilverCalcDataSet.EstateSituationDeathTypeCode.First) + " AND EstateSituationTypeCode=" + Convert.ToUInt16(SilverCalcDataSet.EstateSituationTypeCode.Current) + " AND EstateSituationDeathOrderTypeCode=" + Convert.ToUInt16(SilverCalcDataSet.EstateSituationDeathOrderTypeCode.NotApplicable));
 				if (rows.Length > 0)
 				{
 					esRow = (SilverCalcDataSet.EstateSituationCalcRow)rows[0];
