@@ -17,6 +17,7 @@ namespace Silver.Reporting.Reports.Data {
             this.Tables.Add(new CurrentDebtPlanDataTable());
             this.Tables.Add(new LongTermCareNeedsEstimateDataTable());
             this.Tables.Add(new AssetAllocationDataTable());
+            this.Tables.Add(new EstateSituationDataTable());
         }
 
         private static T Get<T>(DataRow row, string column) {
@@ -479,6 +480,44 @@ namespace Silver.Reporting.Reports.Data {
             public decimal Income { get { return Get<decimal>(this, "Income"); } set { this["Income"] = value; } }
             public decimal Growth { get { return Get<decimal>(this, "Growth"); } set { this["Growth"] = value; } }
             public decimal Other { get { return Get<decimal>(this, "Other"); } set { this["Other"] = value; } }
+        }
+
+        public EstateSituationDataTable EstateSituation { get { return (EstateSituationDataTable)this.Tables["EstateSituation"]; } }
+
+        /// <summary>
+        /// The lines of an estate situation page: each line's amounts at the first and second death
+        /// under its section, with the section's total line beside it.
+        /// </summary>
+        public partial class EstateSituationDataTable : TypedTableBase<EstateSituationRow> {
+            public EstateSituationDataTable() {
+                this.TableName = "EstateSituation";
+                this.Columns.Add("SubSection", typeof(string));
+                this.Columns.Add("Section", typeof(string));
+                this.Columns.Add("Description", typeof(string));
+                this.Columns.Add("FirstDeathAmount", typeof(decimal));
+                this.Columns.Add("SecondDeathAmount", typeof(decimal));
+                this.Columns.Add("TotalDescription", typeof(string));
+                this.Columns.Add("TotalFirstDeathAmount", typeof(decimal));
+                this.Columns.Add("TotalSecondDeathAmount", typeof(decimal));
+                this.Columns.Add("ShowTopLine", typeof(bool));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public EstateSituationRow this[int index] { get { return (EstateSituationRow)this.Rows[index]; } }
+            public EstateSituationRow NewEstateSituationRow() { return (EstateSituationRow)this.NewRow(); }
+            public EstateSituationRow AddEstateSituationRow(string SubSection, string Section, string Description, decimal FirstDeathAmount, decimal SecondDeathAmount, string TotalDescription, decimal TotalFirstDeathAmount, decimal TotalSecondDeathAmount, bool ShowTopLine) {
+                EstateSituationRow row = this.NewEstateSituationRow();
+                row.ItemArray = new object[] { SubSection, Section, Description, FirstDeathAmount, SecondDeathAmount, TotalDescription, TotalFirstDeathAmount, TotalSecondDeathAmount, ShowTopLine };
+                this.Rows.Add(row);
+                return row;
+            }
+            protected override DataTable CreateInstance() { return new EstateSituationDataTable(); }
+            protected override Type GetRowType() { return typeof(EstateSituationRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EstateSituationRow(builder); }
+        }
+
+        public partial class EstateSituationRow : DataRow {
+            internal EstateSituationRow(DataRowBuilder rb) : base(rb) { }
         }
     }
 }
