@@ -66,10 +66,14 @@ namespace ObreNo.Windows.Forms
 			InitializeComponent();
 
 			_isoDs = new IsoData();
+			// A new IsoData is empty; the states come from the shipped list, as the LanviTia forms fill theirs.
+			new IsoDataAdapter().Fill(_isoDs.IsoSubCountry);
             try
 			{
 				_collegeDataSet		= new CollegeCostDataSet();
 			    _collegeBindingSource.DataSource	= _collegeDataSet;
+				// Named again: Mono drops the designer's DataMember when the designer binds to the type.
+				_collegeBindingSource.DataMember	= _collegeDataSet.School.TableName;
 
 				// Only US states with at least one school in the data set are listed, ordered by
 				// code. Rows with no name are skipped.

@@ -1,7 +1,9 @@
+using System;
+
 namespace ObreNo
 {
     /// <summary>
-    /// String extensions.
+    /// String and value extensions.
     /// </summary>
     public static class Extensions
     {
@@ -13,6 +15,12 @@ namespace ObreNo
         public static bool IsNotNullOrEmpty(this string value)
         {
             return !string.IsNullOrEmpty(value);
+        }
+
+        /// <summary>True for null or DBNull.</summary>
+        public static bool IsDBNull(this object value)
+        {
+            return value == null || value is DBNull;
         }
     }
 }
