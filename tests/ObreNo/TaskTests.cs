@@ -7,7 +7,7 @@ namespace Sfp.Tests.ObreNoTests
 {
     public class TaskTests
     {
-        private sealed class RecordingTask : Task
+        private sealed class RecordingTask : ObreNo.Task.Task
         {
             private readonly List<string> _log;
             private readonly bool _fail;

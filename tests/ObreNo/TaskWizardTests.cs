@@ -9,7 +9,7 @@ namespace Sfp.Tests.ObreNoTests
     {
         internal static readonly List<string> Runs = new List<string>();
 
-        public class ImportTask : Task
+        public class ImportTask : ObreNo.Task.Task
         {
             public ImportTask(TaskItem item) : base(item) { }
 
@@ -25,7 +25,7 @@ namespace Sfp.Tests.ObreNoTests
             }
         }
 
-        public class ExportTask : Task
+        public class ExportTask : ObreNo.Task.Task
         {
             internal static TaskItem CreateTaskItem()
             {
