@@ -257,7 +257,7 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
             {
                 // The fixed Guid tags this call site in the log. Keep it unique when copying this
                 // report.
-                Manager.Manager.Log.
+                Manager.Log.
                     Write(
                         e,
                         new Guid("70597BC8-24B8-4AD9-BC27-FCA0A558EB66"));
