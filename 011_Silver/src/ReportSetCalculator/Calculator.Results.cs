@@ -310,9 +310,9 @@ namespace Silver.ReportSetCalculator
             var choices = new List<KeyValuePair<string, int[]>>
             {
                 new KeyValuePair<string, int[]>("Current", current),
-                new KeyValuePair<string, int[]>("Earliest", new[] { 0, Math.Max(SocialSecurity.EarliestAge, ss.Age[1]), Math.Max(SocialSecurity.EarliestAge, ss.Age[2]) }),
-                new KeyValuePair<string, int[]>("Full Retirement Age", new[] { 0, Math.Max((int)Math.Ceiling(SocialSecurity.FullRetirementAge(ss.Age[1])), ss.Age[1]), Math.Max((int)Math.Ceiling(SocialSecurity.FullRetirementAge(ss.Age[2])), ss.Age[2]) }),
-                new KeyValuePair<string, int[]>("Latest", new[] { 0, Math.Max(SocialSecurity.LatestAge, ss.Age[1]), Math.Max(SocialSecurity.LatestAge, ss.Age[2]) }),
+                new KeyValuePair<string, int[]>("Earliest", ss.StrategyAges(SSClaimingStrategy.EarliestAge)),
+                new KeyValuePair<string, int[]>("Full Retirement Age", ss.StrategyAges(SSClaimingStrategy.FullRetirementAge)),
+                new KeyValuePair<string, int[]>("Latest", ss.StrategyAges(SSClaimingStrategy.LatestAge)),
                 new KeyValuePair<string, int[]>("Optimal", optimal),
             };
             foreach (KeyValuePair<string, int[]> choice in choices)

@@ -6,11 +6,11 @@ namespace Silver.ReportSetCalculator
     using Silver.Data;
 
     /// <summary>
-    /// Social Security claiming: the full retirement age by year of birth, the reduction for
-    /// claiming early (5/9 % a month for the first 36 months, 5/12 % after) and the credit for
-    /// waiting (8 % a year up to 70), and the lifetime benefits of a pair of claiming ages in
-    /// today's money to each person's life expectancy; after a death the survivor keeps the
-    /// larger benefit. The benefit entered is the yearly benefit at the entered start age.
+    /// Social Security claiming with the rules of Silver.Data.strategy (full retirement age by
+    /// year of birth, early reduction, delay credit to 70): the lifetime benefits of a pair of
+    /// claiming ages in today's money to each person's life expectancy; after a death the
+    /// survivor keeps the larger benefit. The benefit entered is the yearly benefit at the
+    /// entered start age.
     /// </summary>
     internal class SocialSecurity
     {
@@ -31,33 +31,22 @@ namespace Silver.ReportSetCalculator
                 Age[n] = plan.Age(n);
                 Life[n] = plan.LifeExpectancy(n);
                 int start = (int)plan.Value("Indiv" + n + "SocSecStartAge", 0m);
-                StartAge[n] = start > 0 ? start : (int)Math.Ceiling(FullRetirementAge(Age[n]));
+                StartAge[n] = start > 0 ? start : FullRetirementAge(Age[n]);
                 double benefit = PlanInputs.Flag(plan.Scenario, "DisableIndiv" + n + "SocSecBenefits") ? 0 : (double)plan.Value("Indiv" + n + "SocSecBenefit", 0m);
                 Primary[n] = benefit / Factor(StartAge[n], Age[n]);
             }
         }
 
-        /// <summary>Full retirement age of a person of this age today: 66 for births to 1954, rising two months a year to 67 from 1960.</summary>
-        public static double FullRetirementAge(int age)
+        /// <summary>The first whole age at which a person of this age today gets the full benefit.</summary>
+        public static int FullRetirementAge(int age)
         {
-            int born = DateTime.Today.Year - age;
-            if (born <= 1937) return 65;
-            if (born <= 1942) return 65 + (born - 1937) * 2 / 12.0;
-            if (born <= 1954) return 66;
-            if (born <= 1959) return 66 + (born - 1954) * 2 / 12.0;
-            return 67;
+            return strategy.GetFullRetirementAge(age);
         }
 
-        /// <summary>Share of the full benefit paid when claiming at startAge.</summary>
+        /// <summary>Share of the full benefit paid when claiming at startAge (strategy's early reduction or delay credit).</summary>
         public static double Factor(int startAge, int age)
         {
-            double months = Math.Round((startAge - FullRetirementAge(age)) * 12);
-            if (months < 0)
-            {
-                double early = -months;
-                return 1 - Math.Min(early, 36) * 5 / 900.0 - Math.Max(0, early - 36) * 5 / 1200.0;
-            }
-            return 1 + Math.Min(months, (LatestAge - FullRetirementAge(age)) * 12) * 0.08 / 12;
+            return 1 + new strategy().findFRAMultiplier(startAge, age);
         }
 
         /// <summary>Yearly benefit of each person in year t when they claim at the given ages (index 1 and 2).</summary>
@@ -108,17 +97,33 @@ namespace Silver.ReportSetCalculator
         }
 
         /// <summary>
-        /// Claiming ages of a strategy (SSClaimingStrategy): as entered; the higher earner at 70
-        /// and the other at full retirement age; the higher earner at 70 and the other at 62.
+        /// Claiming ages of a strategy (SSClaimingStrategy): as entered; both at the earliest age,
+        /// at full retirement age or at 70; the ages that pay the most; for file and suspend the
+        /// higher earner at 70 and the other at full retirement age, for restricted filing the
+        /// higher earner at 70 and the other at 62 (spousal benefits are not counted).
         /// </summary>
-        public int[] StrategyAges(SSClaimingStrategy strategy)
+        public int[] StrategyAges(SSClaimingStrategy choice)
         {
-            if (strategy == SSClaimingStrategy.ManualSelection || !Married) return new[] { 0, StartAge[1], StartAge[2] };
-            int higher = Primary[1] >= Primary[2] ? 1 : 2;
             int[] ages = new int[3];
-            ages[higher] = Math.Max(LatestAge, Age[higher]);
-            ages[3 - higher] = strategy == SSClaimingStrategy.FileHigherEarnerAtAge
-                ? (int)Math.Ceiling(FullRetirementAge(Age[3 - higher])) : Math.Max(EarliestAge, Age[3 - higher]);
+            for (int n = 1; n <= 2; n++)
+            {
+                switch (choice)
+                {
+                    case SSClaimingStrategy.EarliestAge: ages[n] = Math.Max(EarliestAge, Age[n]); break;
+                    case SSClaimingStrategy.FullRetirementAge: ages[n] = Math.Max(FullRetirementAge(Age[n]), Age[n]); break;
+                    case SSClaimingStrategy.LatestAge: ages[n] = Math.Max(LatestAge, Age[n]); break;
+                    default: ages[n] = StartAge[n]; break;
+                }
+            }
+            if (choice == SSClaimingStrategy.Optimal) return Optimal();
+            if (Married && (choice == SSClaimingStrategy.FileHigherEarnerAtAge || choice == SSClaimingStrategy.FileHigherEarnerByAge))
+            {
+                int higher = Primary[1] >= Primary[2] ? 1 : 2;
+                ages[higher] = Math.Max(LatestAge, Age[higher]);
+                ages[3 - higher] = choice == SSClaimingStrategy.FileHigherEarnerAtAge
+                    ? Math.Max(FullRetirementAge(Age[3 - higher]), Age[3 - higher]) : Math.Max(EarliestAge, Age[3 - higher]);
+            }
+            if (!Married) ages[2] = 0;
             return ages;
         }
 
