@@ -5,7 +5,6 @@ using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Export.Word.Section;
 using Silver.Data;
 using Silver.Reporting;
-using Silver.ReportSetCalculator;
 using Xunit;
 
 namespace Sfp.Tests.Reports
@@ -27,7 +26,7 @@ namespace Sfp.Tests.Reports
             sample.ReadXml(DataFile("Sample.sfp"));
             SilverDataSet defaults = new SilverDataSet();
             defaults.ReadXml(DataFile("SilverDefaults.sfp"));
-            Calculator calc = new Calculator(sample, sample.Scenario[0].id, defaults);
+            var calc = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, defaults);
             calc.CalcType |= CalculationTypeCode.LifetimePlanValuesOnly | CalculationTypeCode.MorphCalcOnly | CalculationTypeCode.NetWorthOnly;
             calc.MonteCarloSeed = 1;
             return calc.Calculate();
