@@ -195,14 +195,15 @@ namespace Silver.Data
             return !IsTaxFree(code) && !IsAnnuity(code)
                 && (IsQualifiedPlan(code) || code == (int)AssetTaxTypeCode.Indiv1IRA || code == (int)AssetTaxTypeCode.Indiv2IRA
                 || code == (int)AssetTaxTypeCode.Deferred457Indiv1 || code == (int)AssetTaxTypeCode.Deferred457Indiv2
-                || code == (int)AssetTaxTypeCode.Inherited1 || code == (int)AssetTaxTypeCode.Inherited2);
+                || code == (int)AssetTaxTypeCode.Inherited1 || code == (int)AssetTaxTypeCode.Inherited2
+                || code == (int)AssetTaxTypeCode.Ira || code == (int)AssetTaxTypeCode.IraRollover);
         }
 
         public static bool IsTaxFree(int code)
         {
             return code == (int)AssetTaxTypeCode.TaxFreeSavingsInvestment || code == (int)AssetTaxTypeCode.Indiv1RothIRA || code == (int)AssetTaxTypeCode.Indiv2RothIRA
                 || code == (int)AssetTaxTypeCode.Indiv1Roth401k || code == (int)AssetTaxTypeCode.Indiv2Roth401k || code == (int)AssetTaxTypeCode.Roth457
-                || code == (int)AssetTaxTypeCode.Roth457Tx || code == (int)AssetTaxTypeCode.HsaAccount;
+                || code == (int)AssetTaxTypeCode.Roth457Tx || code == (int)AssetTaxTypeCode.HsaAccount || code == (int)AssetTaxTypeCode.RothIra;
         }
 
         public static bool IsAnnuity(int code)

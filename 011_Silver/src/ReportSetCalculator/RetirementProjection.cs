@@ -106,6 +106,7 @@ namespace Silver.ReportSetCalculator
             if (AssetTaxTypes.IsAnnuity(code)) return (int)Account.Annuity;
             if (code == (int)AssetTaxTypeCode.Indiv1RothIRA) return (int)Account.Roth1;
             if (code == (int)AssetTaxTypeCode.Indiv2RothIRA) return (int)Account.Roth2;
+            if (code == (int)AssetTaxTypeCode.RothIra) return (int)(owner == 2 ? Account.Roth2 : Account.Roth1);
             if (code == (int)AssetTaxTypeCode.Indiv1Roth401k) return (int)Account.Roth401k1;
             if (code == (int)AssetTaxTypeCode.Indiv2Roth401k) return (int)Account.Roth401k2;
             if (code == (int)AssetTaxTypeCode.Roth457) return (int)Account.Roth457Indiv1;
