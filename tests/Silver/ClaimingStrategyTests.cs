@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Silver.Data;
 using Xunit;
 
-namespace Sfp.Tests.Silver
+namespace Sfp.Tests.SilverTests
 {
     /// <summary>The Social Security rules the what-if page's claiming strategies rest on.</summary>
     public class ClaimingStrategyTests

@@ -5,7 +5,7 @@ using Silver;
 using Silver.Data;
 using Xunit;
 
-namespace Sfp.Tests.Silver
+namespace Sfp.Tests.SilverTests
 {
     /// <summary>
     /// A client file (.sfp) saved through SilverDataAdapter and opened again the way StartForm2
@@ -108,7 +108,10 @@ namespace Sfp.Tests.Silver
             Assert.Equal(3, Open(adapter).ScenarioRow.GetAssetRows().Length);
         }
 
-        /// <summary>The client file shipped for Manager.EnsureSampleClient opens like any other.</summary>
+        /// <summary>
+        /// The client file shipped for Manager.EnsureSampleClient opens like any other; a value the
+        /// file leaves out (Indiv2AltLifeExpectancy, read unguarded by NamesAgesCtrl) reads as its default.
+        /// </summary>
         [Fact]
         public void ShippedSampleClientOpens()
         {
@@ -117,6 +120,7 @@ namespace Sfp.Tests.Silver
             SilverScenarioContext sample = Open(adapter);
             Assert.NotEmpty(sample.ScenarioRow.GetAssetRows());
             Assert.Equal(2, sample.ScenarioRow.GetDependantChildRows().Length);
+            Assert.Equal(0, sample.ScenarioRow.Indiv2AltLifeExpectancy);
         }
     }
 }

@@ -76,6 +76,7 @@ namespace Silver
             if (File.Exists(path))
             {
                 data.ReadXml(path, XmlReadMode.IgnoreSchema);
+                SilverDataAdapter.FillDefaults(data);
                 data.AcceptChanges();
             }
             return new CustomizationContext(data);

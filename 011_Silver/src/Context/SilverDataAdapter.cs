@@ -84,6 +84,7 @@ namespace Silver
             {
                 source.ReadXml(stream, XmlReadMode.IgnoreSchema);
             }
+            FillDefaults(source);
             source.AcceptChanges();
 
             _source = source;
@@ -208,6 +209,31 @@ namespace Silver
             catch (UnauthorizedAccessException ex)
             {
                 throw new CryptographicException("Unable to write the encrypted file.", ex);
+            }
+        }
+
+        /// <summary>
+        /// Gives each cell a file left out its column's default (the schema's default), as
+        /// reading does under .NET; Mono's reader leaves such a cell DBNull.
+        /// </summary>
+        internal static void FillDefaults(DataSet data)
+        {
+            foreach (DataTable table in data.Tables)
+            {
+                foreach (DataColumn column in table.Columns)
+                {
+                    if (column.DefaultValue == DBNull.Value)
+                    {
+                        continue;
+                    }
+                    foreach (DataRow row in table.Rows)
+                    {
+                        if (row.IsNull(column))
+                        {
+                            row[column] = column.DefaultValue;
+                        }
+                    }
+                }
             }
         }
 
