@@ -183,7 +183,11 @@ namespace Silver.ReportSetCalculator
                 if (target.TableName.EndsWith("Calc") || target.TableName == "WhatIf") continue;
                 if (target.TableName == "Scenario") { ImportRow(target, plan.Scenario); continue; }
                 if (target.TableName == "Contact") { ImportRow(target, plan.Contact); continue; }
-                if (plan.Data != null && plan.Data.Tables.Contains(target.TableName))
+                // The Default… tables (rates and values, asset classes) come from the default data
+                // when it holds them; the client file's own copy serves only without.
+                bool fromDefaults = target.TableName.StartsWith("Default") && plan.DefaultData != null
+                    && plan.DefaultData.Tables.Contains(target.TableName) && plan.DefaultData.Tables[target.TableName].Rows.Count > 0;
+                if (!fromDefaults && plan.Data != null && plan.Data.Tables.Contains(target.TableName))
                 {
                     foreach (DataRow row in plan.ScenarioRows(target.TableName)) ImportRow(target, row);
                 }
