@@ -95,5 +95,31 @@ namespace Sfp.Tests.Reports
             Assert.Contains("Page " + one.Pages.Count + " of " + one.Pages.Count, text);
             Assert.True(one.Pages.Count < all.Pages.Count);
         }
+
+        /// <summary>
+        /// The list's SortOrder, not the order the rows were added, sets the page order, and a row
+        /// naming a class that does not exist is left out while the others still print.
+        /// </summary>
+        [Fact]
+        public void ReportsRunInListOrderAndAnUnknownReportIsLeftOut()
+        {
+            SilverReportDataSet shipped = new SilverReportDataSet();
+            shipped.ReadXml(DataFile("SilverReportSet.xml"));
+            SilverReportDataSet set = new SilverReportDataSet();
+            set.ReportDetail.ImportRow(shipped.ReportDetail.FindByid("7E1C0000-0000-4000-8000-000000000200"));
+            set.ReportDetail.ImportRow(shipped.ReportDetail.FindByid("7E1C0000-0000-4000-8000-000000000202"));
+            SilverReportDataSet.ReportDetailRow missing = set.ReportDetail.NewReportDetailRow();
+            missing.id = "missing";
+            missing.FullClassName = "Silver.Reporting.Reports.NoSuchReport";
+            set.ReportDetail.AddReportDetailRow(missing);
+            set.ReportList.AddReportListRow("L1", 2, "7E1C0000-0000-4000-8000-000000000200", null);
+            set.ReportList.AddReportListRow("L2", 0, "missing", null);
+            set.ReportList.AddReportListRow("L3", 1, "7E1C0000-0000-4000-8000-000000000202", null);
+
+            SectionDocument document = new ReportBuilder().ProcessReport(CalculatedSample(), set, new ReportSettings(null), null).Document;
+            string text = Text(document);
+            Assert.Equal(2, document.Pages.Count);
+            Assert.True(text.IndexOf("Net Worth Statement") < text.IndexOf("Personal Financial Plan"));
+        }
     }
 }
