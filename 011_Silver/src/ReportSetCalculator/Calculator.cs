@@ -428,6 +428,11 @@ namespace Silver.ReportSetCalculator
             {
                 classes[code] = null;
             }
+            // The suggestion is the class's share in the model portfolio of the scenario's risk level
+            // (1 to 5, moderate 3 when unset): the accumulation portfolio before retirement, the
+            // retirement portfolio after.
+            int risk = (int)PlanInputs.Number(plan.Scenario, "RiskLevelCode");
+            string suggested = (plan.Age(1) < plan.RetireAge(1) ? "Accum" : "Retire") + "PortfolioRate" + (risk >= 1 && risk <= 5 ? risk : 3);
             foreach (KeyValuePair<int, DataRow> c in classes.OrderBy(k => k.Key))
             {
                 decimal amount = assets.Where(a => (int)PlanInputs.Number(a, "AssetClassCode") == c.Key).Sum(a => PlanInputs.Number(a, "CurrentValue"));
@@ -437,7 +442,7 @@ namespace Silver.ReportSetCalculator
                 r.Abbreviation = PlanInputs.Text(c.Value, "Abbreviation");
                 r.ClassAmount = amount;
                 r.CurrentAllocation = total == 0 ? 0 : Math.Round(amount / total * 100m, 2);
-                r.SuggestedAllocation = PlanInputs.Number(c.Value, "SuggestedAllocation");
+                r.SuggestedAllocation = PlanInputs.Number(c.Value, suggested);
                 ds.AssetClassAllocationCalc.AddAssetClassAllocationCalcRow(r);
             }
         }
