@@ -203,6 +203,22 @@ namespace Silver.ReportSetCalculator
                 scenario["Indiv2LifeExpectancyCalc"] = plan.IsMarried ? plan.LifeExpectancy(2) : 0;
                 scenario["Indiv1RetireAge"] = plan.RetireAge(1);
                 scenario["Indiv2RetireAge"] = plan.IsMarried ? plan.RetireAge(2) : 0;
+
+                // Long-term care: the daily cost of care (the scenario's override, else the default
+                // high, mid or low cost by the retired expenses, as the long-term care page picks
+                // it) and the need for five years of care beyond each person's daily cover.
+                decimal expenses = plan.Value("RetiredExpenses", 0m), daily = plan.Value("DailyLTCOverrideAmt", 0m);
+                if (daily <= 0)
+                {
+                    daily = plan.Value(expenses > 100000m ? "LongTermCareDailyHighCost" : expenses > 50000m ? "LongTermCareDailyMidCost" : "LongTermCareDailyLowCost", 0m);
+                }
+                decimal need = 0;
+                for (int n = 1; n <= (plan.IsMarried ? 2 : 1); n++)
+                {
+                    scenario["Indiv" + n + "DailyLTCCalcAmt"] = daily;
+                    need += Math.Max(0m, daily - plan.Value("Indiv" + n + "DailyLTCAmt", 0m)) * 365 * 5;
+                }
+                scenario["LongTermCareNeedCalc"] = need;
             }
             // The inflation note of the reports: the cost-of-living rate (a fraction) and amounts shown as figures.
             var product = ds.ProductSpecificAmounts.NewProductSpecificAmountsRow();
