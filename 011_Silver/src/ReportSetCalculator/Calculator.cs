@@ -199,8 +199,14 @@ namespace Silver.ReportSetCalculator
             DataRow scenario = ds.Scenario.Count > 0 ? ds.Scenario[0] : null;
             if (scenario != null)
             {
-                scenario["Indiv1LifeExpectancyCalc"] = plan.LifeExpectancy(1);
-                scenario["Indiv2LifeExpectancyCalc"] = plan.IsMarried ? plan.LifeExpectancy(2) : 0;
+                // The calculated life expectancy: the stored one, else from the age; the chosen
+                // (Alt) one stays in its own column and wins where set.
+                for (int n = 1; n <= 2; n++)
+                {
+                    int stored = (int)PlanInputs.Number(plan.Scenario, "Indiv" + n + "LifeExpectancyCalc");
+                    scenario["Indiv" + n + "LifeExpectancyCalc"] = n == 2 && !plan.IsMarried ? 0 : stored > 0 ? stored : LifeExpectancy(plan.Age(n));
+                    scenario["Indiv" + n + "AltLifeExpectancy"] = (int)plan.Value("Indiv" + n + "AltLifeExpectancy", 0m);
+                }
                 scenario["Indiv1RetireAge"] = plan.RetireAge(1);
                 scenario["Indiv2RetireAge"] = plan.IsMarried ? plan.RetireAge(2) : 0;
 
