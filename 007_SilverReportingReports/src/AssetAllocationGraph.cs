@@ -1,14 +1,9 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
-using GrapeCity.ActiveReports.Document.Section;
 using DataRow = Silver.Data.SilverCalcDataSet.AssetClassAllocationCalcRow;
 using Silver.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
-using System.Data;
 // ReSharper disable InconsistentNaming
 
 namespace Silver.Reporting.Reports

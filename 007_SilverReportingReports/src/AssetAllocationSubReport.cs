@@ -4,7 +4,6 @@ namespace Silver.Reporting.Reports
     using System.Data;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;
-    using Silver;
 
     public class AssetAllocationSubReport : SectionReport
     {

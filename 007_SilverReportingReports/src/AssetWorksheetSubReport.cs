@@ -1,5 +1,4 @@
 using System;
-using Silver.Data;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,17 +1,8 @@
 namespace Silver.Reporting.Reports
 {
 	using System;
-	using System.ComponentModel;
-	using Silver;
 
-	using GrapeCity.ActiveReports;
-	using GrapeCity.ActiveReports.Document.Section;
-	using GrapeCity.ActiveReports.SectionReportModel;
 
-	using System.Resources;
-	using System.Linq;
-	using System.Collections.Generic;
-	using System.Data;
 	using Silver.Data;
 
     /// <summary>

@@ -1,15 +1,9 @@
 #region Using directives
 
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using DDCssLib;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Controls;
-using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
 using Silver.Drawing.Image;

@@ -1,13 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Linq;
-using Microsoft.VisualBasic;
-using GrapeCity.ActiveReports;
-using DDCssLib;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports
 {

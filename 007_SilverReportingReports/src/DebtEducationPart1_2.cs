@@ -1,12 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 
 namespace Silver.Reporting.Reports
 {
-    using Silver.Data;
     using Silver.Reporting.Reports.Data;
-    using GrapeCity.ActiveReports;
     
     /// <summary>
     /// Produces the Debt Education report.

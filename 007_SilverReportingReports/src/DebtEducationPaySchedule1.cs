@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
-using System.Data;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
 
 using Silver.Data;
 using Microsoft.VisualBasic;

@@ -1,12 +1,9 @@
 namespace Silver.Reporting.Reports
 {
     using DataDynamics.ActiveReports;
-    using DataDynamics.ActiveReports.Document;
     using Silver.Data;
     using System;
-    using System.Data;
     using Microsoft.VisualBasic;
-    using System.Linq;
 
     /// <summary>
     /// Summary description for DebtEducationPaySchedule2.

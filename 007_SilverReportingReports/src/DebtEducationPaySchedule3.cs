@@ -1,8 +1,3 @@
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
-using ObreNo;
-using Silver.Data;
-using Microsoft.VisualBasic;
 
 
 namespace Silver.Reporting.Reports

@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using Microsoft.VisualBasic;
-using System.Text;
-using Silver.Reporting;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports {

@@ -1,9 +1,6 @@
 namespace Silver.Reporting.Reports
 {
     using System;
-    using System.Data.SqlClient;
-    using DataDynamics.ActiveReports;
-    using DataDynamics.ActiveReports.Document;
 
     public class DebtEducationPaySchedule5 : SilverReportingBase
     {

@@ -2,7 +2,6 @@ namespace Silver.Reporting.Reports {
     using System;
     using Silver.Data;
     using DataDynamics.ActiveReports;
-    using DataDynamics.ActiveReports.Document;
     
     public class DebtFreedomGoodNews : SilverReportingBase {
         

@@ -1,9 +1,6 @@
 using System;
-using System.ComponentModel;
-using System.Data;
 using Silver.Reporting.Reports.Data;
 using Silver.Data;
-using System.Linq; 
 
 namespace Silver.Reporting.Reports
 {

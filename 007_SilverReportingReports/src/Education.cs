@@ -3,8 +3,6 @@ namespace Silver.Reporting.Reports
     using System;
     using System.Globalization;
     using System.Linq;
-    using GrapeCity.ActiveReports;
-    using GrapeCity.ActiveReports.Document.Section;
     using GrapeCity.ActiveReports.SectionReportModel;
     using static Silver.Data.SilverCalcDataSet;
 

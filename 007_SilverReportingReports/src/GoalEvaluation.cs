@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.Document;
 
 
 namespace Silver.Reporting.Reports

@@ -2,7 +2,6 @@ using Silver.Data;
 using Silver.Reporting.Reports.Data;
 using System;
 using System.Data;
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace Silver.Reporting.Reports

@@ -1,6 +1,4 @@
-using GrapeCity.ActiveReports;
 using System;
-using GrapeCity.ActiveReports.Document;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 using Chart = System.Windows.Forms.DataVisualization.Charting.Chart;

@@ -1,15 +1,8 @@
 using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Collections.Generic;
 
-using ObreNo;
-using Silver.Reporting;
 using Silver.Reporting.Reports.Data;
 using Silver.Data;
 
-using GrapeCity.ActiveReports;
 
 namespace Silver.Reporting.Reports
 {

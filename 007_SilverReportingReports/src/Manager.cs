@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ObreNo;
 using ObreNo.Diagnostics;
 
 namespace Silver.Reporting.Reports

@@ -1,11 +1,8 @@
 #region Using Directives
 
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
 
 #endregion
 

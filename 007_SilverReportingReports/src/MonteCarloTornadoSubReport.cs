@@ -1,8 +1,5 @@
 using System;
-using System.Windows.Forms;
 using Silver.Data;
-using System.Drawing;
-using System.Collections.Generic;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,15 +1,7 @@
 namespace Silver.Reporting.Reports
 {
     using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Data;
     using System.Drawing;
-    using System.Linq;
-    using GrapeCity.ActiveReports;
-    using GrapeCity.ActiveReports.Document.Section;
-    using GrapeCity.ActiveReports.SectionReportModel;
-    using ObreNo;
     using Silver.Data;
     using Silver.Reporting.Reports.Data;
 

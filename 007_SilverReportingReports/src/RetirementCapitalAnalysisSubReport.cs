@@ -1,12 +1,8 @@
 using System.Data;
 using Silver.Graphs;
-using GrapeCity.ActiveReports;
 using Silver.Data;
 using System;
-using System.ComponentModel;
 using GrapeCity.ActiveReports.SectionReportModel;
-using GrapeCity.ActiveReports.Document.Section;
-using System.Collections.Generic;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,6 +1,4 @@
 using System;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
 

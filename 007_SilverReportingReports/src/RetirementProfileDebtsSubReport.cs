@@ -1,8 +1,5 @@
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 
 namespace Silver.Reporting.Reports

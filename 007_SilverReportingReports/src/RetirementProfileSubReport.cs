@@ -1,10 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Text;
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Controls;
-using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 

@@ -1,9 +1,6 @@
-using DDCssLib;
 using Silver.Data;
 using Silver.Reporting.Reports.Data;
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 

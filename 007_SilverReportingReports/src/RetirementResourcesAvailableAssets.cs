@@ -1,13 +1,6 @@
 using System;
-using System.Collections.Generic;
 
-using System.Windows.Forms;
 
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.SectionReportModel;
-using Silver.Reporting.Reports;
 
 
 namespace Silver.Reporting.Reports

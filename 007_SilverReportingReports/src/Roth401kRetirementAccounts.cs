@@ -1,14 +1,5 @@
 using System;
-using System.Data;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
 
-using ObreNo;
-using Silver.Data;
-using GrapeCity.ActiveReports;
-using Silver.Reporting;
-using GrapeCity.ActiveReports.Document;  
 
 namespace Silver.Reporting.Reports
 {

@@ -1,10 +1,4 @@
 using System;
-using DDCssLib;
-using GrapeCity.ActiveReports;
-using System.Windows.Forms;
-using System.ComponentModel;
-using System.Windows.Forms.DataVisualization.Charting;
-using GrapeCity.ActiveReports.Document.Section;
 using System.Data;
 using Silver.Data;
 

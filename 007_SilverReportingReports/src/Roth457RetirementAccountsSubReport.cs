@@ -1,5 +1,3 @@
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
 using Silver.Graphs;

@@ -1,10 +1,7 @@
-using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
-using System.Linq;
 using static Silver.Data.SilverCalcDataSet;
 
 namespace Silver.Reporting.Reports

@@ -1,8 +1,6 @@
 #region Usings
 using System;
 using GrapeCity.ActiveReports;
-using Silver.Reporting;
-using Drawing = System.Drawing;
 #endregion
 
 namespace Silver.Reporting.Reports

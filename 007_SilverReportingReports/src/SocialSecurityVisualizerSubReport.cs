@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Controls;
-using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
-using ObreNo;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports

@@ -1,21 +1,13 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Text;
 
-using Silver.Reporting;
 using Silver.Reporting.Reports.Data;
 
-using System.Data;
 using System.Globalization;
 using System.ComponentModel;
 using System.Drawing;
 
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
-using GrapeCity.ActiveReports.Data;
 
-using Silver;
 using Silver.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Controls;

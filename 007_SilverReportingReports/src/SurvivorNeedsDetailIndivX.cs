@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
 using Silver.Data;
 
 namespace Silver.Reporting.Reports

@@ -1,5 +1,4 @@
 namespace Silver.Reporting.Reports {
-    using System;
 
     public partial class SurvivorNeedsDetailSubReportIndiv2 : SilverNumericalSubReportBase {
 

@@ -1,6 +1,5 @@
 namespace Silver.Reporting.Reports
 {
-	using GrapeCity.ActiveReports;
 
 	/// <summary>
 	/// Summary description for SurvivorNeedsIndiv1.

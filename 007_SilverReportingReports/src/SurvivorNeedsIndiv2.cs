@@ -3,12 +3,6 @@ namespace Silver.Reporting.Reports
     #region Using directives
 
     using System;
-    using System.Collections.Generic;
-    using System.Data;
-    using System.Linq;
-    using GrapeCity.ActiveReports;
-    using GrapeCity.ActiveReports.Document.Section;
-    using GrapeCity.ActiveReports.SectionReportModel;
     using Silver.Data;
 
 

@@ -1,11 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
-using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,9 +1,7 @@
 using Silver.Data;
 using System;
 using System.ComponentModel;
-using System.Collections.Generic;
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
 using System.Data;
 
 namespace Silver.Reporting.Reports

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using Silver.Data;
-using GrapeCity.ActiveReports;
-using static Silver.Data.SilverCalcDataSet;
-using GrapeCity.ActiveReports.Document.Section;
 
 namespace Silver.Reporting.Reports
 {

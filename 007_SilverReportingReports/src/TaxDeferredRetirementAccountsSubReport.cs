@@ -1,7 +1,6 @@
 using System;
 using Silver.Data;
 using Silver.Graphs;
-using Silver.Reporting;
 
 namespace Silver.Reporting.Reports
 {

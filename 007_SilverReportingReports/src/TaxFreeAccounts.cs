@@ -1,9 +1,4 @@
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
-using Silver.Data;
 using System;
-using System.Data;
-using System.Linq;
 
 namespace Silver.Reporting.Reports
 {

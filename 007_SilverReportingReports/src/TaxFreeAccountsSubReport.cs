@@ -1,14 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Windows;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Manager = ObreNo.Manager;
 using Silver.Data;
-using Silver.Reporting.Reports;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ObreNo.Data;
 using LanviTia.Data;
 
 using Silver.Data;
-using GrapeCity.ActiveReports;
 using Silver.Reporting.Reports.Data;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace Silver.Reporting.Reports
 {

@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Generic;
 
 namespace Silver.Reporting.Reports.Estate
 {
 	using System.Data;
 	using GrapeCity.ActiveReports;
-	using GrapeCity.ActiveReports.Document;
 	using Silver.Data;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Silver.Data;
 using Silver.Reporting.Reports.Data;

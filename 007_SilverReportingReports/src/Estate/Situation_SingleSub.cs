@@ -3,11 +3,8 @@ using System.Data;
 using System.Drawing;
 
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document;
 
-using Silver;
 using Silver.Data;
-using Silver.Reporting;
 using Silver.Reporting.Reports.Data;
 
 namespace Silver.Reporting.Reports.Estate

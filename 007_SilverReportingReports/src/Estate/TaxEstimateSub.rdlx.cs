@@ -1,6 +1,4 @@
-using Microsoft.VisualBasic;
 using System;
-using System.Text;
 namespace Silver.Reporting.Reports.Estate
 {
     /// <summary>

@@ -1,11 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
-using System.Linq;
-using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Silver.Data;
 
 namespace Silver.Reporting.Reports.Estate.FlowCharts {
 

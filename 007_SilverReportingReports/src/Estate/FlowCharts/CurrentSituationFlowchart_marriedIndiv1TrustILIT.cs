@@ -1,12 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Text;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace Silver.Reporting.Reports.Estate.FlowCharts
 {

@@ -1,10 +1,4 @@
 using System;
-using System.Linq;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.Document;
-using System.Collections.Generic;
-using GrapeCity.ActiveReports.SectionReportModel;
 using System.Data;
 
 

@@ -1,8 +1,5 @@
 using System;
-using System.Linq;
-using System.Data;
 using Silver.Data;
-using GrapeCity.ActiveReports;
 
 namespace  Silver.Reporting.Reports.Estate.FlowCharts
 {

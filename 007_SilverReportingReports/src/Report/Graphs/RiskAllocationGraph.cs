@@ -1,6 +1,5 @@
 using Silver.Reporting.Reports.DALSAFEN.Graphs;
 using System;
-using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing;
 using System.IO;
