@@ -435,9 +435,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 bottomHeight = bottomAxis.LabelStyle.Font.GetHeight(g) + 2;
             float leftTitle = string.IsNullOrEmpty(leftAxis.Title) ? 0 : leftAxis.TitleFont.GetHeight(g) + 2;
             float bottomTitle = string.IsNullOrEmpty(bottomAxis.Title) ? 0 : bottomAxis.TitleFont.GetHeight(g) + 2;
-            float topRoom = valueAxis.LabelStyle.Font.GetHeight(g) + 2;
+            float topRoom = valueAxis.LabelStyle.Font.GetHeight(g) + 2, rightRoom = 10;
+            if (bottomHeight > 0 && bottomTicks.Count > 0)
+            {
+                string last = bottomLabel(bottomTicks[bottomTicks.Count - 1]);
+                if (last != null) rightRoom = Math.Max(rightRoom, g.MeasureString(last, bottomAxis.LabelStyle.Font).Width / 2 + 2);
+            }
             RectangleF plot = new RectangleF(box.X + leftTitle + leftWidth + 4, box.Y + topRoom,
-                box.Width - leftTitle - leftWidth - 4 - 10, box.Height - topRoom - bottomHeight - bottomTitle - 4);
+                box.Width - leftTitle - leftWidth - 4 - rightRoom, box.Height - topRoom - bottomHeight - bottomTitle - 4);
             if (plot.Width < 5 || plot.Height < 5) return;
 
             Func<double, float> toX, toY;
