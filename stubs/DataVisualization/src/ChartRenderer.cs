@@ -498,7 +498,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Dictionary<double, double> stackUp = new Dictionary<double, double>(), stackDown = new Dictionary<double, double>();
             Dictionary<double, double> areaStack = new Dictionary<double, double>();
             List<Series> columns = series.Where(s => IsColumnLike(s.ChartType) && !IsStacked(s.ChartType)).ToList();
-            double width = scaled.Spacing * 0.8;
+            double width = scaled.Spacing * PointWidth(series);
             List<PointF[]> labels = new List<PointF[]>();
             foreach (Series s in series.OrderBy(s => IsLine(s.ChartType) || s.ChartType == SeriesChartType.Point ? 1 : 0))
             {
@@ -773,8 +773,29 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         g.DrawString(label.Item3, label.Item4, brush, label.Item1, label.Item2, center);
         }
 
+        /// <summary>The share of the step a column takes: the "PointWidth" custom property of the first series that sets it, else 0.8.</summary>
+        private static double PointWidth(List<Series> series)
+        {
+            foreach (Series s in series)
+            {
+                double width;
+                if (IsColumnLike(s.ChartType) && double.TryParse(s["PointWidth"], NumberStyles.Float, CultureInfo.InvariantCulture, out width) && width > 0)
+                    return Math.Min(2, width);
+            }
+            return 0.8;
+        }
+
+        /// <summary>True when the point or its series sets the custom property LabelStyle (or PieLabelStyle) to Disabled.</summary>
+        private static bool LabelsDisabled(Series s, DataPoint p)
+        {
+            foreach (string name in new[] { "LabelStyle", "PieLabelStyle" })
+                if (string.Equals(p[name] ?? s[name], "Disabled", StringComparison.OrdinalIgnoreCase)) return true;
+            return false;
+        }
+
         private static string PieLabel(Series s, DataPoint p, double total)
         {
+            if (LabelsDisabled(s, p)) return null;
             if (!string.IsNullOrEmpty(p.Label)) return FormatLabel(p.Label, s, p, total);
             if (!string.IsNullOrEmpty(s.Label)) return FormatLabel(s.Label, s, p, total);
             if (p.IsValueShownAsLabel || s.IsValueShownAsLabel) return FormatPointValue(s, p);
@@ -783,6 +804,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         private static string PointLabel(Series s, DataPoint p, List<Series> series, bool indexed)
         {
+            if (LabelsDisabled(s, p)) return null;
             if (!string.IsNullOrEmpty(p.Label)) return FormatLabel(p.Label, s, p);
             if (!string.IsNullOrEmpty(s.Label)) return FormatLabel(s.Label, s, p);
             if (p.IsValueShownAsLabel || s.IsValueShownAsLabel) return FormatPointValue(s, p);
