@@ -130,7 +130,6 @@ namespace Silver.Data
         RothIRAInd1 = Indiv1RothIRA,
         RothIRA1 = Indiv1RothIRA,
         Roth1 = Indiv1RothIRA,
-        RothIndiv1 = Indiv1RothIRA,
         RothIRA = Indiv1RothIRA,
         RothIRAAssets = Indiv1RothIRA,
         IndividualRothIRA = Indiv1RothIRA,
@@ -144,7 +143,6 @@ namespace Silver.Data
         RothIRAInd2 = Indiv2RothIRA,
         RothIRA2 = Indiv2RothIRA,
         Roth2 = Indiv2RothIRA,
-        RothIndiv2 = Indiv2RothIRA,
         RothIRAIndiv2 = Indiv2RothIRA,
         RothIRA2Assets = Indiv2RothIRA,
         SpouseRothIRA = Indiv2RothIRA,
@@ -208,7 +206,9 @@ namespace Silver.Data
         Deferred457Indiv1 = 11,
         Deferred457Indiv2 = 12,
         Roth457 = 13,
+        RothIndiv1 = Roth457,
         Roth457Tx = 14,
+        RothIndiv2 = Roth457Tx,
         Inherited1 = 15,
         Inherited2 = 16,
         HsaAccount = 17,
@@ -251,11 +251,11 @@ namespace Silver.Data
         SpouseRefunded = Charity,
     }
 
-    /// <summary>Whether an IncomeExpense row is an income or an expense.</summary>
+    /// <summary>Whether an IncomeExpense row is an income (0) or an expense (1), as the reports select them.</summary>
     public enum IncomeExpenseTypeCode
     {
-        Expense = 0,
-        Income = 1,
+        Income = 0,
+        Expense = 1,
     }
 
     /// <summary>Parts of the plan calculation to run; combined as flags.</summary>
