@@ -22,7 +22,7 @@ namespace Sfp.Tests.Reports
             sample.ReadXml(Path.Combine(dir, "Sample.sfp"));
             SilverDataSet defaults = new SilverDataSet();
             defaults.ReadXml(Path.Combine(dir, "SilverDefaults.sfp"));
-            Calculator calc = new Calculator(sample, sample.Scenario[0].id, defaults);
+            Silver.ReportSetCalculator.Calculator calc = new Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, defaults);
             calc.CalcType |= CalculationTypeCode.LifetimePlanValuesOnly | CalculationTypeCode.MorphCalcOnly | CalculationTypeCode.NetWorthOnly;
             return calc.Calculate();
         }
