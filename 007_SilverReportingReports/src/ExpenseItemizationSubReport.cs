@@ -1,4 +1,3 @@
-using GrapeCity.ActiveReports;
 using Silver.Data;
 using System;
 using System.Collections.Generic;

@@ -1,13 +1,8 @@
 namespace Silver.Reporting.Reports
 {
     using GrapeCity.ActiveReports.SectionReportModel;
-    using GrapeCity.ActiveReports.Document;
-    using DDCssLib;
-    using Silver;
     using Silver.Data;
-    using Silver.Reporting;
     using System;
-    using System.ComponentModel;
     using System.Data;
     using System.Drawing;
     using System.Collections.Generic;
