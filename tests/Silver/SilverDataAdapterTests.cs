@@ -108,6 +108,18 @@ namespace Sfp.Tests.SilverTests
             Assert.Equal(3, Open(adapter).ScenarioRow.GetAssetRows().Length);
         }
 
+        /// <summary>The what-if page adds a new what-if at once and links saved reports to its id.</summary>
+        [Fact]
+        public void NewWhatIfsTakeTheirOwnIds()
+        {
+            SilverDataSet data = new SilverDataSet();
+            SilverDataSet.WhatIfRow first = data.WhatIf.NewWhatIfRow();
+            data.WhatIf.AddWhatIfRow(first);
+            SilverDataSet.WhatIfRow second = data.WhatIf.NewWhatIfRow();
+            data.WhatIf.AddWhatIfRow(second);
+            Assert.NotEqual(first.id, second.id);
+        }
+
         /// <summary>
         /// The client file shipped for Manager.EnsureSampleClient opens like any other; a value the
         /// file leaves out (Indiv2AltLifeExpectancy, read unguarded by NamesAgesCtrl) reads as its default.
