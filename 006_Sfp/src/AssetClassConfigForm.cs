@@ -136,6 +136,12 @@ namespace Sfp
                 // only the edits made in this dialog.
                 _silverData.AcceptChanges();
                 _defaultAssetClassBindingSource.DataSource = _silverData;
+                // Mono's BindingSource drops the DataMember its designer DataSource (a type) could not
+                // resolve, and its grid shows no values for rows that came after it was bound: the table is
+                // named again and the grid bound anew.
+                _defaultAssetClassBindingSource.DataMember = "DefaultAssetClass";
+                _assetClassdataGridView.DataSource = null;
+                _assetClassdataGridView.DataSource = _defaultAssetClassBindingSource;
 
                 int customTypeCode = SilverCustomizationContext.CustomContext.SettingsRow.CustomTypeCode;
                 // For this settings code the grid shows only rows with Code below 6.

@@ -77,6 +77,12 @@ namespace Sfp
           // their stored order and grid row i matches SortOrder i.
           _context.Data.BudgetExpenseItem.DefaultView.Sort = "SortOrder";
           bindingSource1.DataSource = _context.Data;
+          // Mono's BindingSource drops the DataMember its designer DataSource (a type) could not
+          // resolve, and its grid shows no values for rows that came after it was bound: the table is
+          // named again and the grid bound anew.
+          bindingSource1.DataMember = "BudgetExpenseItem";
+          _budgetWorksheetGridView.DataSource = null;
+          _budgetWorksheetGridView.DataSource = bindingSource1;
         }
         // Compute totals and the Insert button state once at load, before any cell is edited.
         OnChanged(e);

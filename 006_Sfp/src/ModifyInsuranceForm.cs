@@ -96,6 +96,9 @@ namespace Sfp
         // made in this dialog.
         _silverData.AcceptChanges();
         _insurancePolicyBindingSource.DataSource = _silverData.InsurancePolicy;
+        // Mono's grid shows no values for rows that came after it was bound: it is bound anew.
+        _policyList.DataSource = null;
+        _policyList.DataSource = _insurancePolicyBindingSource;
         _companyName.InitFromColumn(_scenarioContext.Data.InsurancePolicy.CompanyNameColumn);
         _policyName.InitFromColumn(_scenarioContext.Data.InsurancePolicy.NameColumn);
         if (_policyList.Rows.Count > 0)

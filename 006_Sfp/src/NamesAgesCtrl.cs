@@ -382,6 +382,10 @@ namespace Sfp
 
 					// Note tab
 					_notesBindingSource.DataSource = _scenarioContext.Data;
+					// Mono's grid shows no values for rows that came after it was bound: it is
+					// bound anew.
+					_noteDataGridView.DataSource = null;
+					_noteDataGridView.DataSource = _notesBindingSource;
 					#endregion
 
 					// Life expectancy is recalculated only after every age, gender and date field
