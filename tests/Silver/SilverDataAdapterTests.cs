@@ -108,7 +108,7 @@ namespace Sfp.Tests.SilverTests
             Assert.Equal(3, Open(adapter).ScenarioRow.GetAssetRows().Length);
         }
 
-        /// <summary>The what-if page adds a new what-if at once and links saved reports to its id.</summary>
+        /// <summary>The pages add rows (what-ifs, policies, incomes, budget items) without naming an id and read it back.</summary>
         [Fact]
         public void NewWhatIfsTakeTheirOwnIds()
         {

@@ -13,6 +13,20 @@ namespace Silver.Data
     {
         protected TypedDataTable(string tableName) : base(tableName)
         {
+            TableNewRow += GiveNewRowId;
+        }
+
+        /// <summary>
+        /// A new row gets its own id at once (the pages add policies, incomes, budget items and
+        /// what-ifs without naming one, and read the id back); a row read or merged keeps its own.
+        /// </summary>
+        private static void GiveNewRowId(object sender, DataTableNewRowEventArgs e)
+        {
+            DataColumn id = e.Row.Table.Columns["id"];
+            if (id != null && id.DataType == typeof(string) && e.Row.IsNull(id))
+            {
+                e.Row[id] = Guid.NewGuid().ToString().ToUpper();
+            }
         }
 
         public int Count
