@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Sfp.Calculator;
@@ -26,30 +25,13 @@ namespace Sfp
             _xColumn = xColumn;
             _yColumns = yColumns;
             _chartType = chartType;
-            try
-            {
-                _chart = new Chart();
-                _chart.Dock = DockStyle.Fill;
-                _chart.ChartAreas.Add(new ChartArea("Main"));
-                _chart.Legends.Add(new Legend("Legend"));
-                _chart.Titles.Add(new Title(title));
-                this.Controls.Add(_chart);
-            }
-            catch (Exception ex)
-            {
-                // A runtime whose chart library cannot build a chart (Mono's throws
-                // NotImplementedException) gets the same figures as a table.
-                Manager.Log.Write(ex, new Guid("2E6B8C1D-4F3A-4B7E-9C2D-8A1F6E5B4C3D"));
-                _chart = null;
-                _figures = new DataGridView();
-                _figures.Dock = DockStyle.Fill;
-                _figures.ReadOnly = true;
-                _figures.AllowUserToAddRows = false;
-                this.Controls.Add(_figures);
-            }
+            _chart = new Chart();
+            _chart.Dock = DockStyle.Fill;
+            _chart.ChartAreas.Add(new ChartArea("Main"));
+            _chart.Legends.Add(new Legend("Legend"));
+            _chart.Titles.Add(new Title(title));
+            this.Controls.Add(_chart);
         }
-
-        private DataGridView _figures;
 
         /// <summary>
         /// The calculated data set of the plan; a cached one is used unless the input changed.
@@ -73,23 +55,11 @@ namespace Sfp
             {
                 if (_scenarioContext == null)
                     return;
-                if (_chart != null)
-                    _chart.Series.Clear();
+                _chart.Series.Clear();
                 SilverCalcDataSet calc = GetCalcDataSet();
                 DataTable table = calc == null ? null : calc.Tables[_tableName];
                 if (table == null)
                     return;
-                if (_chart == null)
-                {
-                    System.Collections.Generic.List<string> columns = new System.Collections.Generic.List<string>();
-                    foreach (string column in new[] { _xColumn }.Concat(_yColumns))
-                    {
-                        if (table.Columns.Contains(column) && !columns.Contains(column))
-                            columns.Add(column);
-                    }
-                    _figures.DataSource = table.DefaultView.ToTable(false, columns.ToArray());
-                    return;
-                }
                 foreach (string yColumn in _yColumns)
                 {
                     if (!table.Columns.Contains(yColumn))

@@ -224,7 +224,10 @@ namespace Sfp
 				// contact have no state, and the codes are ordered by SubCountryCode.
 				if (_Indiv1State.Items.Count == 0)
 				{
-					DataRow[] usStates = new IsoData().IsoSubCountry.Select("IsoCountryCode='" + "US" + "'", "SubCountryCode");
+					// A new IsoData is empty; the states come from the shipped list, as the LanviTia forms fill theirs.
+					IsoData isoData = new IsoData();
+					new IsoDataAdapter().Fill(isoData.IsoSubCountry);
+					DataRow[] usStates = isoData.IsoSubCountry.Select("IsoCountryCode='" + "US" + "'", "SubCountryCode");
 					_Indiv1State.Items.Add("");
 					_Indiv2State.Items.Add("");
 					_Indiv1CompanyState.Items.Add("");

@@ -56,5 +56,30 @@ namespace Sfp.Tests.SfpTests
             SilverScenarioContext reopened = Open(_path);
             Assert.Contains("Zoe", reopened.ScenarioRow.GetDependantChildRows().Select(r => r.Name));
         }
+
+        [Fact]
+        public void NamesAgesStateEditSurvivesSaveAndOpen()
+        {
+            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            using (Form host = new Form())
+            {
+                NamesAgesCtrl page = new NamesAgesCtrl();
+                host.Controls.Add(page);
+                host.Show();
+                page.SetScenarioContext(scenario);
+                page.LoadData();
+
+                System.Windows.Forms.ComboBox state = (System.Windows.Forms.ComboBox)page.Controls.Find("_Indiv2State", true).Single();
+                Assert.Contains("CA", state.Items.Cast<object>());
+                state.SelectedItem = "CA";
+                page.Controls.Find("_Indiv2CompanyEmploymentPeriod", true).Single().Text = "7";
+                page.UpdateData();
+            }
+
+            scenario.Adapter.Write(_path);
+            SilverDataSet.ContactRow contact = Open(_path).ContactRow;
+            Assert.Equal("CA", contact.Indiv2State);
+            Assert.Equal("7", contact.Indiv2CompanyEmploymentPeriod);
+        }
     }
 }

@@ -261,7 +261,8 @@ namespace DevComponents.DotNetBar
 
         protected virtual void ApplyTo(ToolStripItem view)
         {
-            view.Text = _text;
+            // An item's text may carry simple markup (<b>, <font color=...>): shown as plain text.
+            view.Text = System.Text.RegularExpressions.Regex.Replace(_text, "<[^>]*>", "");
             view.Enabled = _enabled;
             view.Available = _visible;
             view.ToolTipText = _tooltip;
