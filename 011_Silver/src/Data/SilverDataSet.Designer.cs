@@ -825,7 +825,7 @@ namespace Silver.Data
                 AddColumn("AnnualEmployerAdditions", typeof(decimal), 0m);
                 AddColumn("AnnualPersonalAdditions", typeof(decimal), 0m);
                 AddColumn("AssetClassCode", typeof(int), 0);
-                AddColumn("AssetTaxTypeCode", typeof(int), 0);
+                AddColumn("AssetTaxTypeCode", typeof(int), 6);
                 AddColumn("AssetTypeCode", typeof(int), 0);
                 AddColumn("CurrentValue", typeof(decimal), 0m);
                 AddColumn("Name", typeof(string), "");
