@@ -657,20 +657,9 @@ namespace Sfp
                         }
                         case ".XLS":
                         {
-                            XlsExport excel = new XlsExport();
-                            excel.MultiSheet = true;
-                            excel.FileFormat = GrapeCity.ActiveReports.Export.Excel.Section.FileFormat.Xls97Plus;
                             this.Cursor = Cursors.WaitCursor;
                             Application.DoEvents();
-                                                        
-                            MemoryStream memory = new MemoryStream();
-                            // The page string is given to the Excel export directly; the result is
-                            // written again through SpreadsheetGear as an Excel 97 file.
-                            excel.Export( viewer1.Document, memory, pages );
-                          
-                            IWorkbookSet set = SpreadsheetGear.Factory.GetWorkbookSet();
-                            IWorkbook wb = set.Workbooks.OpenFromStream(memory);
-                            wb.SaveAs( exportPath.FileName, SpreadsheetGear.FileFormat.Excel8 );
+                            ExportToXls( exportPath.FileName, pages );
                             this.Cursor = Cursors.Default;
                             break;
                         }
@@ -779,6 +768,24 @@ namespace Sfp
             }
 
             return retVal;
+        }
+
+        /// <summary>
+        /// The export buttons' Excel case: the pages given (all when empty) go to the Excel export,
+        /// and the result is written again through SpreadsheetGear as an Excel 97 file.
+        /// </summary>
+        internal void ExportToXls( string fileName, string pages )
+        {
+            XlsExport excel = new XlsExport();
+            excel.MultiSheet = true;
+            excel.FileFormat = GrapeCity.ActiveReports.Export.Excel.Section.FileFormat.Xls97Plus;
+
+            MemoryStream memory = new MemoryStream();
+            excel.Export( viewer1.Document, memory, pages );
+
+            IWorkbookSet set = SpreadsheetGear.Factory.GetWorkbookSet();
+            IWorkbook wb = set.Workbooks.OpenFromStream(memory);
+            wb.SaveAs( fileName, SpreadsheetGear.FileFormat.Excel8 );
         }
 
         /// <summary>
@@ -927,18 +934,9 @@ namespace Sfp
                                     }
                                     case ".XLS":
                                     {
-                                        XlsExport excel = new XlsExport();
-                                        excel.MultiSheet = true;
-                                        excel.FileFormat = GrapeCity.ActiveReports.Export.Excel.Section.FileFormat.Xls97Plus;
                                         this.Cursor = Cursors.WaitCursor;
                                         Application.DoEvents();
-                                                                    
-                                        MemoryStream memory = new MemoryStream();
-                                        excel.Export( viewer1.Document, memory, pages );
-                                      
-                                        IWorkbookSet set = SpreadsheetGear.Factory.GetWorkbookSet();
-                                        IWorkbook wb = set.Workbooks.OpenFromStream(memory);
-                                        wb.SaveAs( exportPath.FileName, SpreadsheetGear.FileFormat.Excel8 );
+                                        ExportToXls( exportPath.FileName, pages );
                                         this.Cursor = Cursors.Default;
                                         break;
                                     }

@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NPOI.SS.UserModel;
+using Silver;
+using Silver.Data;
+using Xunit;
+
+namespace Sfp.Tests.SfpTests
+{
+    /// <summary>
+    /// Sfp's report screen: the full report page runs the report set chosen in the menu for the
+    /// opened client, and its Excel export writes an Excel 97 file with the report's values.
+    /// </summary>
+    public class ReportsTests : IDisposable
+    {
+        private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+
+        public void Dispose()
+        {
+            File.Delete(_path);
+        }
+
+        /// <summary>The steps of StartForm2.OpenContactFile.</summary>
+        private static SilverScenarioContext Open(string path)
+        {
+            SilverDataAdapter adapter = new SilverDataAdapter();
+            Assert.True(adapter.Connect(new Uri(path)));
+            SilverContext context = new SilverContext(adapter);
+            context.AddFillExpression(context.Data.Contact);
+            context.Fill();
+            SilverDataSet client = adapter.ExportContact(context.Data.Contact[0].id);
+            SilverScenarioContext scenario = new SilverScenarioContext(client.Scenario[0].id, adapter);
+            scenario.Data = client;
+            return scenario;
+        }
+
+        [Fact]
+        public void FullReportShowsTheClientAndExportsToAnXlsWithTheReportsValues()
+        {
+            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            using (Form host = new Form())
+            {
+                MainReportControl page = new MainReportControl();
+                host.Controls.Add(page);
+                host.Show();
+                StateManager.SetCalculationDirty(true);
+                page.SetScenarioContext(scenario);
+                page.LoadData();
+
+                Assert.True(3 < page.viewer1.Document.Pages.Count);
+
+                page.ExportToXls(_path, "");
+            }
+
+            using (FileStream file = File.OpenRead(_path))
+            {
+                IWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook(file);
+                string[] cells = Enumerable.Range(0, workbook.NumberOfSheets).Select(workbook.GetSheetAt)
+                    .SelectMany(sheet => sheet.Cast<IRow>()).SelectMany(row => row.Cells).Select(cell => cell.ToString()).ToArray();
+                Assert.Contains(cells, cell => cell.Contains("John and Mary Sample"));
+                Assert.Contains(cells, cell => cell.Contains("912,000"));
+                Assert.Contains("210,000", cells);
+            }
+        }
+    }
+}
