@@ -1472,6 +1472,7 @@ namespace Silver.Data
                 AddColumn("id", typeof(string), null);
                 AddColumn("scenarioRefId", typeof(string), "");
                 AddColumn("SortOrder", typeof(int), 0);
+                AddColumn("Has529Plan", typeof(bool), false);
                 PrimaryKey = new DataColumn[] { Columns["id"] };
             }
             public DataColumn AgeColumn { get { return Columns["Age"]; } }
@@ -1487,6 +1488,7 @@ namespace Silver.Data
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn scenarioRefIdColumn { get { return Columns["scenarioRefId"]; } }
             public DataColumn SortOrderColumn { get { return Columns["SortOrder"]; } }
+            public DataColumn Has529PlanColumn { get { return Columns["Has529Plan"]; } }
             public DependantChildRow NewDependantChildRow() { return (DependantChildRow)NewRow(); }
             public void AddDependantChildRow(DependantChildRow row) { Rows.Add(row); }
             public void RemoveDependantChildRow(DependantChildRow row) { Rows.Remove(row); }
@@ -1543,6 +1545,9 @@ namespace Silver.Data
             public int SortOrder { get { return (int)GetValue("SortOrder"); } set { this["SortOrder"] = value; } }
             public bool IsSortOrderNull() { return IsNull("SortOrder"); }
             public void SetSortOrderNull() { this["SortOrder"] = DBNull.Value; }
+            public bool Has529Plan { get { return (bool)GetValue("Has529Plan"); } set { this["Has529Plan"] = value; } }
+            public bool IsHas529PlanNull() { return IsNull("Has529Plan"); }
+            public void SetHas529PlanNull() { this["Has529Plan"] = DBNull.Value; }
             public ScenarioRow ScenarioRow { get { return (ScenarioRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_DependantChild"]); } set { SetParentRow(value, Table.DataSet.Relations["FK_Scenario_DependantChild"]); } }
         }
 
