@@ -3,12 +3,12 @@ using System.Windows.Forms.DataVisualization.Charting;
 namespace Sfp
 {
     /// <summary>
-    /// Graph of the capital available in retirement, by age.
+    /// Graph of the tax-advantaged assets by age.
     /// </summary>
     internal class TaxAdvantagedAssetsChartCtrl : CalcChartCtrl
     {
         public TaxAdvantagedAssetsChartCtrl()
-            : base("Tax Advantaged Assets", "RetirementCapitalProjectionCalc", "Indiv1Age", SeriesChartType.Area, "Capital")
+            : base("Tax Advantaged Assets", "AssetsGraphDataCalc", "GraphAge", SeriesChartType.Area, "TaxAdvantagedAmt")
         {
             this.Name = "TaxAdvantagedAssetsChartCtrl";
         }

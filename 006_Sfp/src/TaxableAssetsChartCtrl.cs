@@ -3,12 +3,12 @@ using System.Windows.Forms.DataVisualization.Charting;
 namespace Sfp
 {
     /// <summary>
-    /// Graph of the taxable assets' yearly growth.
+    /// Graph of the taxable assets by age.
     /// </summary>
     internal class TaxableAssetsChartCtrl : CalcChartCtrl
     {
         public TaxableAssetsChartCtrl()
-            : base("Taxable Assets", "TaxableCalc", "Indiv1Age", SeriesChartType.Column, "AnnualGrowth")
+            : base("Taxable Assets", "AssetsGraphDataCalc", "GraphAge", SeriesChartType.Column, "TaxableAmt")
         {
             this.Name = "TaxableAssetsChartCtrl";
         }

@@ -8,7 +8,7 @@ namespace Sfp
     internal class TotalAssetsChartCtrl : CalcChartCtrl
     {
         public TotalAssetsChartCtrl()
-            : base("Total Assets", "AssetsGraphDataCalc", "GraphAge", SeriesChartType.Area, "WhatIfAmt")
+            : base("Total Assets", "AssetsGraphDataCalc", "GraphAge", SeriesChartType.Area, "TotalAmt")
         {
             this.Name = "TotalAssetsChartCtrl";
         }

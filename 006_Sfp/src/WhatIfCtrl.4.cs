@@ -310,7 +310,7 @@ namespace Sfp
             tableLayoutPanel3.Controls.Add(lblGraphType, 12, 0);
             tableLayoutPanel3.Controls.Add(btnAreaGraphReport, 10, 0);
             tableLayoutPanel3.Controls.Add(claimingStrategyLbl, 9, 8);
-            tableLayoutPanel3.Controls.Add(claimingStrategy, 10, 8);
+            tableLayoutPanel3.Controls.Add(claimingStrategy, 12, 8);
             tableLayoutPanel3.Dock = DockStyle.Fill;
             tableLayoutPanel3.Location = new Point(0, 0);
             tableLayoutPanel3.Margin = new Padding(1, 1, 1, 1);

@@ -71,6 +71,10 @@ namespace DevComponents.DotNetBar
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            // Mono's button leaves out a text taller than its inner area (8 pixels less than the
+            // button, e.g. a 20-pixel button): it is drawn here.
+            if (Text.Length > 0 && ClientSize.Height - 8 < Font.Height && Type.GetType("Mono.Runtime") != null)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             if (_checked)
             {
                 using (Pen pen = new Pen(SystemColors.Highlight, 2))
