@@ -259,7 +259,7 @@ namespace Sfp
             {
                 // The quick worksheets take their data from GetQuickCalculationtDataSet, so they
                 // reflect unsaved edits once the calculation is marked dirty.
-                FormsManager.Reports.ShowReportForm(GetQuickCalculationtDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.EvdeVia.Retail.AssetAllocation", "Asset Worksheet"));
+                FormsManager.Reports.ShowReportForm(GetQuickCalculationtDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.EvdeVia.AssetAllocation", "Asset Worksheet"));
             }
             catch (Exception ex) { Manager.Log.Write(ex, new Guid("B51E5D8C-76C8-48C1-A335-78301B0A1DC2")); }
         }
@@ -268,7 +268,7 @@ namespace Sfp
         {
             try
             {
-                FormsManager.Reports.ShowReportForm(GetQuickCalculationtDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.RetirementCapitalAnalysis", "Retirement Capital Analysis"));
+                FormsManager.Reports.ShowReportForm(GetQuickCalculationtDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.ALTALIA.Retirement.RetirementCapitalAnalysis", "Retirement Capital Analysis"));
             }
             catch (Exception ex) { Manager.Log.Write(ex, new Guid("2AAB4ABD-9F1F-412A-9464-58317BF911F3")); }
         }
