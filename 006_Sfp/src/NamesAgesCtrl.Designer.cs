@@ -453,7 +453,8 @@ namespace Sfp
 			this._Indiv2CompanyEmploymentPeriod.Name = "_Indiv2CompanyEmploymentPeriod";
 			this._Indiv2CompanyEmploymentPeriod.Width = 180;
 			this.tableLayoutPanel2.Controls.Add(this._Indiv2CompanyEmploymentPeriod, 2, 16);
-			this.tableLayoutPanel2.RowCount = 17;
+			// an empty last row takes the space left over, so the last label stays beside its fields
+			this.tableLayoutPanel2.RowCount = 18;
 			// notes grid
 			this._notesBindingSource.DataMember = "ContactNote";
 			this.idColumn.DataPropertyName = "id";

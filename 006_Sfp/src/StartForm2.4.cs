@@ -460,7 +460,7 @@ namespace Sfp
                     this._blueMenuItem.Checked = true;
                     break;
                 case eOffice2007ColorScheme.Black:
-                    // Green is stored as Black plus the _mtreeGreen offset. It is told apart from
+                    // Green is stored as Black plus the _zenvotixGreen offset. It is told apart from
                     // plain Black only by that offset. Silver or Blue with a custom colour still
                     // check their base item.
                     if (this._zenvotixGreen.ToArgb() == colorOffset.ToArgb())
@@ -506,7 +506,7 @@ namespace Sfp
         {
             try
             {
-                // This value must keep the same ARGB as _mtreeGreen, otherwise ChangeColorTable
+                // This value must keep the same ARGB as _zenvotixGreen, otherwise ChangeColorTable
                 // checks Black instead of Green.
                 Color c = Color.FromArgb(60, 142, 6);
                 ChangeColorTable(eOffice2007ColorScheme.Black, c);
