@@ -11,7 +11,8 @@ namespace Sfp.Tests.SfpTests
 {
     /// <summary>
     /// Sfp's report screen: the full report page runs the report set chosen in the menu for the
-    /// opened client, and its Excel export writes an Excel 97 file with the report's values.
+    /// opened client, its Excel export writes an Excel 97 file with the report's values, and the
+    /// plan PDF (Create Plan PDF) holds every page.
     /// </summary>
     public class ReportsTests : IDisposable
     {
@@ -20,6 +21,7 @@ namespace Sfp.Tests.SfpTests
         public void Dispose()
         {
             File.Delete(_path);
+            File.Delete(_path + ".pdf");
         }
 
         /// <summary>The steps of StartForm2.OpenContactFile.</summary>
@@ -37,7 +39,7 @@ namespace Sfp.Tests.SfpTests
         }
 
         [Fact]
-        public void FullReportShowsTheClientAndExportsToAnXlsWithTheReportsValues()
+        public void FullReportShowsTheClientAndExportsToXlsAndPlanPdf()
         {
             SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
             using (Form host = new Form())
@@ -52,6 +54,8 @@ namespace Sfp.Tests.SfpTests
                 Assert.True(3 < page.viewer1.Document.Pages.Count);
 
                 page.ExportToXls(_path, "");
+                Assert.True(page.ExportToPDF(_path + ".pdf"));
+                Assert.Equal(page.viewer1.Document.Pages.Count, PdfSharp.Pdf.IO.PdfReader.Open(_path + ".pdf", PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import).PageCount);
             }
 
             using (FileStream file = File.OpenRead(_path))
