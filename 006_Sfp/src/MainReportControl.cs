@@ -44,7 +44,7 @@ namespace Sfp
                 for (int i = 0; i < rows.Length; i++)
                 {
                     SilverReportDataSet.ReportDetailRow detail = exampleDs.ReportDetail.FindByid(rows[i]["reportDetailRefId"].ToString());
-                    if (detail != null)
+                    if (detail != null && IsShown(exampleDs, detail))
                         AddDetailRow(ds, detail, _scenarioContext.ScenarioId);
                 }
                 needsShortage = true;
@@ -54,6 +54,23 @@ namespace Sfp
                 Manager.Log.Write(ex, new Guid("1A2B3C4D-5E6F-4A7B-8C9D-0E1F2A3B4C5D"));
             }
             return ds;
+        }
+
+        /// <summary>
+        /// False for a page the report menu's "display without" items leave out: by its section
+        /// (insurance, education, estate) or its class (estate alternatives, Monte Carlo, cash flow).
+        /// </summary>
+        private static bool IsShown(SilverReportDataSet exampleDs, SilverReportDataSet.ReportDetailRow detail)
+        {
+            SilverReportDataSet.ReportSectionRow section = detail.IsReportSectionRefIdNull() ? null : exampleDs.ReportSection.FindByid(detail.ReportSectionRefId);
+            string sectionName = section == null ? "" : section.Name;
+            string className = detail.IsFullClassNameNull() ? "" : detail.FullClassName;
+            return !((!ProgramSettings.Custom_ShowInsuranceReports && sectionName == "Insurance") ||
+                (!ProgramSettings.Custom_ShowEducationReports && sectionName == "Education") ||
+                (!ProgramSettings.Custom_ShowEstateReports && (sectionName == "Estate" || className.Contains(".Estate."))) ||
+                (!ProgramSettings.Custom_ShowEstateAlternateSituationReports && className.Contains("Alternate")) ||
+                (!ProgramSettings.Custom_ShowMonteCarloReports && className.Contains("MonteCarlo")) ||
+                (!ProgramSettings.Custom_ShowCashFlowReports && (sectionName == "Cash Flow" || className.Contains("CashFlow"))));
         }
     }
 }

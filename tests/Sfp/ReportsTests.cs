@@ -1,10 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NPOI.SS.UserModel;
 using Silver;
 using Silver.Data;
+using Silver.Reporting;
 using Xunit;
 
 namespace Sfp.Tests.SfpTests
@@ -66,6 +68,26 @@ namespace Sfp.Tests.SfpTests
                 Assert.Contains(cells, cell => cell.Contains("John and Mary Sample"));
                 Assert.Contains(cells, cell => cell.Contains("912,000"));
                 Assert.Contains("210,000", cells);
+            }
+        }
+
+        [Fact]
+        public void DisplayWithoutInsuranceLeavesTheInsurancePagesOutOfTheReportSet()
+        {
+            MainReportControl page = new MainReportControl();
+            page.SetScenarioContext(Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp")));
+            Sfp.Settings.ProgramSettings.Custom_ShowInsuranceReports = false;
+            try
+            {
+                object[] args = { false };
+                SilverReportDataSet set = (SilverReportDataSet)typeof(MainReportControl).GetMethod("GetReportSet", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, args);
+                string[] names = set.ReportDetail.Select(row => row.Name).ToArray();
+                Assert.Contains("Summary", names);
+                Assert.DoesNotContain("Insurance Summary", names);
+            }
+            finally
+            {
+                Sfp.Settings.ProgramSettings.Custom_ShowInsuranceReports = true;
             }
         }
     }
