@@ -771,6 +771,8 @@ namespace Sfp
             this._assetClassdataGridView.RowHeadersVisible = false;
             dataGridViewCellStyle3.Padding = new System.Windows.Forms.Padding(1);
             this._assetClassdataGridView.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            // Mono draws no text in a cell lower than its font and padding (bold 9.75 in the 22-pixel default row).
+            this._assetClassdataGridView.RowTemplate.Height = 23;
             this._assetClassdataGridView.Size = new System.Drawing.Size(824, 310);
             this._assetClassdataGridView.TabIndex = 19;
             this._assetClassdataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this._assetClassdataGridView_CellValueChanged);
