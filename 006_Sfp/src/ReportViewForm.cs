@@ -14,7 +14,7 @@ namespace Sfp
 	/// </summary>
 	internal class ReportViewForm : SfpBaseForm
 	{
-		private Silver.Data.CollegeCostDataSet collegeCostDataSet1;
+		private ObreNo.Data.CollegeCost.CollegeCostDataSet collegeCostDataSet1;
 		private Silver.Reporting.SilverReportDataSet _reportDataSet;
 		private Silver.Data.SilverCalcDataSet _calcDataSet;
 		private bool _isGenerated;
@@ -96,7 +96,7 @@ namespace Sfp
 		#region Windows Form Designer generated code
         private void InitializeComponent()
         {
-            this.collegeCostDataSet1 = new Silver.Data.CollegeCostDataSet();
+            this.collegeCostDataSet1 = new ObreNo.Data.CollegeCost.CollegeCostDataSet();
             this.reportViewerCtl1 = new ReportViewerCtl();
             ((System.ComponentModel.ISupportInitialize)(this.collegeCostDataSet1)).BeginInit();
             this.SuspendLayout();
