@@ -56,6 +56,7 @@ namespace Sfp.Security
             TextBox box = new TextBox();
             box.UseSystemPasswordChar = true;
             box.Width = 180;
+            box.Anchor = AnchorStyles.Left;
             _fieldsPanel.Controls.Add(caption);
             _fieldsPanel.Controls.Add(box);
             return box;
