@@ -207,7 +207,8 @@ namespace Sfp
 							{
 								DevComponents.DotNetBar.ButtonItem menuItem = _reportSelectionSystemMenuItem2.SubItems[i] as DevComponents.DotNetBar.ButtonItem;
 
-								if( null != menuItem )
+								// Only the report-set items carry a Tag; the print options keep their check marks.
+								if( null != menuItem && null != menuItem.Tag )
 								{
 									menuItem.Checked = false;
 								}
