@@ -85,6 +85,8 @@ namespace Silver.Reporting {
                 this.Columns.Add("ReportSectionRefId", typeof(string));
                 this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("ExtendedInformation", typeof(string));
+                this.Columns.Add("Visible", typeof(bool)).DefaultValue = true;
+                this.Columns.Add("GlobalSortOrder", typeof(int)).DefaultValue = 0;
                 this.PrimaryKey = new DataColumn[] { this.Columns["id"] };
             }
 
