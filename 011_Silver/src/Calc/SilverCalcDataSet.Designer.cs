@@ -8,6 +8,7 @@ namespace Silver.Data {
             this.DataSetName = "SilverCalcDataSet";
             this.Tables.Add(new AssetDataTable());
             this.Tables.Add(new AssetClassAllocationCalcDataTable());
+            this.Tables.Add(new AssetAllocationDataTable());
             this.Tables.Add(new AssetsGraphDataCalcDataTable());
             this.Tables.Add(new BehavioralAnalysisAgeCalcDataTable());
             this.Tables.Add(new ContactDataTable());
@@ -171,6 +172,14 @@ namespace Silver.Data {
             protected override DataTable CreateInstance() { return new AssetClassAllocationCalcDataTable(); }
             protected override Type GetRowType() { return typeof(AssetClassAllocationCalcRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AssetClassAllocationCalcRow(builder); }
+        }
+
+        public AssetAllocationDataTable AssetAllocation { get { return (AssetAllocationDataTable)this.Tables["AssetAllocation"]; } }
+
+        // The asset-class allocation under the name the Assumptions page binds: AssetClassAllocationCalc's columns and rows.
+        public partial class AssetAllocationDataTable : AssetClassAllocationCalcDataTable {
+            public AssetAllocationDataTable() { this.TableName = "AssetAllocation"; }
+            protected override DataTable CreateInstance() { return new AssetAllocationDataTable(); }
         }
 
         public partial class AssetClassAllocationCalcRow : DataRow {

@@ -466,6 +466,7 @@ namespace Silver.ReportSetCalculator
                 r.CurrentAllocation = total == 0 ? 0 : Math.Round(amount / total * 100m, 2);
                 r.SuggestedAllocation = PlanInputs.Number(c.Value, suggested);
                 ds.AssetClassAllocationCalc.AddAssetClassAllocationCalcRow(r);
+                ds.AssetAllocation.Rows.Add(r.ItemArray);
             }
         }
 
