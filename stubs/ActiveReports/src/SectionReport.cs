@@ -148,8 +148,13 @@ namespace GrapeCity.ActiveReports
 			}
 			IsSubReport = false;
 			ReportRun run = new ReportRun(this, _document);
+			PageRun = run;
 			run.Execute();
+			PageRun = null;
 		}
+
+		/// <summary>The run laying out this report's pages, while it runs on its own.</summary>
+		internal ReportRun PageRun;
 
 		/// <summary>Stops a run after the current record.</summary>
 		public void Stop()

@@ -30,6 +30,7 @@ namespace GrapeCity.ActiveReports
 		private object _previousRecord;
 		private IEnumerator _records;
 		private int _recordIndex;
+		private Section _formatting;
 		private readonly List<Summary> _summaries = new List<Summary>();
 		private readonly List<GroupHeader> _groupHeaders = new List<GroupHeader>();
 		private readonly List<GroupFooter> _groupFooters = new List<GroupFooter>();
@@ -378,6 +379,7 @@ namespace GrapeCity.ActiveReports
 					control.BindValue(ValueOf(control.DataField));
 				}
 			}
+			_formatting = section;
 			section.OnFormat();
 			if (!section.Visible) { section.PendingBookmarks.Clear(); return null; }
 
@@ -548,6 +550,14 @@ namespace GrapeCity.ActiveReports
 			{
 				NewPage();
 			}
+		}
+
+		/// <summary>Puts a bookmark added to a section other than the last one formatted on the page being laid out.</summary>
+		internal bool BookmarkPage(Section section, string label)
+		{
+			if (_page == null || section == _formatting) { return false; }
+			_document.Bookmarks.Add(label, _page.PageNumber);
+			return true;
 		}
 
 		private void Draw(Band band)

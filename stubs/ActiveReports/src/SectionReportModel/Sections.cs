@@ -68,10 +68,13 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
 		public event EventHandler AfterPrint;
 
-		/// <summary>Adds a table-of-contents entry pointing at this section's next printing.</summary>
+		/// <summary>
+		/// Adds a table-of-contents entry pointing at this section's next printing; added from another
+		/// section's events while a page is being laid out, it points at that page.
+		/// </summary>
 		public void AddBookmark(string label)
 		{
-			if (!string.IsNullOrEmpty(label))
+			if (!string.IsNullOrEmpty(label) && (Report?.PageRun == null || !Report.PageRun.BookmarkPage(this, label)))
 			{
 				PendingBookmarks.Add(label);
 			}
