@@ -1273,6 +1273,13 @@ namespace Silver.Data {
                 this.Columns.Add("ApplyToSpouseFl", typeof(bool)).DefaultValue = false;
                 this.Columns.Add("IncomeExpenseTypeCode", typeof(int)).DefaultValue = 0;
                 this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("Description", typeof(string)).DefaultValue = "";
+                this.Columns.Add("Amount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("FirstYear", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("NumberOfYears", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("IncreaseRate", typeof(decimal)).DefaultValue = 0m;
+                // The amount is the yearly after-tax sum (the retirement projection adds it as it stands).
+                this.Columns.Add("AnnualAfterTaxAmount", typeof(decimal), "Amount");
             }
 
             public int Count { get { return this.Rows.Count; } }
