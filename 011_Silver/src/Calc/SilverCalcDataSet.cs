@@ -106,17 +106,17 @@ namespace Silver.Data
                 return this.Where(a => a.AssetTaxTypeCode == code).Sum(a => a.AnnualPersonalAdditions + a.AnnualEmployerAdditions);
             }
 
-            /// <summary>Value of the assets of one type; qualified-plan holdings count only when includeQPlan is set.</summary>
+            /// <summary>Value of the assets of one type; retirement-plan holdings (listed by tax type apart) count only when includeQPlan is set.</summary>
             public decimal GetSubTotalByType(Enum assetType, bool includeQPlan)
             {
                 int code = Convert.ToInt32(assetType);
-                return this.Where(a => a.AssetTypeCode == code && (includeQPlan || !AssetTaxTypes.IsQualifiedPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
+                return this.Where(a => a.AssetTypeCode == code && (includeQPlan || !AssetTaxTypes.IsRetirementPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
             }
 
             public decimal GetSubTotalByTypeAndClass(Enum assetType, bool includeQPlan, int assetClassCode)
             {
                 int code = Convert.ToInt32(assetType);
-                return this.Where(a => a.AssetTypeCode == code && a.AssetClassCode == assetClassCode && (includeQPlan || !AssetTaxTypes.IsQualifiedPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
+                return this.Where(a => a.AssetTypeCode == code && a.AssetClassCode == assetClassCode && (includeQPlan || !AssetTaxTypes.IsRetirementPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
             }
         }
 
@@ -187,6 +187,14 @@ namespace Silver.Data
         public static bool IsQualifiedPlan(int code)
         {
             return code == (int)AssetTaxTypeCode.Indiv1QPlan || code == (int)AssetTaxTypeCode.Indiv2QPlan;
+        }
+
+        /// <summary>The retirement accounts the Net Worth and Asset Allocation pages list by tax type: qualified plans, IRAs, Roth IRAs, Roth 401(k)s and Roth 457s.</summary>
+        public static bool IsRetirementPlan(int code)
+        {
+            return IsQualifiedPlan(code) || code == (int)AssetTaxTypeCode.Indiv1IRA || code == (int)AssetTaxTypeCode.Indiv2IRA
+                || code == (int)AssetTaxTypeCode.Indiv1RothIRA || code == (int)AssetTaxTypeCode.Indiv2RothIRA || code == (int)AssetTaxTypeCode.Indiv1Roth401k
+                || code == (int)AssetTaxTypeCode.Indiv2Roth401k || code == (int)AssetTaxTypeCode.Roth457 || code == (int)AssetTaxTypeCode.Roth457Tx;
         }
 
         /// <summary>Tax-deferred accounts; a code that also names a tax-free account or an annuity counts as that.</summary>
