@@ -8,6 +8,9 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Manager = ObreNo.Manager;
+using EstateSituationDeathType = Silver.Data.SilverCalcDataSet.EstateSituationDeathTypeCode;
+using EstateSituationDeathOrderType = Silver.Data.SilverCalcDataSet.EstateSituationDeathOrderTypeCode;
+using EstateSituationType = Silver.Data.SilverCalcDataSet.EstateSituationTypeCode;
 
 namespace Silver.Reporting.Reports.Estate
 {
@@ -254,20 +257,20 @@ namespace Silver.Reporting.Reports.Estate
                 // death order. Only the first match is used. If nothing matches, the variable
                 // stays null. Reading it below then throws, the catch logs it, and every summary
                 // line keeps whatever placeholder text it still has.
-                DataRow[] rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv1Death +
-                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death1);
+                DataRow[] rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv1FirstOption +
+                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.Current + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.First);
                 if (rows.Length > 0) situation11 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
 
-                rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv1Death +
-                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death2);
+                rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv1FirstOption +
+                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.Current + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Second);
                 if (rows.Length > 0) situation12 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
 
-                rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv2Death +
-                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death1);
+                rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv2FirstOption +
+                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.Current + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.First);
                 if (rows.Length > 0) situation21 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
 
-                rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv2Death +
-                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.PresentSituation + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Death2);
+                rows = _silverCalcData.EstateSituationCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.Indiv2FirstOption +
+                    " AND EstateSituationTypeCode=" + (int)EstateSituationType.Current + " AND EstateSituationDeathOrderTypeCode=" + (int)EstateSituationDeathOrderType.Second);
                 if (rows.Length > 0) situation22 = rows[0] as Silver.Data.SilverCalcDataSet.EstateSituationCalcRow;
              
                 // The stored expense and tax figures are negated so they print as positive

@@ -32,7 +32,7 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
 
                 // Only the first-death, single life-insurance-trust row feeds this chart; any
                 // further matching rows are ignored.
-                DataRow[] situation1 = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)EstateSituationDeathType.At1stDeath + " AND EstateSituationTypeCode=" + (int)EstateSituationType.SingleLifeInsTrust);
+                DataRow[] situation1 = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass + " AND EstateSituationTypeCode=" + (int)SilverCalcDataSet.EstateSituationTypeCode.Alternative);
                 if (situation1.Length > 0)
                 {
                     sitFlowCalcs = situation1[0] as SilverCalcDataSet.EstateFlowchartCalcRow;

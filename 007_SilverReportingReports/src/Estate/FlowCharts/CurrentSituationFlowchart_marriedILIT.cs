@@ -1380,27 +1380,27 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
         {
             try
             {
-                Data.SilverCalcDataSet.EstateFlowchartCalcRow row1 = null;
-                Data.SilverCalcDataSet.EstateFlowchartCalcRow row2 = null;
+                Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow row1 = null;
+                Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow row2 = null;
                 // Assumes Estate and Contact each hold at least one row. An empty table throws
                 // here, and the catch below logs it, leaving the page with its designer
                 // placeholder text.
-                Data.SilverCalcDataSet.EstateRow estateRow = this._silverCalcData.Estate[0];
+                Silver.Data.SilverCalcDataSet.EstateRow estateRow = this._silverCalcData.Estate[0];
 
                 System.Data.DataRow[] rows;
 
                 // Picks the current-situation row where the primary individual dies first; this
                 // drives the upper half of the page (Name1 predeceases Name2).
                 rows = this._silverCalcData.EstateFlowchartCalc.Select(
-                    "EstateSituationDeathTypeCode=" + (int)IndividualDeathTypeCodes.Primary +
-                    " AND EstateSituationTypeCode=" + (int)EstateSituationTypeCodes.Current);
-                if (rows.Length > 0) row1 = rows[0] as Data.SilverCalcDataSet.EstateFlowchartCalcRow;
+                    "EstateSituationDeathTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationDeathTypeCode.Indiv1FirstOption +
+                    " AND EstateSituationTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationTypeCode.Current);
+                if (rows.Length > 0) row1 = rows[0] as Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow;
                 // The secondary-death row drives the lower half of the page (Name2 predeceases
                 // Name1). If several rows match either filter, only the first is used.
                 rows = this._silverCalcData.EstateFlowchartCalc.Select(
-                    "EstateSituationDeathTypeCode=" + (int)IndividualDeathTypeCodes.Secondary +
-                    " AND EstateSituationTypeCode=" + (int)EstateSituationTypeCodes.Current);
-                if (rows.Length > 0) row2 = rows[0] as Data.SilverCalcDataSet.EstateFlowchartCalcRow;
+                    "EstateSituationDeathTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationDeathTypeCode.Indiv2FirstOption +
+                    " AND EstateSituationTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationTypeCode.Current);
+                if (rows.Length > 0) row2 = rows[0] as Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow;
 
                 // Both death orders must be present before any amount is filled in. If either row
                 // is missing, every amount box keeps its designer text of "$0", while the

@@ -37,26 +37,26 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
         {
             try
             {
-                Data.SilverCalcDataSet.EstateFlowchartCalcRow indiv1 = null;
-                Data.SilverCalcDataSet.EstateFlowchartCalcRow indiv2 = null;
+                Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow indiv1 = null;
+                Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow indiv2 = null;
 
                 // Estate[0] and, further down, Contact[0] assume the data set holds at least one
                 // row of each; an empty table throws, and the catch below leaves the page partly
                 // filled.
-                Data.SilverCalcDataSet.EstateRow estateRow = _silverCalcData.Estate[0];
+                Silver.Data.SilverCalcDataSet.EstateRow estateRow = _silverCalcData.Estate[0];
 
                 //Create flowchart for both individuals
-                var tempRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Silver.Calculations.Estates.EstateSituationDeathTypeCode.Indiv1FirstOption
-                    + " AND EstateSituationTypeCode=" + (int)Silver.Calculations.Estates.EstateFlowChartSituationTypeCodeEstate.Current);
+                var tempRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationDeathTypeCode.Indiv1FirstOption
+                    + " AND EstateSituationTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationTypeCode.Current);
                 if (tempRows.Length != 0)
                 {
-                    indiv1 = tempRows[0] as Data.SilverCalcDataSet.EstateFlowchartCalcRow;
+                    indiv1 = tempRows[0] as Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow;
                 }
-                tempRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Silver.Calculations.Estates.EstateSituationDeathTypeCode.Indiv2FirstOption
-                         + " AND EstateSituationTypeCode=" + (int)Silver.Calculations.Estates.EstateFlowChartSituationTypeCodeEstate.Current);
+                tempRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationDeathTypeCode.Indiv2FirstOption
+                         + " AND EstateSituationTypeCode=" + (int)Silver.Data.SilverCalcDataSet.EstateSituationTypeCode.Current);
                 if (tempRows.Length != 0)
                 {
-                    indiv2 = tempRows[0] as Data.SilverCalcDataSet.EstateFlowchartCalcRow;
+                    indiv2 = tempRows[0] as Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow;
                 }
 
                 // Both scenario rows are required; if either is missing, every amount box keeps

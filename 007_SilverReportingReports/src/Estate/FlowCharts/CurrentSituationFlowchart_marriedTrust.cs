@@ -40,11 +40,11 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
                 System.Data.DataRow[] _rows;
                 // Only the first row matching each death type in the no-change situation is used;
                 // any further matching rows are ignored.
-                _rows = this._silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Deathtype.Survivor + " AND EstateSituationTypeCode=" + (int)SituationType.NoChangeToCurrentSituation);
+                _rows = this._silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)SilverCalcDataSet.EstateSituationDeathTypeCode.MarriedFirstFirst + " AND EstateSituationTypeCode=" + (int)SilverCalcDataSet.EstateSituationTypeCode.Current);
                 if (_rows.Length > 0)
                     estateFlowchartCalcSurvivor = _rows[0] as SilverCalcDataSet.EstateFlowchartCalcRow;
 
-                _rows = this._silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)Deathtype.Predeceased + " AND EstateSituationTypeCode=" + (int)SituationType.NoChangeToCurrentSituation);
+                _rows = this._silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + (int)SilverCalcDataSet.EstateSituationDeathTypeCode.MarriedSecondFirst + " AND EstateSituationTypeCode=" + (int)SilverCalcDataSet.EstateSituationTypeCode.Current);
                 if (_rows.Length > 0)
                     estateFlowchartCalcPred = _rows[0] as SilverCalcDataSet.EstateFlowchartCalcRow;
 

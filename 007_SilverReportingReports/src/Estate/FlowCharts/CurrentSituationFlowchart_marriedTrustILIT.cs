@@ -52,15 +52,15 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
                 // page at its defaults.
                 SilverCalcDataSet.EstateRow estate = _silverCalcData.Estate[0];
 
-                // Only rows for the PreviousPlan situation are used. If several rows match, the
+                // Only rows for the current situation are used. If several rows match, the
                 // first one is taken and the others are ignored.
-                DataRow[] flowchartRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + ((int)Silver.Tax.Enumerations.Death.First).ToString() + " AND EstateSituationTypeCode=" + ((int)Silver.Tax.Enumerations.EstateSituation.PreviousPlan).ToString());
+                DataRow[] flowchartRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + ((int)Silver.Data.SilverCalcDataSet.EstateSituationDeathTypeCode.MarriedFirstFirst).ToString() + " AND EstateSituationTypeCode=" + ((int)Silver.Data.SilverCalcDataSet.EstateSituationTypeCode.Current).ToString());
                 if (flowchartRows.Length > 0)
                     firstDeathFlowchart = flowchartRows[0] as Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow;
 
                 // This repeats the query for the case where the second spouse dies first, feeding
                 // the lower half of the page.
-                flowchartRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + ((int)Silver.Tax.Enumerations.Death.Second).ToString() + " AND EstateSituationTypeCode=" + ((int)Silver.Tax.Enumerations.EstateSituation.PreviousPlan).ToString());
+                flowchartRows = _silverCalcData.EstateFlowchartCalc.Select("EstateSituationDeathTypeCode=" + ((int)Silver.Data.SilverCalcDataSet.EstateSituationDeathTypeCode.MarriedSecondFirst).ToString() + " AND EstateSituationTypeCode=" + ((int)Silver.Data.SilverCalcDataSet.EstateSituationTypeCode.Current).ToString());
                 if (flowchartRows.Length > 0)
                     secondDeathFlowchart = flowchartRows[0] as Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow;
 
