@@ -18,6 +18,7 @@ namespace Silver.Reporting.Reports.Data {
             this.Tables.Add(new LongTermCareNeedsEstimateDataTable());
             this.Tables.Add(new AssetAllocationDataTable());
             this.Tables.Add(new EstateSituationDataTable());
+            this.Tables.Add(new EstateNetWorthDataTable());
         }
 
         private static T Get<T>(DataRow row, string column) {
@@ -518,6 +519,83 @@ namespace Silver.Reporting.Reports.Data {
 
         public partial class EstateSituationRow : DataRow {
             internal EstateSituationRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public EstateNetWorthDataTable EstateNetWorth { get { return (EstateNetWorthDataTable)this.Tables["EstateNetWorth"]; } }
+
+        /// <summary>
+        /// The lines of an estate net worth page: each asset and liability of the plan by owner
+        /// (client, spouse, joint) under NET WORTH, assets first, then liabilities as negative
+        /// amounts; then the life insurance each individual owns under ADJUSTMENTS.
+        /// </summary>
+        public partial class EstateNetWorthDataTable : TypedTableBase<EstateNetWorthRow> {
+            public EstateNetWorthDataTable() {
+                this.TableName = "EstateNetWorth";
+                this.Columns.Add("SuperSection", typeof(string));
+                this.Columns.Add("Section", typeof(string));
+                this.Columns.Add("SubSection", typeof(string));
+                this.Columns.Add("Description", typeof(string));
+                this.Columns.Add("ClientAmount", typeof(decimal));
+                this.Columns.Add("SpouseAmount", typeof(decimal));
+                this.Columns.Add("JointAmount", typeof(decimal));
+                this.Columns.Add("TotalAmount", typeof(decimal));
+            }
+
+            public int Count { get { return this.Rows.Count; } }
+            public EstateNetWorthRow this[int index] { get { return (EstateNetWorthRow)this.Rows[index]; } }
+            public EstateNetWorthRow NewEstateNetWorthRow() { return (EstateNetWorthRow)this.NewRow(); }
+            public EstateNetWorthRow AddEstateNetWorthRow(string SuperSection, string Section, string SubSection, string Description, decimal ClientAmount, decimal SpouseAmount, decimal JointAmount) {
+                EstateNetWorthRow row = this.NewEstateNetWorthRow();
+                row.ItemArray = new object[] { SuperSection, Section, SubSection, Description, ClientAmount, SpouseAmount, JointAmount, ClientAmount + SpouseAmount + JointAmount };
+                this.Rows.Add(row);
+                return row;
+            }
+
+            /// <summary>
+            /// Fills the table from the plan's inputs: Asset by its OwnerTypeCode (1 client, 2 spouse,
+            /// 0 joint), PersonalAsset and PersonalLiability as joint, and each InsurancePolicy's
+            /// death benefit by its InsuranceOwnerTypeCode (0 client, 1 spouse; others are outside the estate).
+            /// </summary>
+            public void Initialize(Silver.Data.SilverCalcDataSet calcData) {
+                this.Rows.Clear();
+                foreach (DataRow asset in calcData.Tables["Asset"].Rows) {
+                    decimal value = Amount(asset, "CurrentValue");
+                    int owner = asset.IsNull("OwnerTypeCode") ? 0 : (int)asset["OwnerTypeCode"];
+                    this.AddEstateNetWorthRow("NET WORTH", "ASSETS", "Investment Assets", Text(asset, "Name"),
+                        owner == 1 ? value : 0m, owner == 2 ? value : 0m, owner == 1 || owner == 2 ? 0m : value);
+                }
+                foreach (DataRow asset in calcData.Tables["PersonalAsset"].Rows) {
+                    this.AddEstateNetWorthRow("NET WORTH", "ASSETS", "Personal Assets", Text(asset, "Name"), 0m, 0m, Amount(asset, "Amount"));
+                }
+                foreach (DataRow liability in calcData.Tables["PersonalLiability"].Rows) {
+                    this.AddEstateNetWorthRow("NET WORTH", "LIABILITIES", "", Text(liability, "Name"), 0m, 0m, -Amount(liability, "Amount"));
+                }
+                foreach (DataRow policy in calcData.Tables["InsurancePolicy"].Rows) {
+                    int owner = policy.IsNull("InsuranceOwnerTypeCode") ? 0 : (int)policy["InsuranceOwnerTypeCode"];
+                    if (owner != 0 && owner != 1) {
+                        continue;
+                    }
+                    decimal benefit = Amount(policy, "DeathBenefit");
+                    this.AddEstateNetWorthRow("ADJUSTMENTS", "ADJUSTMENTS", "", "Life Insurance " + Text(policy, "CompanyName"),
+                        owner == 0 ? benefit : 0m, owner == 1 ? benefit : 0m, 0m);
+                }
+            }
+
+            private static decimal Amount(DataRow row, string column) {
+                return row.IsNull(column) ? 0m : Convert.ToDecimal(row[column]);
+            }
+
+            private static string Text(DataRow row, string column) {
+                return row.IsNull(column) ? "" : ((string)row[column]).Trim();
+            }
+
+            protected override DataTable CreateInstance() { return new EstateNetWorthDataTable(); }
+            protected override Type GetRowType() { return typeof(EstateNetWorthRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EstateNetWorthRow(builder); }
+        }
+
+        public partial class EstateNetWorthRow : DataRow {
+            internal EstateNetWorthRow(DataRowBuilder rb) : base(rb) { }
         }
     }
 }
