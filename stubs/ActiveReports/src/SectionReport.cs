@@ -149,8 +149,14 @@ namespace GrapeCity.ActiveReports
 			IsSubReport = false;
 			ReportRun run = new ReportRun(this, _document);
 			PageRun = run;
-			run.Execute();
-			PageRun = null;
+			try
+			{
+				run.Execute();
+			}
+			finally
+			{
+				PageRun = null;
+			}
 		}
 
 		/// <summary>The run laying out this report's pages, while it runs on its own.</summary>
