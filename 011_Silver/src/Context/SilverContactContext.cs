@@ -1,6 +1,5 @@
 namespace Silver
 {
-    using System;
     using Silver.Data;
 
     /// <summary>One contact (the client and spouse) of the data and the scenarios made for it.</summary>
@@ -64,7 +63,6 @@ namespace Silver
         {
             SilverDataSet data = Data;
             SilverDataSet.ScenarioRow scenario = data.Scenario.NewScenarioRow();
-            scenario.id = NewId();
             scenario.contactRefId = ContactId;
             scenario.SortOrder = data.Scenario.Count;
             data.Scenario.AddScenarioRow(scenario);
@@ -74,17 +72,14 @@ namespace Silver
             data.Rates.AddRatesRow(rates);
 
             SilverDataSet.PensionsRow pensions = data.Pensions.NewPensionsRow();
-            pensions.id = NewId();
             pensions.scenarioRefId = scenario.id;
             data.Pensions.AddPensionsRow(pensions);
 
             SilverDataSet.EstateRow estate = data.Estate.NewEstateRow();
-            estate.id = NewId();
             estate.scenarioRefId = scenario.id;
             data.Estate.AddEstateRow(estate);
 
             SilverDataSet.DebtFreedomRow debtFreedom = data.DebtFreedom.NewDebtFreedomRow();
-            debtFreedom.id = NewId();
             debtFreedom.scenarioRefId = scenario.id;
             data.DebtFreedom.AddDebtFreedomRow(debtFreedom);
 

@@ -1,6 +1,5 @@
 namespace Silver
 {
-    using System;
     using System.Collections.Generic;
     using System.Data;
     using Silver.Data;
@@ -91,24 +90,18 @@ namespace Silver
         }
 
         /// <summary>
-        /// Adds a contact row with a new id and returns its context. With acceptChanges the new
+        /// Adds a contact row (the table gives it a new id) and returns its context. With acceptChanges the new
         /// row counts as unchanged at once.
         /// </summary>
         public SilverContactContext NewContact(bool acceptChanges)
         {
             SilverDataSet.ContactRow row = Data.Contact.NewContactRow();
-            row.id = NewId();
             Data.Contact.AddContactRow(row);
             if (acceptChanges)
             {
                 Data.AcceptChanges();
             }
             return new SilverContactContext(row.id, _adapter, Data);
-        }
-
-        internal static string NewId()
-        {
-            return Guid.NewGuid().ToString().ToUpper();
         }
     }
 }

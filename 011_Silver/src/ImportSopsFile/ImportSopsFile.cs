@@ -114,7 +114,6 @@ namespace Silver
                 if (balance == 0 && payment == 0)
                     continue;
                 SilverDataSet.PersonalLiabilityRow row = data.PersonalLiability.NewPersonalLiabilityRow();
-                row.id = NewId();
                 row.scenarioRefId = context.ScenarioId;
                 row.SortOrder = data.PersonalLiability.Count;
                 row.Name = loans[i, 1];
@@ -137,7 +136,6 @@ namespace Silver
                 if (name.Length == 0)
                     continue;
                 SilverDataSet.DependantChildRow row = data.DependantChild.NewDependantChildRow();
-                row.id = NewId();
                 row.scenarioRefId = context.ScenarioId;
                 row.SortOrder = data.DependantChild.Count;
                 row.Name = name;
@@ -266,7 +264,6 @@ namespace Silver
                 if (amount == 0)
                     continue;
                 SilverDataSet.BudgetExpenseItemRow row = data.BudgetExpenseItem.NewBudgetExpenseItemRow();
-                row.id = NewId();
                 row.scenarioRefId = context.ScenarioId;
                 row.SortOrder = data.BudgetExpenseItem.Count;
                 row.Name = items[i, 1];
@@ -298,7 +295,6 @@ namespace Silver
                 return;
             SilverDataSet data = context.Data;
             SilverDataSet.AssetRow row = data.Asset.NewAssetRow();
-            row.id = NewId();
             row.scenarioRefId = context.ScenarioId;
             row.SortOrder = data.Asset.Count;
             row.Name = name;
@@ -317,7 +313,6 @@ namespace Silver
                 return;
             SilverDataSet data = context.Data;
             SilverDataSet.PersonalAssetRow row = data.PersonalAsset.NewPersonalAssetRow();
-            row.id = NewId();
             row.scenarioRefId = context.ScenarioId;
             row.SortOrder = data.PersonalAsset.Count;
             row.Name = name;
@@ -331,7 +326,6 @@ namespace Silver
                 return;
             SilverDataSet data = context.Data;
             SilverDataSet.IncomeExpenseRow row = data.IncomeExpense.NewIncomeExpenseRow();
-            row.id = NewId();
             row.scenarioRefId = context.ScenarioId;
             row.SortOrder = data.IncomeExpense.Count;
             row.Description = name;
@@ -350,7 +344,6 @@ namespace Silver
                 return;
             SilverDataSet data = context.Data;
             SilverDataSet.InsurancePolicyRow row = data.InsurancePolicy.NewInsurancePolicyRow();
-            row.id = NewId();
             row.scenarioRefId = context.ScenarioId;
             row.SortOrder = data.InsurancePolicy.Count;
             row.Name = name;
@@ -404,11 +397,6 @@ namespace Silver
             if (birth.Date > today.AddYears(-age))
                 age--;
             return age;
-        }
-
-        private static string NewId()
-        {
-            return Guid.NewGuid().ToString().ToUpper();
         }
     }
 }
