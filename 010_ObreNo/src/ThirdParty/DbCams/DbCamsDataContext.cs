@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using SqliteOleDb;
 
 namespace ObreNo.ThirdParty.DbCams
@@ -61,16 +60,7 @@ namespace ObreNo.ThirdParty.DbCams
             /// </summary>
             public void Fill(string filter, string sort)
             {
-                string sql = "SELECT " + string.Join(", ", Table.Columns.Cast<System.Data.DataColumn>().Select(column => column.ColumnName)) + " FROM fna";
-                if (!string.IsNullOrEmpty(filter))
-                {
-                    sql += " WHERE " + filter;
-                }
-                if (!string.IsNullOrEmpty(sort))
-                {
-                    sql += " ORDER BY " + sort;
-                }
-                _dataAdapter.SelectCommand.CommandText = sql;
+                _dataAdapter.SelectCommand.CommandText = SelectStatement.For(Table, filter, sort);
                 _dataAdapter.Fill(Table);
             }
         }

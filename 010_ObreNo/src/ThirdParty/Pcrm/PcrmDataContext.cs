@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using SqliteSqlClient;
 
 namespace ObreNo.ThirdParty.Pcrm
@@ -61,17 +60,8 @@ namespace ObreNo.ThirdParty.Pcrm
             /// </summary>
             public void Fill(string filter, string sort)
             {
-                string sql = "SELECT " + string.Join(", ", Table.Columns.Cast<System.Data.DataColumn>().Select(column => column.ColumnName)) + " FROM tblClients";
-                if (!string.IsNullOrEmpty(filter))
-                {
-                    sql += " WHERE " + filter;
-                }
-                if (!string.IsNullOrEmpty(sort))
-                {
-                    sql += " ORDER BY " + sort;
-                }
                 Table.Clear();
-                _dataAdapter.SelectCommand.CommandText = sql;
+                _dataAdapter.SelectCommand.CommandText = SelectStatement.For(Table, filter, sort);
                 _dataAdapter.Fill(Table);
             }
         }
