@@ -3,6 +3,7 @@
 namespace Silver.Reporting.Reports.Data {
     using System;
     using System.Data;
+    using Silver.Data;
 
     public partial class SubReportDataSet : DataSet {
         public SubReportDataSet() {
@@ -21,19 +22,10 @@ namespace Silver.Reporting.Reports.Data {
             this.Tables.Add(new EstateNetWorthDataTable());
         }
 
-        private static T Get<T>(DataRow row, string column) {
-            object value = row[column];
-            if (value is DBNull) {
-                throw new StrongTypingException("The value for column '" + column + "' in table '" + row.Table.TableName + "' is DBNull.", null);
-            }
-            return (T)value;
-        }
-
         public NetWorthDataTable NetWorth { get { return (NetWorthDataTable)this.Tables["NetWorth"]; } }
 
-        public partial class NetWorthDataTable : TypedTableBase<NetWorthRow> {
-            public NetWorthDataTable() {
-                this.TableName = "NetWorth";
+        public partial class NetWorthDataTable : TypedDataTable<NetWorthRow> {
+            public NetWorthDataTable() : base("NetWorth") {
                 this.Columns.Add("Type", typeof(int));
                 this.Columns.Add("TypeName", typeof(string));
                 this.Columns.Add("SubType", typeof(int));
@@ -43,8 +35,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("scenarioRefId", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public NetWorthRow this[int index] { get { return (NetWorthRow)this.Rows[index]; } }
             public DataColumn TypeColumn { get { return this.Columns["Type"]; } }
             public DataColumn TypeNameColumn { get { return this.Columns["TypeName"]; } }
             public DataColumn SubTypeColumn { get { return this.Columns["SubType"]; } }
@@ -60,34 +50,31 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new NetWorthDataTable(); }
-            protected override Type GetRowType() { return typeof(NetWorthRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NetWorthRow(builder); }
         }
 
-        public partial class NetWorthRow : DataRow {
+        public partial class NetWorthRow : TypedDataRow {
             internal NetWorthRow(DataRowBuilder rb) : base(rb) { }
-            public int Type { get { return Get<int>(this, "Type"); } set { this["Type"] = value; } }
+            public int Type { get { return (int)GetValue("Type"); } set { this["Type"] = value; } }
             public bool IsTypeNull() { return this.IsNull("Type"); }
-            public string TypeName { get { return Get<string>(this, "TypeName"); } set { this["TypeName"] = value; } }
+            public string TypeName { get { return (string)GetValue("TypeName"); } set { this["TypeName"] = value; } }
             public bool IsTypeNameNull() { return this.IsNull("TypeName"); }
-            public int SubType { get { return Get<int>(this, "SubType"); } set { this["SubType"] = value; } }
+            public int SubType { get { return (int)GetValue("SubType"); } set { this["SubType"] = value; } }
             public bool IsSubTypeNull() { return this.IsNull("SubType"); }
-            public string SubTypeName { get { return Get<string>(this, "SubTypeName"); } set { this["SubTypeName"] = value; } }
+            public string SubTypeName { get { return (string)GetValue("SubTypeName"); } set { this["SubTypeName"] = value; } }
             public bool IsSubTypeNameNull() { return this.IsNull("SubTypeName"); }
-            public string Name { get { return Get<string>(this, "Name"); } set { this["Name"] = value; } }
+            public string Name { get { return (string)GetValue("Name"); } set { this["Name"] = value; } }
             public bool IsNameNull() { return this.IsNull("Name"); }
-            public decimal Value { get { return Get<decimal>(this, "Value"); } set { this["Value"] = value; } }
+            public decimal Value { get { return (decimal)GetValue("Value"); } set { this["Value"] = value; } }
             public bool IsValueNull() { return this.IsNull("Value"); }
-            public string scenarioRefId { get { return Get<string>(this, "scenarioRefId"); } set { this["scenarioRefId"] = value; } }
+            public string scenarioRefId { get { return (string)GetValue("scenarioRefId"); } set { this["scenarioRefId"] = value; } }
             public bool IsscenarioRefIdNull() { return this.IsNull("scenarioRefId"); }
         }
 
         public InsuranceSummaryDataTable InsuranceSummary { get { return (InsuranceSummaryDataTable)this.Tables["InsuranceSummary"]; } }
 
-        public partial class InsuranceSummaryDataTable : TypedTableBase<InsuranceSummaryRow> {
-            public InsuranceSummaryDataTable() {
-                this.TableName = "InsuranceSummary";
+        public partial class InsuranceSummaryDataTable : TypedDataTable<InsuranceSummaryRow> {
+            public InsuranceSummaryDataTable() : base("InsuranceSummary") {
                 this.Columns.Add("CompanyName", typeof(string));
                 this.Columns.Add("Insured", typeof(string));
                 this.Columns.Add("Owner", typeof(string));
@@ -99,8 +86,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("CashValue", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public InsuranceSummaryRow this[int index] { get { return (InsuranceSummaryRow)this.Rows[index]; } }
             public DataColumn CompanyNameColumn { get { return this.Columns["CompanyName"]; } }
             public DataColumn InsuredColumn { get { return this.Columns["Insured"]; } }
             public DataColumn OwnerColumn { get { return this.Columns["Owner"]; } }
@@ -118,38 +103,35 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new InsuranceSummaryDataTable(); }
-            protected override Type GetRowType() { return typeof(InsuranceSummaryRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new InsuranceSummaryRow(builder); }
         }
 
-        public partial class InsuranceSummaryRow : DataRow {
+        public partial class InsuranceSummaryRow : TypedDataRow {
             internal InsuranceSummaryRow(DataRowBuilder rb) : base(rb) { }
-            public string CompanyName { get { return Get<string>(this, "CompanyName"); } set { this["CompanyName"] = value; } }
+            public string CompanyName { get { return (string)GetValue("CompanyName"); } set { this["CompanyName"] = value; } }
             public bool IsCompanyNameNull() { return this.IsNull("CompanyName"); }
-            public string Insured { get { return Get<string>(this, "Insured"); } set { this["Insured"] = value; } }
+            public string Insured { get { return (string)GetValue("Insured"); } set { this["Insured"] = value; } }
             public bool IsInsuredNull() { return this.IsNull("Insured"); }
-            public string Owner { get { return Get<string>(this, "Owner"); } set { this["Owner"] = value; } }
+            public string Owner { get { return (string)GetValue("Owner"); } set { this["Owner"] = value; } }
             public bool IsOwnerNull() { return this.IsNull("Owner"); }
-            public string Beneficiary { get { return Get<string>(this, "Beneficiary"); } set { this["Beneficiary"] = value; } }
+            public string Beneficiary { get { return (string)GetValue("Beneficiary"); } set { this["Beneficiary"] = value; } }
             public bool IsBeneficiaryNull() { return this.IsNull("Beneficiary"); }
-            public string Type { get { return Get<string>(this, "Type"); } set { this["Type"] = value; } }
+            public string Type { get { return (string)GetValue("Type"); } set { this["Type"] = value; } }
             public bool IsTypeNull() { return this.IsNull("Type"); }
-            public string DeathBenefit { get { return Get<string>(this, "DeathBenefit"); } set { this["DeathBenefit"] = value; } }
+            public string DeathBenefit { get { return (string)GetValue("DeathBenefit"); } set { this["DeathBenefit"] = value; } }
             public bool IsDeathBenefitNull() { return this.IsNull("DeathBenefit"); }
-            public string AnnualPremium { get { return Get<string>(this, "AnnualPremium"); } set { this["AnnualPremium"] = value; } }
+            public string AnnualPremium { get { return (string)GetValue("AnnualPremium"); } set { this["AnnualPremium"] = value; } }
             public bool IsAnnualPremiumNull() { return this.IsNull("AnnualPremium"); }
-            public string TotalPremiums { get { return Get<string>(this, "TotalPremiums"); } set { this["TotalPremiums"] = value; } }
+            public string TotalPremiums { get { return (string)GetValue("TotalPremiums"); } set { this["TotalPremiums"] = value; } }
             public bool IsTotalPremiumsNull() { return this.IsNull("TotalPremiums"); }
-            public string CashValue { get { return Get<string>(this, "CashValue"); } set { this["CashValue"] = value; } }
+            public string CashValue { get { return (string)GetValue("CashValue"); } set { this["CashValue"] = value; } }
             public bool IsCashValueNull() { return this.IsNull("CashValue"); }
         }
 
         public InsuranceEstateSummaryDataTable InsuranceEstateSummary { get { return (InsuranceEstateSummaryDataTable)this.Tables["InsuranceEstateSummary"]; } }
 
-        public partial class InsuranceEstateSummaryDataTable : TypedTableBase<InsuranceEstateSummaryRow> {
-            public InsuranceEstateSummaryDataTable() {
-                this.TableName = "InsuranceEstateSummary";
+        public partial class InsuranceEstateSummaryDataTable : TypedDataTable<InsuranceEstateSummaryRow> {
+            public InsuranceEstateSummaryDataTable() : base("InsuranceEstateSummary") {
                 this.Columns.Add("GroupName", typeof(string));
                 this.Columns.Add("GroupCode", typeof(int));
                 this.Columns.Add("PolicyName", typeof(string));
@@ -159,8 +141,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("Indiv2Name", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public InsuranceEstateSummaryRow this[int index] { get { return (InsuranceEstateSummaryRow)this.Rows[index]; } }
             public DataColumn GroupNameColumn { get { return this.Columns["GroupName"]; } }
             public DataColumn GroupCodeColumn { get { return this.Columns["GroupCode"]; } }
             public DataColumn PolicyNameColumn { get { return this.Columns["PolicyName"]; } }
@@ -176,42 +156,37 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new InsuranceEstateSummaryDataTable(); }
-            protected override Type GetRowType() { return typeof(InsuranceEstateSummaryRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new InsuranceEstateSummaryRow(builder); }
         }
 
-        public partial class InsuranceEstateSummaryRow : DataRow {
+        public partial class InsuranceEstateSummaryRow : TypedDataRow {
             internal InsuranceEstateSummaryRow(DataRowBuilder rb) : base(rb) { }
-            public string GroupName { get { return Get<string>(this, "GroupName"); } set { this["GroupName"] = value; } }
+            public string GroupName { get { return (string)GetValue("GroupName"); } set { this["GroupName"] = value; } }
             public bool IsGroupNameNull() { return this.IsNull("GroupName"); }
-            public int GroupCode { get { return Get<int>(this, "GroupCode"); } set { this["GroupCode"] = value; } }
+            public int GroupCode { get { return (int)GetValue("GroupCode"); } set { this["GroupCode"] = value; } }
             public bool IsGroupCodeNull() { return this.IsNull("GroupCode"); }
-            public string PolicyName { get { return Get<string>(this, "PolicyName"); } set { this["PolicyName"] = value; } }
+            public string PolicyName { get { return (string)GetValue("PolicyName"); } set { this["PolicyName"] = value; } }
             public bool IsPolicyNameNull() { return this.IsNull("PolicyName"); }
-            public decimal Indiv1Amount { get { return Get<decimal>(this, "Indiv1Amount"); } set { this["Indiv1Amount"] = value; } }
+            public decimal Indiv1Amount { get { return (decimal)GetValue("Indiv1Amount"); } set { this["Indiv1Amount"] = value; } }
             public bool IsIndiv1AmountNull() { return this.IsNull("Indiv1Amount"); }
-            public decimal Indiv2Amount { get { return Get<decimal>(this, "Indiv2Amount"); } set { this["Indiv2Amount"] = value; } }
+            public decimal Indiv2Amount { get { return (decimal)GetValue("Indiv2Amount"); } set { this["Indiv2Amount"] = value; } }
             public bool IsIndiv2AmountNull() { return this.IsNull("Indiv2Amount"); }
-            public string Indiv1Name { get { return Get<string>(this, "Indiv1Name"); } set { this["Indiv1Name"] = value; } }
+            public string Indiv1Name { get { return (string)GetValue("Indiv1Name"); } set { this["Indiv1Name"] = value; } }
             public bool IsIndiv1NameNull() { return this.IsNull("Indiv1Name"); }
-            public string Indiv2Name { get { return Get<string>(this, "Indiv2Name"); } set { this["Indiv2Name"] = value; } }
+            public string Indiv2Name { get { return (string)GetValue("Indiv2Name"); } set { this["Indiv2Name"] = value; } }
             public bool IsIndiv2NameNull() { return this.IsNull("Indiv2Name"); }
         }
 
         public GoalEvaluationDataTable GoalEvaluation { get { return (GoalEvaluationDataTable)this.Tables["GoalEvaluation"]; } }
 
-        public partial class GoalEvaluationDataTable : TypedTableBase<GoalEvaluationRow> {
-            public GoalEvaluationDataTable() {
-                this.TableName = "GoalEvaluation";
+        public partial class GoalEvaluationDataTable : TypedDataTable<GoalEvaluationRow> {
+            public GoalEvaluationDataTable() : base("GoalEvaluation") {
                 this.Columns.Add("PriorityCode", typeof(int));
                 this.Columns.Add("PriorityText", typeof(string));
                 this.Columns.Add("SuccessRate", typeof(double));
                 this.Columns.Add("whatIfRefId", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public GoalEvaluationRow this[int index] { get { return (GoalEvaluationRow)this.Rows[index]; } }
             public DataColumn PriorityCodeColumn { get { return this.Columns["PriorityCode"]; } }
             public DataColumn PriorityTextColumn { get { return this.Columns["PriorityText"]; } }
             public DataColumn SuccessRateColumn { get { return this.Columns["SuccessRate"]; } }
@@ -224,34 +199,29 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new GoalEvaluationDataTable(); }
-            protected override Type GetRowType() { return typeof(GoalEvaluationRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GoalEvaluationRow(builder); }
         }
 
-        public partial class GoalEvaluationRow : DataRow {
+        public partial class GoalEvaluationRow : TypedDataRow {
             internal GoalEvaluationRow(DataRowBuilder rb) : base(rb) { }
-            public int PriorityCode { get { return Get<int>(this, "PriorityCode"); } set { this["PriorityCode"] = value; } }
+            public int PriorityCode { get { return (int)GetValue("PriorityCode"); } set { this["PriorityCode"] = value; } }
             public bool IsPriorityCodeNull() { return this.IsNull("PriorityCode"); }
-            public string PriorityText { get { return Get<string>(this, "PriorityText"); } set { this["PriorityText"] = value; } }
+            public string PriorityText { get { return (string)GetValue("PriorityText"); } set { this["PriorityText"] = value; } }
             public bool IsPriorityTextNull() { return this.IsNull("PriorityText"); }
-            public double SuccessRate { get { return Get<double>(this, "SuccessRate"); } set { this["SuccessRate"] = value; } }
+            public double SuccessRate { get { return (double)GetValue("SuccessRate"); } set { this["SuccessRate"] = value; } }
             public bool IsSuccessRateNull() { return this.IsNull("SuccessRate"); }
-            public string whatIfRefId { get { return Get<string>(this, "whatIfRefId"); } set { this["whatIfRefId"] = value; } }
+            public string whatIfRefId { get { return (string)GetValue("whatIfRefId"); } set { this["whatIfRefId"] = value; } }
             public bool IswhatIfRefIdNull() { return this.IsNull("whatIfRefId"); }
         }
 
         public WhatIfAssumptionsDataTable WhatIfAssumptions { get { return (WhatIfAssumptionsDataTable)this.Tables["WhatIfAssumptions"]; } }
 
-        public partial class WhatIfAssumptionsDataTable : TypedTableBase<WhatIfAssumptionsRow> {
-            public WhatIfAssumptionsDataTable() {
-                this.TableName = "WhatIfAssumptions";
+        public partial class WhatIfAssumptionsDataTable : TypedDataTable<WhatIfAssumptionsRow> {
+            public WhatIfAssumptionsDataTable() : base("WhatIfAssumptions") {
                 this.Columns.Add("Description", typeof(string));
                 this.Columns.Add("Value", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public WhatIfAssumptionsRow this[int index] { get { return (WhatIfAssumptionsRow)this.Rows[index]; } }
             public DataColumn DescriptionColumn { get { return this.Columns["Description"]; } }
             public DataColumn ValueColumn { get { return this.Columns["Value"]; } }
             public WhatIfAssumptionsRow NewWhatIfAssumptionsRow() { return (WhatIfAssumptionsRow)this.NewRow(); }
@@ -262,30 +232,25 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new WhatIfAssumptionsDataTable(); }
-            protected override Type GetRowType() { return typeof(WhatIfAssumptionsRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WhatIfAssumptionsRow(builder); }
         }
 
-        public partial class WhatIfAssumptionsRow : DataRow {
+        public partial class WhatIfAssumptionsRow : TypedDataRow {
             internal WhatIfAssumptionsRow(DataRowBuilder rb) : base(rb) { }
-            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
+            public string Description { get { return (string)GetValue("Description"); } set { this["Description"] = value; } }
             public bool IsDescriptionNull() { return this.IsNull("Description"); }
-            public string Value { get { return Get<string>(this, "Value"); } set { this["Value"] = value; } }
+            public string Value { get { return (string)GetValue("Value"); } set { this["Value"] = value; } }
             public bool IsValueNull() { return this.IsNull("Value"); }
         }
 
         public SummaryActionDataTable SummaryAction { get { return (SummaryActionDataTable)this.Tables["SummaryAction"]; } }
 
-        public partial class SummaryActionDataTable : TypedTableBase<SummaryActionRow> {
-            public SummaryActionDataTable() {
-                this.TableName = "SummaryAction";
+        public partial class SummaryActionDataTable : TypedDataTable<SummaryActionRow> {
+            public SummaryActionDataTable() : base("SummaryAction") {
                 this.Columns.Add("Description", typeof(string));
                 this.Columns.Add("SortOrder", typeof(int));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public SummaryActionRow this[int index] { get { return (SummaryActionRow)this.Rows[index]; } }
             public DataColumn DescriptionColumn { get { return this.Columns["Description"]; } }
             public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
             public SummaryActionRow NewSummaryActionRow() { return (SummaryActionRow)this.NewRow(); }
@@ -296,24 +261,21 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new SummaryActionDataTable(); }
-            protected override Type GetRowType() { return typeof(SummaryActionRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SummaryActionRow(builder); }
         }
 
-        public partial class SummaryActionRow : DataRow {
+        public partial class SummaryActionRow : TypedDataRow {
             internal SummaryActionRow(DataRowBuilder rb) : base(rb) { }
-            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
+            public string Description { get { return (string)GetValue("Description"); } set { this["Description"] = value; } }
             public bool IsDescriptionNull() { return this.IsNull("Description"); }
-            public int SortOrder { get { return Get<int>(this, "SortOrder"); } set { this["SortOrder"] = value; } }
+            public int SortOrder { get { return (int)GetValue("SortOrder"); } set { this["SortOrder"] = value; } }
             public bool IsSortOrderNull() { return this.IsNull("SortOrder"); }
         }
 
         public DebtFreedomCalcResultsDataTable DebtFreedomCalcResults { get { return (DebtFreedomCalcResultsDataTable)this.Tables["DebtFreedomCalcResults"]; } }
 
-        public partial class DebtFreedomCalcResultsDataTable : TypedTableBase<DebtFreedomCalcResultsRow> {
-            public DebtFreedomCalcResultsDataTable() {
-                this.TableName = "DebtFreedomCalcResults";
+        public partial class DebtFreedomCalcResultsDataTable : TypedDataTable<DebtFreedomCalcResultsRow> {
+            public DebtFreedomCalcResultsDataTable() : base("DebtFreedomCalcResults") {
                 this.Columns.Add("Creditor", typeof(string));
                 this.Columns.Add("Interest", typeof(string));
                 this.Columns.Add("Amount", typeof(string));
@@ -322,8 +284,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("InterestAmount", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public DebtFreedomCalcResultsRow this[int index] { get { return (DebtFreedomCalcResultsRow)this.Rows[index]; } }
             public DataColumn CreditorColumn { get { return this.Columns["Creditor"]; } }
             public DataColumn InterestColumn { get { return this.Columns["Interest"]; } }
             public DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
@@ -338,32 +298,29 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new DebtFreedomCalcResultsDataTable(); }
-            protected override Type GetRowType() { return typeof(DebtFreedomCalcResultsRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DebtFreedomCalcResultsRow(builder); }
         }
 
-        public partial class DebtFreedomCalcResultsRow : DataRow {
+        public partial class DebtFreedomCalcResultsRow : TypedDataRow {
             internal DebtFreedomCalcResultsRow(DataRowBuilder rb) : base(rb) { }
-            public string Creditor { get { return Get<string>(this, "Creditor"); } set { this["Creditor"] = value; } }
+            public string Creditor { get { return (string)GetValue("Creditor"); } set { this["Creditor"] = value; } }
             public bool IsCreditorNull() { return this.IsNull("Creditor"); }
-            public string Interest { get { return Get<string>(this, "Interest"); } set { this["Interest"] = value; } }
+            public string Interest { get { return (string)GetValue("Interest"); } set { this["Interest"] = value; } }
             public bool IsInterestNull() { return this.IsNull("Interest"); }
-            public string Amount { get { return Get<string>(this, "Amount"); } set { this["Amount"] = value; } }
+            public string Amount { get { return (string)GetValue("Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return this.IsNull("Amount"); }
-            public string CurrentMonthlyPayment { get { return Get<string>(this, "CurrentMonthlyPayment"); } set { this["CurrentMonthlyPayment"] = value; } }
+            public string CurrentMonthlyPayment { get { return (string)GetValue("CurrentMonthlyPayment"); } set { this["CurrentMonthlyPayment"] = value; } }
             public bool IsCurrentMonthlyPaymentNull() { return this.IsNull("CurrentMonthlyPayment"); }
-            public string DebtFreedomMonthlyPayment { get { return Get<string>(this, "DebtFreedomMonthlyPayment"); } set { this["DebtFreedomMonthlyPayment"] = value; } }
+            public string DebtFreedomMonthlyPayment { get { return (string)GetValue("DebtFreedomMonthlyPayment"); } set { this["DebtFreedomMonthlyPayment"] = value; } }
             public bool IsDebtFreedomMonthlyPaymentNull() { return this.IsNull("DebtFreedomMonthlyPayment"); }
-            public string InterestAmount { get { return Get<string>(this, "InterestAmount"); } set { this["InterestAmount"] = value; } }
+            public string InterestAmount { get { return (string)GetValue("InterestAmount"); } set { this["InterestAmount"] = value; } }
             public bool IsInterestAmountNull() { return this.IsNull("InterestAmount"); }
         }
 
         public CurrentDebtPlanDataTable CurrentDebtPlan { get { return (CurrentDebtPlanDataTable)this.Tables["CurrentDebtPlan"]; } }
 
-        public partial class CurrentDebtPlanDataTable : TypedTableBase<CurrentDebtPlanRow> {
-            public CurrentDebtPlanDataTable() {
-                this.TableName = "CurrentDebtPlan";
+        public partial class CurrentDebtPlanDataTable : TypedDataTable<CurrentDebtPlanRow> {
+            public CurrentDebtPlanDataTable() : base("CurrentDebtPlan") {
                 this.Columns.Add("Creditor", typeof(string));
                 this.Columns.Add("Interest", typeof(string));
                 this.Columns.Add("Amount", typeof(string));
@@ -371,8 +328,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("InterestAmount", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public CurrentDebtPlanRow this[int index] { get { return (CurrentDebtPlanRow)this.Rows[index]; } }
             public DataColumn CreditorColumn { get { return this.Columns["Creditor"]; } }
             public DataColumn InterestColumn { get { return this.Columns["Interest"]; } }
             public DataColumn AmountColumn { get { return this.Columns["Amount"]; } }
@@ -386,37 +341,32 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new CurrentDebtPlanDataTable(); }
-            protected override Type GetRowType() { return typeof(CurrentDebtPlanRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CurrentDebtPlanRow(builder); }
         }
 
-        public partial class CurrentDebtPlanRow : DataRow {
+        public partial class CurrentDebtPlanRow : TypedDataRow {
             internal CurrentDebtPlanRow(DataRowBuilder rb) : base(rb) { }
-            public string Creditor { get { return Get<string>(this, "Creditor"); } set { this["Creditor"] = value; } }
+            public string Creditor { get { return (string)GetValue("Creditor"); } set { this["Creditor"] = value; } }
             public bool IsCreditorNull() { return this.IsNull("Creditor"); }
-            public string Interest { get { return Get<string>(this, "Interest"); } set { this["Interest"] = value; } }
+            public string Interest { get { return (string)GetValue("Interest"); } set { this["Interest"] = value; } }
             public bool IsInterestNull() { return this.IsNull("Interest"); }
-            public string Amount { get { return Get<string>(this, "Amount"); } set { this["Amount"] = value; } }
+            public string Amount { get { return (string)GetValue("Amount"); } set { this["Amount"] = value; } }
             public bool IsAmountNull() { return this.IsNull("Amount"); }
-            public string MonthlyPayment { get { return Get<string>(this, "MonthlyPayment"); } set { this["MonthlyPayment"] = value; } }
+            public string MonthlyPayment { get { return (string)GetValue("MonthlyPayment"); } set { this["MonthlyPayment"] = value; } }
             public bool IsMonthlyPaymentNull() { return this.IsNull("MonthlyPayment"); }
-            public string InterestAmount { get { return Get<string>(this, "InterestAmount"); } set { this["InterestAmount"] = value; } }
+            public string InterestAmount { get { return (string)GetValue("InterestAmount"); } set { this["InterestAmount"] = value; } }
             public bool IsInterestAmountNull() { return this.IsNull("InterestAmount"); }
         }
 
         public LongTermCareNeedsEstimateDataTable LongTermCareNeedsEstimate { get { return (LongTermCareNeedsEstimateDataTable)this.Tables["LongTermCareNeedsEstimate"]; } }
 
-        public partial class LongTermCareNeedsEstimateDataTable : TypedTableBase<LongTermCareNeedsEstimateRow> {
-            public LongTermCareNeedsEstimateDataTable() {
-                this.TableName = "LongTermCareNeedsEstimate";
+        public partial class LongTermCareNeedsEstimateDataTable : TypedDataTable<LongTermCareNeedsEstimateRow> {
+            public LongTermCareNeedsEstimateDataTable() : base("LongTermCareNeedsEstimate") {
                 this.Columns.Add("Description", typeof(string));
                 this.Columns.Add("Indiv1Amount", typeof(string));
                 this.Columns.Add("Indiv2Amount", typeof(string));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public LongTermCareNeedsEstimateRow this[int index] { get { return (LongTermCareNeedsEstimateRow)this.Rows[index]; } }
             public DataColumn DescriptionColumn { get { return this.Columns["Description"]; } }
             public DataColumn Indiv1AmountColumn { get { return this.Columns["Indiv1Amount"]; } }
             public DataColumn Indiv2AmountColumn { get { return this.Columns["Indiv2Amount"]; } }
@@ -428,26 +378,23 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new LongTermCareNeedsEstimateDataTable(); }
-            protected override Type GetRowType() { return typeof(LongTermCareNeedsEstimateRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LongTermCareNeedsEstimateRow(builder); }
         }
 
-        public partial class LongTermCareNeedsEstimateRow : DataRow {
+        public partial class LongTermCareNeedsEstimateRow : TypedDataRow {
             internal LongTermCareNeedsEstimateRow(DataRowBuilder rb) : base(rb) { }
-            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
+            public string Description { get { return (string)GetValue("Description"); } set { this["Description"] = value; } }
             public bool IsDescriptionNull() { return this.IsNull("Description"); }
-            public string Indiv1Amount { get { return Get<string>(this, "Indiv1Amount"); } set { this["Indiv1Amount"] = value; } }
+            public string Indiv1Amount { get { return (string)GetValue("Indiv1Amount"); } set { this["Indiv1Amount"] = value; } }
             public bool IsIndiv1AmountNull() { return this.IsNull("Indiv1Amount"); }
-            public string Indiv2Amount { get { return Get<string>(this, "Indiv2Amount"); } set { this["Indiv2Amount"] = value; } }
+            public string Indiv2Amount { get { return (string)GetValue("Indiv2Amount"); } set { this["Indiv2Amount"] = value; } }
             public bool IsIndiv2AmountNull() { return this.IsNull("Indiv2Amount"); }
         }
 
         public AssetAllocationDataTable AssetAllocation { get { return (AssetAllocationDataTable)this.Tables["AssetAllocation"]; } }
 
-        public partial class AssetAllocationDataTable : TypedTableBase<AssetAllocationRow> {
-            public AssetAllocationDataTable() {
-                this.TableName = "AssetAllocation";
+        public partial class AssetAllocationDataTable : TypedDataTable<AssetAllocationRow> {
+            public AssetAllocationDataTable() : base("AssetAllocation") {
                 this.Columns.Add("GroupName", typeof(string));
                 this.Columns.Add("Description", typeof(string));
                 this.Columns.Add("CurrentBalance", typeof(decimal));
@@ -457,8 +404,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("Other", typeof(decimal));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public AssetAllocationRow this[int index] { get { return (AssetAllocationRow)this.Rows[index]; } }
             public AssetAllocationRow NewAssetAllocationRow() { return (AssetAllocationRow)this.NewRow(); }
             public void AddAssetAllocationRow(AssetAllocationRow row) { this.Rows.Add(row); }
             public AssetAllocationRow AddAssetAllocationRow(string GroupName, string Description, decimal CurrentBalance, decimal Cash, decimal Income, decimal Growth, decimal Other) {
@@ -467,20 +412,18 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new AssetAllocationDataTable(); }
-            protected override Type GetRowType() { return typeof(AssetAllocationRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AssetAllocationRow(builder); }
         }
 
-        public partial class AssetAllocationRow : DataRow {
+        public partial class AssetAllocationRow : TypedDataRow {
             internal AssetAllocationRow(DataRowBuilder rb) : base(rb) { }
-            public string GroupName { get { return Get<string>(this, "GroupName"); } set { this["GroupName"] = value; } }
-            public string Description { get { return Get<string>(this, "Description"); } set { this["Description"] = value; } }
-            public decimal CurrentBalance { get { return Get<decimal>(this, "CurrentBalance"); } set { this["CurrentBalance"] = value; } }
-            public decimal Cash { get { return Get<decimal>(this, "Cash"); } set { this["Cash"] = value; } }
-            public decimal Income { get { return Get<decimal>(this, "Income"); } set { this["Income"] = value; } }
-            public decimal Growth { get { return Get<decimal>(this, "Growth"); } set { this["Growth"] = value; } }
-            public decimal Other { get { return Get<decimal>(this, "Other"); } set { this["Other"] = value; } }
+            public string GroupName { get { return (string)GetValue("GroupName"); } set { this["GroupName"] = value; } }
+            public string Description { get { return (string)GetValue("Description"); } set { this["Description"] = value; } }
+            public decimal CurrentBalance { get { return (decimal)GetValue("CurrentBalance"); } set { this["CurrentBalance"] = value; } }
+            public decimal Cash { get { return (decimal)GetValue("Cash"); } set { this["Cash"] = value; } }
+            public decimal Income { get { return (decimal)GetValue("Income"); } set { this["Income"] = value; } }
+            public decimal Growth { get { return (decimal)GetValue("Growth"); } set { this["Growth"] = value; } }
+            public decimal Other { get { return (decimal)GetValue("Other"); } set { this["Other"] = value; } }
         }
 
         public EstateSituationDataTable EstateSituation { get { return (EstateSituationDataTable)this.Tables["EstateSituation"]; } }
@@ -489,9 +432,8 @@ namespace Silver.Reporting.Reports.Data {
         /// The lines of an estate situation page: each line's amounts at the first and second death
         /// under its section, with the section's total line beside it.
         /// </summary>
-        public partial class EstateSituationDataTable : TypedTableBase<EstateSituationRow> {
-            public EstateSituationDataTable() {
-                this.TableName = "EstateSituation";
+        public partial class EstateSituationDataTable : TypedDataTable<EstateSituationRow> {
+            public EstateSituationDataTable() : base("EstateSituation") {
                 this.Columns.Add("SubSection", typeof(string));
                 this.Columns.Add("Section", typeof(string));
                 this.Columns.Add("Description", typeof(string));
@@ -503,8 +445,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("ShowTopLine", typeof(bool));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public EstateSituationRow this[int index] { get { return (EstateSituationRow)this.Rows[index]; } }
             public EstateSituationRow NewEstateSituationRow() { return (EstateSituationRow)this.NewRow(); }
             public EstateSituationRow AddEstateSituationRow(string SubSection, string Section, string Description, decimal FirstDeathAmount, decimal SecondDeathAmount, string TotalDescription, decimal TotalFirstDeathAmount, decimal TotalSecondDeathAmount, bool ShowTopLine) {
                 EstateSituationRow row = this.NewEstateSituationRow();
@@ -512,12 +452,10 @@ namespace Silver.Reporting.Reports.Data {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new EstateSituationDataTable(); }
-            protected override Type GetRowType() { return typeof(EstateSituationRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EstateSituationRow(builder); }
         }
 
-        public partial class EstateSituationRow : DataRow {
+        public partial class EstateSituationRow : TypedDataRow {
             internal EstateSituationRow(DataRowBuilder rb) : base(rb) { }
         }
 
@@ -528,9 +466,8 @@ namespace Silver.Reporting.Reports.Data {
         /// (client, spouse, joint) under NET WORTH, assets first, then liabilities as negative
         /// amounts; then the life insurance each individual owns under ADJUSTMENTS.
         /// </summary>
-        public partial class EstateNetWorthDataTable : TypedTableBase<EstateNetWorthRow> {
-            public EstateNetWorthDataTable() {
-                this.TableName = "EstateNetWorth";
+        public partial class EstateNetWorthDataTable : TypedDataTable<EstateNetWorthRow> {
+            public EstateNetWorthDataTable() : base("EstateNetWorth") {
                 this.Columns.Add("SuperSection", typeof(string));
                 this.Columns.Add("Section", typeof(string));
                 this.Columns.Add("SubSection", typeof(string));
@@ -541,8 +478,6 @@ namespace Silver.Reporting.Reports.Data {
                 this.Columns.Add("TotalAmount", typeof(decimal));
             }
 
-            public int Count { get { return this.Rows.Count; } }
-            public EstateNetWorthRow this[int index] { get { return (EstateNetWorthRow)this.Rows[index]; } }
             public EstateNetWorthRow NewEstateNetWorthRow() { return (EstateNetWorthRow)this.NewRow(); }
             public EstateNetWorthRow AddEstateNetWorthRow(string SuperSection, string Section, string SubSection, string Description, decimal ClientAmount, decimal SpouseAmount, decimal JointAmount) {
                 EstateNetWorthRow row = this.NewEstateNetWorthRow();
@@ -588,13 +523,10 @@ namespace Silver.Reporting.Reports.Data {
             private static string Text(DataRow row, string column) {
                 return row.IsNull(column) ? "" : ((string)row[column]).Trim();
             }
-
-            protected override DataTable CreateInstance() { return new EstateNetWorthDataTable(); }
-            protected override Type GetRowType() { return typeof(EstateNetWorthRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EstateNetWorthRow(builder); }
         }
 
-        public partial class EstateNetWorthRow : DataRow {
+        public partial class EstateNetWorthRow : TypedDataRow {
             internal EstateNetWorthRow(DataRowBuilder rb) : base(rb) { }
         }
     }
