@@ -14,7 +14,7 @@ namespace Silver.ReportSetCalculator
     /// </summary>
     internal class SocialSecurity
     {
-        public const int EarliestAge = 62, LatestAge = 70;
+        public const int EarliestAge = strategy.EarliestAge, LatestAge = strategy.LatestAge;
 
         private readonly PlanInputs _plan;
         public readonly bool Married;
