@@ -1,8 +1,8 @@
 // Typed data set the risk-allocation pies are drawn from: one RiskAllocationSeries row per slice
 // (row 0 equity, row 1 fixed income), as the asset-allocation pages read the table of that name.
 namespace Silver.Reporting.Reports.DALSAFEN.Graphs {
-    using System;
     using System.Data;
+    using Silver.Data;
 
     public partial class RiskAllocationDataSet : DataSet {
         public RiskAllocationDataSet() {
@@ -12,9 +12,8 @@ namespace Silver.Reporting.Reports.DALSAFEN.Graphs {
 
         public RiskAllocationSeriesDataTable RiskAllocationSeries { get { return (RiskAllocationSeriesDataTable)this.Tables["RiskAllocationSeries"]; } }
 
-        public partial class RiskAllocationSeriesDataTable : TypedTableBase<RiskAllocationSeriesRow> {
-            public RiskAllocationSeriesDataTable() {
-                this.TableName = "RiskAllocationSeries";
+        public partial class RiskAllocationSeriesDataTable : TypedDataTable<RiskAllocationSeriesRow> {
+            public RiskAllocationSeriesDataTable() : base("RiskAllocationSeries") {
                 this.Columns.Add("Name", typeof(string));
                 this.Columns.Add("Value", typeof(double));
             }
@@ -25,8 +24,6 @@ namespace Silver.Reporting.Reports.DALSAFEN.Graphs {
                 this.Rows.Add(row);
                 return row;
             }
-            protected override DataTable CreateInstance() { return new RiskAllocationSeriesDataTable(); }
-            protected override Type GetRowType() { return typeof(RiskAllocationSeriesRow); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RiskAllocationSeriesRow(builder); }
         }
 
