@@ -501,7 +501,7 @@ namespace ObreNo.Windows.Forms {
                 string dlgTitle;
 
                 try {
-                    SqlConnection testConnection = new SqlConnection(this.ConnectionString);
+                    SqliteSqlClient.SqlConnection testConnection = new SqliteSqlClient.SqlConnection(this.ConnectionString);
 
                     try {
                         testConnection.Open();
