@@ -106,7 +106,7 @@ namespace ObreNo.Windows.Forms
                         // "".
                         if (item.SubItems.Count <= 0) break;
                         // The mapped value is always read from the last subitem. AddKeyValue
-                        // builds the item as text plus two subitems, so this is the value it
+                        // builds the item as the key plus one subitem, so this is the value it
                         // stored.
                         value = item.SubItems[item.SubItems.Count - 1].Text;
                         break;
@@ -238,7 +238,6 @@ namespace ObreNo.Windows.Forms
                 ListViewItem item = new ListViewItem(key);
                 // The subitem order here is relied on by every reader that takes the last subitem
                 // as the value.
-                item.SubItems.Add(key);
                 item.SubItems.Add(value);
                 _keyValueList.Items.Add(item);
             }
