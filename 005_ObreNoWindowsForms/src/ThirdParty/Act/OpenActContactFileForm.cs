@@ -163,11 +163,9 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act
             {
                 if (DialogResult.OK == _selectContactFileBtn.OpenFileDialogResult)
                 {
-                    // The lowercased name becomes the stored path when its extension is .txt or
-                    // .csv, so "C:\Data\Export.CSV" is stored as "c:\data\export.csv". Any other
-                    // extension is replaced from the original name, so "Export.dat" becomes
-                    // "Export.txt".
-                    string filePath = _selectContactFileBtn.FileName.ToLower();
+                    // The name is kept as chosen when its extension is .txt or .csv, in any case.
+                    // Any other extension is replaced, so "Export.dat" becomes "Export.txt".
+                    string filePath = _selectContactFileBtn.FileName;
                     if (String.IsNullOrEmpty(filePath))
                     {
                         this.ContactFilePath = "";
@@ -176,8 +174,8 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act
                     {
                         try
                         {
-                            if (!filePath.EndsWith(".txt") &&
-                                !filePath.EndsWith(".csv"))
+                            if (!filePath.ToLower().EndsWith(".txt") &&
+                                !filePath.ToLower().EndsWith(".csv"))
                             {
                                 filePath = System.IO.Path.ChangeExtension(_selectContactFileBtn.FileName, ".txt");
                             }

@@ -235,9 +235,8 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act4Advisors
                 // Nothing changes unless the file dialog returned OK.
                 if (DialogResult.OK == _selectContactFileBtn.OpenFileDialogResult)
                 {
-                    // Lower-cased only for the extension check, and it is stored lower-cased when
-                    // kept. For example, "C:\Data\Export.CSV" is stored as "c:\data\export.csv".
-                    string path = _selectContactFileBtn.FileName.ToLower();
+                    // Lower-cased only for the extension check; the path is stored as chosen.
+                    string path = _selectContactFileBtn.FileName;
                     if (string.IsNullOrEmpty(path)) // user clicked cancel.
                     {
                         this.ContactFilePath = "";
@@ -246,7 +245,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.Act4Advisors
                     {
                         try
                         {
-                            if (!path.EndsWith(".txt") && !path.EndsWith(".csv")) // not a valid extension, replace it.
+                            if (!path.ToLower().EndsWith(".txt") && !path.ToLower().EndsWith(".csv")) // not a valid extension, replace it.
                             {
                                 // Uses the original-case name, so "C:\Data\Export.dat" becomes
                                 // "C:\Data\Export.txt".
