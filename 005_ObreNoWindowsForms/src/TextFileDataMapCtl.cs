@@ -1507,9 +1507,9 @@ namespace ObreNo.Windows.Forms
                         {
                             try
                             {
-                                // Column names are always read as tab-separated here, whatever the
-                                // file extension.
-                                adapter.Delimiter = "\t";
+                                // Column names are read with the values' separator: comma for ".csv",
+                                // in any case, tab for all other files.
+                                adapter.Delimiter = targetTableRow.SourceTableName.ToLower().EndsWith( ".csv" ) ? "," : "\t";
                                 adapter.ColumnsEnclosedInQuotes = targetTableRow.ColumnsEnclosedInQuotes;
 
                                 List<String> colNames = new List<string>( adapter.ReadColumnNames( targetTableRow.SourceTableName ) );
