@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ObreNo.Data.TextFile;
+using ObreNo.Windows.Forms;
+using ObreNo.Windows.Forms.SqlClient;
+using ObreNo.Windows.Forms.ThirdParty.Act;
+using ObreNo.Windows.Forms.ThirdParty.Act4Advisors;
+using Sfp.Tests.ObreNoTests.ThirdParty;
+using Xunit;
+
+namespace Sfp.Tests.ObreNoTests
+{
+    /// <summary>
+    /// The ObreNo dialogs, driven through their own handlers as a click would.
+    /// </summary>
+    public class ObreNoDialogTests
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, Private).GetValue(owner);
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void TestConnectionOpensTheRecordsFileThroughTheSqlServerStandIn()
+        {
+            Assert.Equal("Connection was successful.", TestConnection(ThirdPartyContextTests.Sample("junxure.sql")));
+            Assert.Equal("Connection failed.", TestConnection(ThirdPartyContextTests.Sample("junxure.sql") + ".missing"));
+        }
+
+        private static string TestConnection(string file)
+        {
+            using (var form = new SqlConnectionForm { ConnectionString = "Data Source=.;AttachDbFilename=" + file + ";Initial Catalog=Junxure" })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                string message = null;
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Test Connection");
+                    if (box == null) return;
+                    message = (string)Field(box, "msgbox_text");
+                    box.Close();
+                };
+                timer.Start();
+                Click(form, "_testConnectionBtn_Click");
+                return message;
+            }
+        }
+
+        [Fact]
+        public void StringMapShowsTheValueBesideItsKey()
+        {
+            var map = new StringMapCtl();
+            map.AddKeyValue("CA", "California");
+
+            var row = ((ListView)Field(map, "_keyValueList")).Items[0];
+            Assert.Equal(new[] { "CA", "California" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+        }
+
+        [Fact]
+        public void SelectFileOpensTheContactFileAsChosen()
+        {
+            Assert.Equal(3, ContactsListed(new OpenActContactFileForm(), ThirdPartyContextTests.Sample("act-contacts.txt")));
+            Assert.Equal(2, ContactsListed(new OpenAct4AdvisorsContactFileForm(), ThirdPartyContextTests.Sample("act4advisors-contacts.txt")));
+        }
+
+        private static int ContactsListed(Form form, string path)
+        {
+            using (form)
+            {
+                var button = (OpenFileButton)Field(form, "_selectContactFileBtn");
+                button.FileName = path;
+                typeof(OpenFileButton).GetField("_openFileDialogResult", Private).SetValue(button, DialogResult.OK);
+                Click(form, "_selectContactFileBtn_Click");
+                return ((ListView)Field(form, "_contactList")).Items.Count;
+            }
+        }
+
+        [Fact]
+        public void CsvHeaderGivesOneSourceColumnPerField()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "ObreNoDialogTests.csv");
+            File.WriteAllText(file, "First,Last,Tel\nAnn,Lee,555-0101\n");
+            var map = new TextFileDataMap();
+            map.TargetTable.Rows.Add("Contact", file);
+
+            using (var form = new TextFileDataMapForm { DataMap = map })
+            {
+                form.Show();
+                Assert.Equal(new[] { "First", "Last", "Tel" }, map.SourceColumn.Rows.Cast<TextFileDataMap.SourceColumnRow>().Select(r => r.SourceColumnName));
+            }
+        }
+    }
+}
