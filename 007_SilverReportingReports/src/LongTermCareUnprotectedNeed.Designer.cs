@@ -55,7 +55,6 @@ namespace Silver.Reporting.Reports
             try
             {
                 ReportManager.AddBookMark(this, this.ReportBookmark);
-                CreateGraph();
 
                 if (this._silverCalcData.Scenario.Rows.Count > 0)
                 {
@@ -82,6 +81,7 @@ namespace Silver.Reporting.Reports
                     this.txtFutureText.Text = this.txtFutureText.Text.Replace("<Need_Amount>", this.txtUnprotectedNeed.Text);
                     this.txtLiquidate.Value = liquidateAmount;
                 }
+                CreateGraph();
             }
             catch (Exception ex)
             {

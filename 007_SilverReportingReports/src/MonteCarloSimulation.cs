@@ -18,8 +18,8 @@ namespace Silver.Reporting.Reports
         public MonteCarloSimulation()
             : base()
         {
-            PageTotal = 0;
-            PageNumber = 0;
+            _pageTotal = 0;
+            _pageNumber = 0;
 
             //Required for Windows Form Designer support
             this.InitializeComponent();
@@ -59,7 +59,7 @@ namespace Silver.Reporting.Reports
                 if (0 < _silverCalcData.Scenario.Count)
                 {
                     Silver.Data.SilverCalcDataSet.ScenarioRow scenarioRow = _silverCalcData.Scenario[0];
-                    Data.SilverCalcDataSet.MonteCarloCalcRow mcRow = _silverCalcData.MonteCarloCalc.FindBywhatIfRefId(scenarioRow.id);
+                    Silver.Data.SilverCalcDataSet.MonteCarloCalcRow mcRow = _silverCalcData.MonteCarloCalc.FindBywhatIfRefId(scenarioRow.id);
 
                     // No matching MonteCarloCalc row means no chart and no subreport; ctlSubReport
                     // stays null and the designer note text remains.
@@ -68,7 +68,7 @@ namespace Silver.Reporting.Reports
                         // The chart type and the subreport below both come from the same
                         // UseMonteCarloAreaChart flag, so the picture, detail table and note
                         // always describe one chart style.
-                        MonteCarloChartBuilder mcChartBuilder = new MonteCarloChartBuilder(Picture1, _silverCalcData, mcRow.whatIfRefId, (_silverCalcData.Rates.FindByscenarioRefId(scenarioRow.id).UseMonteCarloAreaChart ? MonteCarloChartBuilder.GraphType.Area : MonteCarloChartBuilder.GraphType.Tornado));
+                        MonteCarloChartBuilder mcChartBuilder = new MonteCarloChartBuilder(Picture1, _silverCalcData, mcRow.whatIfRefId, (_silverCalcData.Rates.FindByscenarioRefId(scenarioRow.id).UseMonteCarloAreaChart ? MonteCarloChartBuilder.GraphType.MCDStyle : MonteCarloChartBuilder.GraphType.normal));
                         mcChartBuilder.CreateGraph(_globalReportSettings.LowBandwidth);
 
                         // A missing Rates row for the scenario throws here or in the builder call

@@ -84,7 +84,7 @@ namespace Silver.Reporting.Reports
                             this.Picture1,
                             this._silverCalcData,
                             monteCarloRow.whatIfRefId,
-                            ratesRow.UseMonteCarloAreaChart ? MonteCarloChartBuilder.GraphType.Area : MonteCarloChartBuilder.GraphType.Bar);
+                            ratesRow.UseMonteCarloAreaChart ? MonteCarloChartBuilder.GraphType.MCDStyle : MonteCarloChartBuilder.GraphType.normal);
                         Manager.Log.Write("Before Creating Monte Graph");
                         // The chart is drawn before the footnote and sub-report are filled, so an
                         // exception there leaves those placeholders unfilled.

@@ -63,7 +63,7 @@ namespace Silver.Reporting.Reports
         }
         private System.Data.DataTable BuildData()
         {
-            Data.SilverCalcDataSet.ScenarioRow ___scenario = _silverCalcData.Scenario[0];
+            Silver.Data.SilverCalcDataSet.ScenarioRow ___scenario = _silverCalcData.Scenario[0];
             System.Data.DataTable toReturn = new System.Data.DataTable("expense_forcast");
             toReturn.Columns.Add(AgeColumnName, typeof(double));
             toReturn.Columns.Add(SocialSecurityColumnName, typeof(decimal));
@@ -77,7 +77,7 @@ namespace Silver.Reporting.Reports
             int i = 0;
             for (int j = 0; j < rows.Length; j++)
             {
-                var parameters = rows[j] as Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow;
+                var parameters = rows[j] as Silver.Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow;
                 // Rows are skipped until the first year with a need or any income; after that
                 // every later year is kept even if all values are zero.
                 if (((decimal)0 < parameters.AnnualIncomeNeeded)
@@ -117,7 +117,7 @@ namespace Silver.Reporting.Reports
             {
                 for (int index = 0; index < rows.Length; index++)
                 {
-                    Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow parameters = rows[index] as Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow;
+                    Silver.Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow parameters = rows[index] as Silver.Data.SilverCalcDataSet.RetirementCapitalProjectionCalcRow;
                     if (index == 0)
                     {
                         age = parameters.Indiv1Age;

@@ -71,7 +71,6 @@ namespace Silver.Reporting.Reports
 					// formats more than once.
 					TextBox6.Text += " The line within the graph illustrates the value of future retirement assets in today's dollars.";
 				}
-				CreateRetirementSummaryChart(whatIfRow);
 
 				WhatIfSubReport rpt = new WhatIfSubReport();
 				rpt.WhatIfId = whatIfRow.id;
@@ -79,6 +78,7 @@ namespace Silver.Reporting.Reports
 				rpt.GlobalReportSetting = _globalReportSettings;
 
 				ctlSubReport.Report = rpt;
+				CreateRetirementSummaryChart(whatIfRow);
 	
 
 			}

@@ -122,7 +122,7 @@ namespace Silver.Reporting.Reports.BehavioralAnalysis
                 // MaximumWithdrawRate is a whole percent, so 40,000 at 4.5 needs 40,000 / 0.045 =
                 // 888,889 in assets. A zero rate makes this fail, and the catch below leaves the
                 // remaining fields at their designer defaults.
-                var assetRequired = spending / (ba.MaximumWithdrawRate / 100);
+                var assetRequired = spending / ((decimal)ba.MaximumWithdrawRate / 100);
 
                 // The #spending# and #assets# tokens come from the resource text. Once replaced
                 // they are gone, so a second Format pass changes nothing.

@@ -102,7 +102,7 @@ namespace Silver.Reporting.Reports.Estate
         {
             // The chart reads a copy of the table, while the subreport above is bound to the live
             // table.
-            return _silverCalcData.EstateTaxEstimateCalc.Copy().AsEnumerable().ToList();
+            return ((SilverCalcDataSet.EstateTaxEstimateCalcDataTable)_silverCalcData.EstateTaxEstimateCalc.Copy()).AsEnumerable().ToList();
         }
 
         private GrapeCity.ActiveReports.SectionReportModel.Detail Detail;

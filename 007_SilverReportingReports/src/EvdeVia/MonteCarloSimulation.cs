@@ -74,7 +74,7 @@ namespace Silver.Reporting.Reports.EvdeVia
                             grapher = new MonteCarloChartBuilder(this.Picture1, this._silverCalcData, data.id,
                                                                  MonteCarloChartBuilder.GraphType.MCDStyle);
 
-                        grapher.CreateGraph();
+                        grapher.CreateGraph(_globalReportSettings.LowBandwidth);
 
 					    PopulateReport(dataRow);
 				    }
