@@ -39,7 +39,7 @@ namespace Silver.Reporting.Reports
 
         /// <summary>
         /// Any failure, including First() on an empty timeline, is logged and the page prints
-        /// without the chart or table. CanGenerateReport rejects an empty timeline first.
+        /// without the chart. CanGenerateReport rejects an empty timeline first.
         /// </summary>
         private void Detail_Format(object sender, EventArgs eArgs)
 		{
@@ -47,34 +47,40 @@ namespace Silver.Reporting.Reports
             {
 			ReportManager.AddBookMark(this, ReportBookmark);
 			var optimalTimelineRows = ((SilverCalcDataSet.SocialSecurityTimelineDataTable)_silverCalcData.SocialSecurityTimeline.Copy()).AsEnumerable().ToList();
-			GraphBuilderConfig graphBuilderConfig = new GraphBuilderConfig
+			// Drawn after the table, in a method of its own, so that the table prints where the
+			// graph can't be drawn (WPF doesn't run under Mono).
+			void CreateGraph()
 			{
-				LegendLocation = LiveCharts.LegendLocation.None,
-				SingleStep = true,
-				YAxisMaximum = CalculateYMaximum(_silverCalcData.SocialSecurityTimeline)
-			};
+				GraphBuilderConfig graphBuilderConfig = new GraphBuilderConfig
+				{
+					LegendLocation = LiveCharts.LegendLocation.None,
+					SingleStep = true,
+					YAxisMaximum = CalculateYMaximum(_silverCalcData.SocialSecurityTimeline)
+				};
 
-			//stacked column graph builder for monthly benefit per individual
-			var graphBuilder = new GraphBuilder(optimalTimelineRows.First().Indiv1Age, new Charting.BrushSocialSecurityTimeLine(_globalReportSettings.HighContrast), _globalReportSettings.LowBandwidth, graphBuilderConfig);
-			// series data
-			var series1Data = new SeriesData
-			{
-				Points = optimalTimelineRows.Select(t => (decimal)t.OptimalIndiv1Bene).ToList(),
-				SeriesType = SeriesType.StackedColumn
-			};
-			var series2Data = new SeriesData
-			{
-				Points = optimalTimelineRows.Select(t => (decimal)t.OptimalIndiv2Bene).ToList(),
-				SeriesType = SeriesType.StackedColumn
-			};
+				//stacked column graph builder for monthly benefit per individual
+				var graphBuilder = new GraphBuilder(optimalTimelineRows.First().Indiv1Age, new Charting.BrushSocialSecurityTimeLine(_globalReportSettings.HighContrast), _globalReportSettings.LowBandwidth, graphBuilderConfig);
+				// series data
+				var series1Data = new SeriesData
+				{
+					Points = optimalTimelineRows.Select(t => (decimal)t.OptimalIndiv1Bene).ToList(),
+					SeriesType = SeriesType.StackedColumn
+				};
+				var series2Data = new SeriesData
+				{
+					Points = optimalTimelineRows.Select(t => (decimal)t.OptimalIndiv2Bene).ToList(),
+					SeriesType = SeriesType.StackedColumn
+				};
 
-			picMonthlyBenefitGraph.Image = graphBuilder.CreateChartImage(650, 400, series1Data, series2Data);
+				picMonthlyBenefitGraph.Image = graphBuilder.CreateChartImage(650, 400, series1Data, series2Data);
+			}
 
 			var socialSecurityTimeline = new SocialSecurityTimelineSubReportOptimal()
 			{
 				DataSource = _silverCalcData.SocialSecurityTimeline.Rows,
 			};
 			SocialSecurityTimeline.Report = socialSecurityTimeline;
+			CreateGraph();
             }
 			catch (Exception err)
             {

@@ -33,34 +33,40 @@ namespace Silver.Reporting.Reports
 
                 var socialSecurityTimelineGraphData = GetGraphData();
 
-                // First() throws on an empty table; the exception is logged below and the page
-                // renders without the graph. The first row's Indiv1Age sets the x-axis start.
-                GraphBuilder graphBuilder = new GraphBuilder(
-                    socialSecurityTimelineGraphData.First().Indiv1Age,
-                    new BrushSocialSecurityTimeLine(_globalReportSettings.HighContrast),
-                    _globalReportSettings.LowBandwidth,
-                    new GraphBuilderConfig { SingleStep = true, YAxisMaximum = CalculateYMaximum(_silverCalcData.SocialSecurityTimeline), LegendLocation = LiveCharts.LegendLocation.None });
-
-                SeriesData seriesData1 = new SeriesData()
+                // Drawn after the table, in a method of its own, so that the table prints where the
+                // graph can't be drawn (WPF doesn't run under Mono).
+                void CreateGraph()
                 {
-                    Points = socialSecurityTimelineGraphData.Select(t => (decimal)t.Indiv1Bene).ToList(),
-                    SeriesType = SeriesType.StackedColumn,
-                };
+                    // First() throws on an empty table; the exception is logged below and the page
+                    // renders without the graph. The first row's Indiv1Age sets the x-axis start.
+                    GraphBuilder graphBuilder = new GraphBuilder(
+                        socialSecurityTimelineGraphData.First().Indiv1Age,
+                        new BrushSocialSecurityTimeLine(_globalReportSettings.HighContrast),
+                        _globalReportSettings.LowBandwidth,
+                        new GraphBuilderConfig { SingleStep = true, YAxisMaximum = CalculateYMaximum(_silverCalcData.SocialSecurityTimeline), LegendLocation = LiveCharts.LegendLocation.None });
 
-                SeriesData seriesData2 = new SeriesData()
-                {
-                    Points = socialSecurityTimelineGraphData.Select(t => (decimal)t.Indiv2Bene).ToList(),
-                    SeriesType = SeriesType.StackedColumn,
-                };
+                    SeriesData seriesData1 = new SeriesData()
+                    {
+                        Points = socialSecurityTimelineGraphData.Select(t => (decimal)t.Indiv1Bene).ToList(),
+                        SeriesType = SeriesType.StackedColumn,
+                    };
 
-                // Both series stack in each column, so their points must align row by row, one
-                // column per age.
-                picMonthlyBenefitGraph.Image = graphBuilder.CreateChartImage(650, 400, seriesData1, seriesData2);
+                    SeriesData seriesData2 = new SeriesData()
+                    {
+                        Points = socialSecurityTimelineGraphData.Select(t => (decimal)t.Indiv2Bene).ToList(),
+                        SeriesType = SeriesType.StackedColumn,
+                    };
+
+                    // Both series stack in each column, so their points must align row by row, one
+                    // column per age.
+                    picMonthlyBenefitGraph.Image = graphBuilder.CreateChartImage(650, 400, seriesData1, seriesData2);
+                }
                 
                 SocialSecurityTimelineSubReport socialSecurityTimeline = new SocialSecurityTimelineSubReport();
                 socialSecurityTimeline.DataSource = _silverCalcData.SocialSecurityTimeline.Rows;
 
                 socialSecurityTimelineChart.Report = socialSecurityTimeline;
+                CreateGraph();
             }
             catch (Exception e)
             {

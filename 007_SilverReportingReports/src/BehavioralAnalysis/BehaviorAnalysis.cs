@@ -90,38 +90,43 @@ namespace Silver.Reporting.Reports.BehavioralAnalysis
 
                 var gd = GetGraphData();
 
-                // 1st graph
-                var config = new GraphBuilderConfig()
+                // Drawn after the text, in a method of its own, so that the text prints where the
+                // graphs can't be drawn (WPF doesn't run under Mono).
+                void CreateGraphs()
                 {
-                    SingleStep = true,
-                    YAxisUnit = AxisUnit.Percent,
-                    LegendLocation = LiveCharts.LegendLocation.None,
-                    YAxisMaximum = initialWithdrawRateLimit
-                };
+                    // 1st graph
+                    var config = new GraphBuilderConfig()
+                    {
+                        SingleStep = true,
+                        YAxisUnit = AxisUnit.Percent,
+                        LegendLocation = LiveCharts.LegendLocation.None,
+                        YAxisMaximum = initialWithdrawRateLimit
+                    };
 
-                // The x axis starts at the first row's RetireAge, so rows must be ordered by age.
-                // An empty table throws here and the exception is logged.
-                var gb = new GraphBuilder(_silverCalcData.BehavioralAnalysisAgeCalc[0].RetireAge, new BrushBehaviorAnalysisSpending(_globalReportSettings.HighContrast), _globalReportSettings.LowBandwidth, config);
-                var data = new SeriesData { Points = gd.Select((t, i) => CumulativeRetirePercentage(gd, i)).ToList(), SeriesType = SeriesType.Column, Title = "Met Initial Spending %" };
+                    // The x axis starts at the first row's RetireAge, so rows must be ordered by age.
+                    // An empty table throws here and the exception is logged.
+                    var gb = new GraphBuilder(_silverCalcData.BehavioralAnalysisAgeCalc[0].RetireAge, new BrushBehaviorAnalysisSpending(_globalReportSettings.HighContrast), _globalReportSettings.LowBandwidth, config);
+                    var data = new SeriesData { Points = gd.Select((t, i) => CumulativeRetirePercentage(gd, i)).ToList(), SeriesType = SeriesType.Column, Title = "Met Initial Spending %" };
 
-                Picture1.Image = gb.CreateChartImage(650, 235, data);
+                    Picture1.Image = gb.CreateChartImage(650, 235, data);
 
-                // 2nd graph
-                var bg = new BehaviorAnalysisGraph(_silverCalcData, new BrushBehaviorAnalysisSuccess(_globalReportSettings.HighContrast), _globalReportSettings.LowBandwidth);
+                    // 2nd graph
+                    var bg = new BehaviorAnalysisGraph(_silverCalcData, new BrushBehaviorAnalysisSuccess(_globalReportSettings.HighContrast), _globalReportSettings.LowBandwidth);
 
-                data = new SeriesData { Points = gd.Select(t => (decimal)t.SuccessRateAtRetireAge).ToList(), SeriesType = SeriesType.StackedArea, Title = "Success %" };
-                // An all-zero column series adds no height. It only pairs a column series with the
-                // stacked area.
-                var data1 = new SeriesData { Points = gd.Select(t => 0m).ToList(), SeriesType = SeriesType.StackedColumn, Title = string.Empty };
+                    data = new SeriesData { Points = gd.Select(t => (decimal)t.SuccessRateAtRetireAge).ToList(), SeriesType = SeriesType.StackedArea, Title = "Success %" };
+                    // An all-zero column series adds no height. It only pairs a column series with the
+                    // stacked area.
+                    var data1 = new SeriesData { Points = gd.Select(t => 0m).ToList(), SeriesType = SeriesType.StackedColumn, Title = string.Empty };
 
-                Picture2.Image = bg.CreateChartImage(650, 235, data, data1);
+                    Picture2.Image = bg.CreateChartImage(650, 235, data, data1);
+                }
 
                 // common
                 var ba = _silverCalcData.BehavioralAnalysis[0];
                 var spending = _silverCalcData.Scenario[0].RetiredExpenses;
                 // MaximumWithdrawRate is a whole percent, so 40,000 at 4.5 needs 40,000 / 0.045 =
                 // 888,889 in assets. A zero rate makes this fail, and the catch below leaves the
-                // remaining fields at their designer defaults.
+                // remaining fields at their designer defaults and the graphs undrawn.
                 var assetRequired = spending / ((decimal)ba.MaximumWithdrawRate / 100);
 
                 // The #spending# and #assets# tokens come from the resource text. Once replaced
@@ -148,6 +153,7 @@ namespace Silver.Reporting.Reports.BehavioralAnalysis
                 MaxWithdrawRate.Text = (ba.MaximumEndWithdrawRate / 100).ToString("P1");
                 VariableSpendingCeiling.Text = (ba.VariableSpendingMax / 100d).ToString("P0");
                 SpendingIncreaseRatio.Text = (ba.AdditionalWithdrawRate / 100d).ToString("P0");
+                CreateGraphs();
             }
             catch (Exception e)
             {
