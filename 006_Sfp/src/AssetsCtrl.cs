@@ -12,6 +12,8 @@ namespace Sfp
         public AssetsCtrl() : base("Asset", "PersonalAsset")
         {
             this.Name = "AssetsCtrl";
+            AllowNewRows(0, "Add Asset");
+            AllowNewRows(1, "Add Personal Asset");
             AddFormButton("Asset Groups...", this._assetGroupsButton_Click);
         }
 

@@ -12,6 +12,7 @@ namespace Sfp
         public EducationPlannerCtrl() : base("DependantChild")
         {
             this.Name = "EducationPlannerCtrl";
+            AllowNewRows(0, "Add Child");
 
         }
 

@@ -12,6 +12,7 @@ namespace Sfp
         public OtherValues() : base("MajorExpense")
         {
             this.Name = "OtherValues";
+            AllowNewRows(0, "Add Expense");
 
         }
 

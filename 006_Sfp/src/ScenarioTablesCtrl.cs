@@ -79,6 +79,25 @@ namespace Sfp
             return button;
         }
 
+        /// <summary>
+        /// Lets the planner add rows to a grid with a button and delete them with the Delete key. A new row
+        /// belongs to the scenario and comes last (Mono's grid loses a row added on its own new-row line).
+        /// </summary>
+        protected void AllowNewRows(int index, string text)
+        {
+            _grids[index].AllowUserToDeleteRows = true;
+            AddFormButton(text, delegate(object sender, EventArgs e)
+            {
+                DataTable table = _scenarioContext.Data.Tables[_tableNames[index]];
+                DataRow row = table.NewRow();
+                row["scenarioRefId"] = _scenarioContext.ScenarioId;
+                object last = table.Columns.Contains("SortOrder") ? table.Compute("MAX(SortOrder)", "") : null;
+                if (last != null)
+                    row["SortOrder"] = last == DBNull.Value ? 0 : (int)last + 1;
+                table.Rows.Add(row);
+            });
+        }
+
         protected DataGridView GetGrid(int index)
         {
             return _grids[index];

@@ -12,6 +12,7 @@ namespace Sfp
         public debtFreedomCtrl() : base("PersonalLiability", "DebtFreedom")
         {
             this.Name = "debtFreedomCtrl";
+            AllowNewRows(0, "Add Debt");
 
         }
 

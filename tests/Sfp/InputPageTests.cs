@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -32,6 +33,11 @@ namespace Sfp.Tests.SfpTests
             return scenario;
         }
 
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
         [Fact]
         public void EducationPageEditSurvivesSaveAndOpen()
         {
@@ -55,6 +61,40 @@ namespace Sfp.Tests.SfpTests
             scenario.Adapter.Write(_path);
             SilverScenarioContext reopened = Open(_path);
             Assert.Contains("Zoe", reopened.ScenarioRow.GetDependantChildRows().Select(r => r.Name));
+        }
+
+        [Fact]
+        public void AssetsAddedOnThePageSurviveSaveAndOpenAndCountInThePlan()
+        {
+            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            using (Form host = new Form())
+            {
+                AssetsCtrl page = new AssetsCtrl();
+                host.Controls.Add(page);
+                host.Show();
+                page.SetScenarioContext(scenario);
+                page.LoadData();
+
+                Button add = Descendants(page).OfType<Button>().First(b => b.Text == "Add Asset");
+                add.PerformClick();
+                add.PerformClick();
+                DataGridView grid = page.Controls.Find("_AssetGrid", true).OfType<DataGridView>().Single();
+                Assert.Equal(7, grid.Rows.Count);
+                grid.Rows[5].Cells["AssetTypeCode"].Value = (int)AssetTypeCode.Checking;
+                grid.Rows[5].Cells["CurrentValue"].Value = 20000m;
+                grid.Rows[6].Cells["Name"].Value = "Savings";
+                Assert.True(0 < page.UpdateData());
+            }
+
+            scenario.Adapter.Write(_path);
+            SilverScenarioContext reopened = Open(_path);
+            SilverDataSet.AssetRow[] assets = reopened.ScenarioRow.GetAssetRows();
+            Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6 }, assets.Select(a => a.SortOrder).OrderBy(o => o));
+            Assert.Contains("Savings", assets.Select(a => a.Name));
+            SilverDataSet defaults = new SilverDataSet();
+            defaults.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SilverDefaults.sfp"));
+            SilverCalcDataSet plan = new Silver.ReportSetCalculator.Calculator(reopened.Data, reopened.ScenarioId, defaults).Calculate();
+            Assert.Equal(32000m, plan.Asset.GetSubTotalByType(AssetTypeCode.Checking, false));
         }
 
         [Fact]
