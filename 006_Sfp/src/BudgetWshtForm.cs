@@ -78,9 +78,10 @@ namespace Sfp
           _context.Data.BudgetExpenseItem.DefaultView.Sort = "SortOrder";
           bindingSource1.DataSource = _context.Data;
           // Mono's BindingSource drops the DataMember its designer DataSource (a type) could not
-          // resolve, and its grid shows no values for rows that came after it was bound: the table is
-          // named again and the grid bound anew.
+          // resolve, refuses a Sort while it has no list, and its grid shows no values for rows that came
+          // after it was bound: the table is named again, sorted here, and the grid bound anew.
           bindingSource1.DataMember = "BudgetExpenseItem";
+          bindingSource1.Sort = "SortOrder";
           _budgetWorksheetGridView.DataSource = null;
           _budgetWorksheetGridView.DataSource = bindingSource1;
         }
@@ -598,7 +599,6 @@ namespace Sfp
       // 
       this.bindingSource1.DataMember = "BudgetExpenseItem";
       this.bindingSource1.DataSource = typeof(Silver.Data.SilverDataSet);
-      this.bindingSource1.Sort = "SortOrder";
       // 
       // panel1
       // 
