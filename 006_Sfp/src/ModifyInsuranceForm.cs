@@ -374,7 +374,7 @@ namespace Sfp
           // example, with three rows it gets SortOrder 3.
           AddInsurancePolicy(_policyList.Rows.Count);
           // Selecting the new last row loads its defaults into the editor through the grid events.
-          _policyList.Rows[_policyList.Rows.Count - 1].Cells[14].Selected = true;
+          _policyList.CurrentCell = _policyList.Rows[_policyList.Rows.Count - 1].Cells[14];
           _policyName.Focus();
         }
         OnChanged(EventArgs.Empty);
@@ -405,7 +405,7 @@ namespace Sfp
               {
                 index--;
               }
-              _policyList.Rows[index].Cells[14].Selected = true;
+              _policyList.CurrentCell = _policyList.Rows[index].Cells[14];
               LoadPolicy();
             }
           }
@@ -445,7 +445,7 @@ namespace Sfp
           int index = _policyList.CurrentRow.Index;
           if (index > 0)
           {
-            _policyList.Rows[index - 1].Cells[14].Selected = true;
+            _policyList.CurrentCell = _policyList.Rows[index - 1].Cells[14];
             LoadPolicy();
           }
         }
@@ -467,7 +467,7 @@ namespace Sfp
           int index = _policyList.CurrentRow.Index;
           if (index < _policyList.Rows.Count - 1)
           {
-            _policyList.Rows[index + 1].Cells[14].Selected = true;
+            _policyList.CurrentCell = _policyList.Rows[index + 1].Cells[14];
             LoadPolicy();
           }
         }

@@ -20,7 +20,7 @@ namespace Sfp.Tests.SfpTests
         }
 
         /// <summary>The steps of StartForm2.OpenContactFile.</summary>
-        private static SilverScenarioContext Open(string path)
+        internal static SilverScenarioContext Open(string path)
         {
             SilverDataAdapter adapter = new SilverDataAdapter();
             Assert.True(adapter.Connect(new Uri(path)));
