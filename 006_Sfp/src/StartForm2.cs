@@ -381,6 +381,8 @@ namespace Sfp
                                 // same recovery path as an open that throws.
                                 throw new ArgumentException("Unable to open the file specified in the command line", "Command Line");
                             } // if
+                            // As File > Open does, the title, recent files and password items follow the file.
+                            this.OnChanged(EventArgs.Empty);
 
                         }
                         catch (Exception)
