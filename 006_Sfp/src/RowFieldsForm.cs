@@ -102,7 +102,7 @@ namespace Sfp
                     string columnName = (string)binding[1];
                     Type type = row.Table.Columns[columnName].DataType;
                     string text = control.Text.Trim();
-                    object value = text.Length == 0 && type != typeof(string) ? (object)DBNull.Value : Convert.ChangeType(text.TrimEnd('%').Replace("$", "").Replace(",", ""), type);
+                    object value = text.Length == 0 && type != typeof(string) ? (object)DBNull.Value : Convert.ChangeType(type == typeof(string) ? text : text.TrimEnd('%').Replace("$", "").Replace(",", ""), type);
                     if (!row[columnName].Equals(value))
                         row[columnName] = value;
                 }

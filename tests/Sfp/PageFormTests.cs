@@ -50,5 +50,18 @@ namespace Sfp.Tests.SfpTests
             }
             Assert.Equal(new[] { "Term policy", "Whole Life" }, scenario.Data.InsurancePolicy.Select(p => p.Name).OrderBy(n => n));
         }
+
+        [Fact]
+        public void FieldDialogKeepsTheCommasOfText()
+        {
+            SilverScenarioContext scenario = InputPageTests.Open(Sample);
+            using (WhatIfDetailForm form = new WhatIfDetailForm(scenario, scenario.Data.WhatIf.NewWhatIfRow()))
+            {
+                form.Show();
+                Find<TextBox>(form, "_CoverName").Text = "Retire at 62, travel";
+                form.AcceptButton.PerformClick();
+            }
+            Assert.Contains("Retire at 62, travel", scenario.Data.WhatIf.Select(w => w.CoverName));
+        }
     }
 }
