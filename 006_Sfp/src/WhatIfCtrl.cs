@@ -559,8 +559,9 @@ namespace Sfp
                             cw.Series[0].Points.Add(dp);
                         }
                     }
-                    // From here, cw holds the what-if series at index 0, the original bars at 1,
-                    // and, if value over time is shown, the original line at 2.
+                    // From here, cw holds the what-if series at index 0 (and its own line when value
+                    // over time is shown), then the original bars and, if shown, the original line,
+                    // which are taken below by the names given here.
                     cw.Series.Add(cd.Series[0]);
                     if (ProgramSettings.ShowValueOverTime)
                     {
@@ -580,9 +581,9 @@ namespace Sfp
                     chartWhatIf.Series.Add(cw.Series[0]);
                     if (ProgramSettings.ShowValueOverTime)
                     {
-                        chartWhatIf.Series.Add(cw.Series[2]);
+                        chartWhatIf.Series.Add(cw.Series["OriginalValueOverTime"]);
                     }
-                    chartWhatIf.Series.Add(cw.Series[1]);
+                    chartWhatIf.Series.Add(cw.Series["OriginalWhatIf"]);
                     chartWhatIf.ChartAreas.Clear();
                     // The chart area is taken from the off-screen chart, so the series' ChartArea
                     // names still resolve in chartWhatIf.

@@ -2,7 +2,11 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using LanviTia.Data;
+using Sfp.Settings;
 using Silver;
+using Silver.Data;
 using Xunit;
 
 namespace Sfp.Tests.SfpTests
@@ -62,6 +66,50 @@ namespace Sfp.Tests.SfpTests
                 form.AcceptButton.PerformClick();
             }
             Assert.Contains("Retire at 62, travel", scenario.Data.WhatIf.Select(w => w.CoverName));
+        }
+
+        [Fact]
+        public void WhatIfOverlayDrawsBothBarSetsAndTheOriginalInTodaysDollars()
+        {
+            WhatIfGraphType graphType = ProgramSettings.WhatIfGraphType;
+            bool valueOverTime = ProgramSettings.ShowValueOverTime;
+            try
+            {
+                ProgramSettings.WhatIfGraphType = WhatIfGraphType.Overlay;
+                ProgramSettings.ShowValueOverTime = true;
+                SilverScenarioContext scenario = InputPageTests.Open(Sample);
+                SilverDataSet defaults = new SilverDataSet();
+                defaults.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SilverDefaults.sfp"));
+                Silver.ReportSetCalculator.Calculator calculator = new Silver.ReportSetCalculator.Calculator(scenario.Data, scenario.ScenarioId, defaults);
+                Func<decimal, SilverCalcDataSet> calculate = retiredExpenses =>
+                {
+                    SilverDataSet.WhatIfRow row = new SilverDataSet().WhatIf.NewWhatIfRow();
+                    DataSetManager.CopyColumns(row, scenario.ScenarioRow, new[] { "id", "CoverName" });
+                    DataSetManager.CopyColumns(row, scenario.RatesRow, new[] { "id" });
+                    row.RetiredExpenses = retiredExpenses;
+                    row.Table.Rows.Add(row);
+                    return calculator.Calculate(row);
+                };
+                using (Form host = new Form())
+                {
+                    WhatIfCtrl page = new WhatIfCtrl();
+                    host.Controls.Add(page);
+                    host.Show();
+                    page.CreateChart(calculate(scenario.ScenarioRow.RetiredExpenses));
+                    page.CreateChart(calculate(scenario.ScenarioRow.RetiredExpenses / 2));
+
+                    Chart chart = Find<Chart>(page, "chartWhatIf");
+                    Assert.Equal(new[] { "WhatIf", "OriginalValueOverTime", "OriginalWhatIf" }, chart.Series.Select(s => s.Name));
+                    double inflation = 1 + (double)scenario.RatesRow.PreRetiredExpensesInflationRate / 100;
+                    Assert.Equal(chart.Series["OriginalWhatIf"].Points[2].YValues[0] / inflation / inflation,
+                        chart.Series["OriginalValueOverTime"].Points[2].YValues[0], 6);
+                }
+            }
+            finally
+            {
+                ProgramSettings.WhatIfGraphType = graphType;
+                ProgramSettings.ShowValueOverTime = valueOverTime;
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 namespace Silver.ReportSetCalculator
 {
     using System;
+    using System.Data;
     using System.Drawing;
     using System.IO;
     using System.Linq;
@@ -10,33 +11,48 @@ namespace Silver.ReportSetCalculator
 
     /// <summary>
     /// Draws the what-if screen's charts from a calculated data set: the retirement capital by
-    /// year (with the net worth as the value over time), the Monte Carlo paths, the Monte Carlo
+    /// year (with that capital in today's dollars as the value over time), the Monte Carlo paths, the Monte Carlo
     /// fan of percentiles, an overlay of a what-if's fan on the original's, and one Y scale for two
     /// charts. X values are calendar years.
     /// </summary>
     public class WhatifChartGenerator
     {
-        /// <summary>Capital at each year's end as columns; with valueOverTime a second series, the net worth, as a line.</summary>
+        /// <summary>Capital at each year's end as columns; with valueOverTime a second series, that capital in today's dollars, as a line.</summary>
         public void CreateWhatIfChart(Chart chart, SilverCalcDataSet ds, string whatIfId, bool valueOverTime)
         {
             ChartArea area = Prepare(chart);
             Series capital = NewSeries("WhatIf", SeriesChartType.Column, Color.SteelBlue, area);
-            foreach (var row in ds.RetirementCapitalProjectionCalc.Where(r => Matches(r.IswhatIfRefIdNull() ? null : r.whatIfRefId, whatIfId)).OrderBy(r => r.SortOrder))
+            var years = ds.RetirementCapitalProjectionCalc.Where(r => Matches(r.IswhatIfRefIdNull() ? null : r.whatIfRefId, whatIfId)).OrderBy(r => r.SortOrder).ToList();
+            foreach (var row in years)
             {
                 capital.Points.AddXY(row.Year, (double)row.Capital);
             }
             chart.Series.Add(capital);
             if (valueOverTime)
             {
+                // Each year's capital deflated by the plan's expense inflation: the pre-retirement
+                // rate until the first person retires, the retired rate after.
                 Series worth = NewSeries("ValueOverTime", SeriesChartType.Line, Color.DarkGreen, area);
                 worth.BorderWidth = 2;
-                int year = DateTime.Today.Year;
-                foreach (var row in ds.AssetsGraphDataCalc.Where(r => Matches(r.IswhatIfRefIdNull() ? null : r.whatIfRefId, whatIfId)))
+                double deflator = 1;
+                foreach (var row in years)
                 {
-                    worth.Points.AddXY(year++, (double)row.NetWorth);
+                    worth.Points.AddXY(row.Year, (double)row.Capital / deflator);
+                    deflator *= 1 + PlanValue(ds, whatIfId, row.Indiv1Age < PlanValue(ds, whatIfId, "Indiv1RetireAge") ? "PreRetiredExpensesInflationRate" : "RetiredExpensesInflationRate") / 100;
                 }
                 chart.Series.Add(worth);
             }
+        }
+
+        /// <summary>A value of the calculated plan as the calculation read it: the what-if's, else the scenario's or its rates'.</summary>
+        private static double PlanValue(SilverCalcDataSet ds, string whatIfId, string column)
+        {
+            foreach (DataTable table in new DataTable[] { ds.WhatIf, ds.Scenario, ds.Rates })
+            {
+                DataRow row = table.Rows.Cast<DataRow>().FirstOrDefault(r => table != ds.WhatIf || r["id"].ToString() == whatIfId);
+                if (row != null && table.Columns.Contains(column) && !row.IsNull(column)) return Convert.ToDouble(row[column]);
+            }
+            return 0;
         }
 
         /// <summary>Every Monte Carlo path as a thin line, with the median path and the path at the average return drawn over them.</summary>
