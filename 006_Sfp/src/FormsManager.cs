@@ -38,27 +38,26 @@ namespace Sfp
         internal class Reports
         {
             /// <summary>
-            /// One viewer is shared by every call, so each overload must overwrite all the state it
-            /// relies on before showing it.
+            /// Each call shows a viewer of its own, disposed when it closes. A closed dialog that is
+            /// shown again has its controls created anew, so a shared viewer ran ReportViewerCtl's
+            /// OnLoad again on the same toolbar and gained another pair of buttons at each opening.
             /// </summary>
-            static ReportViewForm ReportForm = new ReportViewForm(null, null);
-
             public static DialogResult ShowReportForm(GrapeCity.ActiveReports.SectionReport rpt)
             {
-                ReportForm.Report = rpt;
-                return ReportForm.ShowDialog();
+                using (ReportViewForm reportForm = new ReportViewForm(null, null))
+                {
+                    reportForm.Report = rpt;
+                    return reportForm.ShowDialog();
+                }
             }
 
             public static DialogResult ShowReportForm(SilverCalcDataSet calcDs, SilverReportDataSet reportDs)
             {
-                ReportForm.ReportDataSet = reportDs;
-                ReportForm.CalcDataSet = calcDs;
-                // Clears any report left from an earlier call so Generate builds one from the two
-                // data sets just assigned; without it the previous report could be shown instead.
-                ReportForm.Report = null;
-                ReportForm.Generate();
-
-                return ReportForm.ShowDialog();
+                using (ReportViewForm reportForm = new ReportViewForm(reportDs, calcDs))
+                {
+                    reportForm.Generate();
+                    return reportForm.ShowDialog();
+                }
             }
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -110,6 +111,32 @@ namespace Sfp.Tests.SfpTests
                 ProgramSettings.WhatIfGraphType = graphType;
                 ProgramSettings.ShowValueOverTime = valueOverTime;
             }
+        }
+
+        [Fact]
+        public void ReportViewerHasOnePrintCurrentPageAfterThreeOpenings()
+        {
+            List<int> pairs = new List<int>();
+            EventHandler closeViewer = delegate
+            {
+                ReportViewForm form = Application.OpenForms.OfType<ReportViewForm>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                ReportViewerCtl viewer = (ReportViewerCtl)form.Controls.Find("reportViewerCtl1", true).Single();
+                pairs.Add(viewer.viewer1.Toolbar.ToolStrip.Items.Cast<ToolStripItem>().Count(i => i.Text == "Print Current Page"));
+                form.Close();
+            };
+            Application.Idle += closeViewer;
+            try
+            {
+                for (int i = 0; i < 3; i++)
+                    FormsManager.Reports.ShowReportForm(new GrapeCity.ActiveReports.SectionReport());
+            }
+            finally
+            {
+                Application.Idle -= closeViewer;
+            }
+            Assert.Equal(new[] { 1, 1, 1 }, pairs);
         }
     }
 }
