@@ -3,6 +3,7 @@ using Silver.Reporting.Reports.Data;
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 
 namespace Silver.Reporting.Reports
 {
@@ -572,7 +573,7 @@ namespace Silver.Reporting.Reports
 
 				// Personal rows are added before retirement rows, and this order is the order the
 				// sub-report lists them.
-				foreach (AssetTypeCode typeCode in AssetTypeCode.GetValues(typeof(AssetTypeCode)))
+				foreach (AssetTypeCode typeCode in AssetTypeCode.GetValues(typeof(AssetTypeCode)).Cast<AssetTypeCode>().Distinct())
 				{
 					// Passes -1 in place of a class to get the row total that divides each class
 					// value.
@@ -611,7 +612,7 @@ namespace Silver.Reporting.Reports
 					}
 				}
 
-				foreach (AssetTaxTypeCode taxTypeCode in AssetTaxTypeCode.GetValues(typeof(AssetTaxTypeCode)))
+				foreach (AssetTaxTypeCode taxTypeCode in AssetTaxTypeCode.GetValues(typeof(AssetTaxTypeCode)).Cast<AssetTaxTypeCode>().Distinct().Where(c => AssetTaxTypes.IsRetirementPlan((int)c)))
 				{
 					// These three tax types never get a row of their own.
 					switch (taxTypeCode)

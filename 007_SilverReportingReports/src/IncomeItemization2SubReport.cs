@@ -8,7 +8,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
-using System.Windows.Media;
 
 namespace Silver.Reporting.Reports
 {

@@ -103,6 +103,8 @@ namespace Silver.Reporting
                     if (0 < firstPage)
                         report.PageEnd += delegate { part.PageNumber++; };
                 }
+                else if (report.GetType().GetProperty("SilverCalcData") != null)
+                    report.GetType().GetProperty("SilverCalcData").SetValue(report, calcData, null);
 
                 SilverReportingBase silverReport = report as SilverReportingBase;
                 if (silverReport != null && silverReport.ReportBookmark == null && !detail.IsNameNull())

@@ -539,12 +539,12 @@ namespace Silver.Data {
         public partial class DefaultRatesAndValuesDataTable : TypedTableBase<DefaultRatesAndValuesRow> {
             public DefaultRatesAndValuesDataTable() {
                 this.TableName = "DefaultRatesAndValues";
-                this.Columns.Add("ReportTitleText", typeof(string));
-                this.Columns.Add("PreparedBy", typeof(string));
-                this.Columns.Add("PreparedByAddressLine1", typeof(string));
-                this.Columns.Add("PreparedByAddressLine2", typeof(string));
-                this.Columns.Add("PreparedByPhone", typeof(string));
-                this.Columns.Add("ReportCoverText", typeof(string));
+                this.Columns.Add("ReportTitleText", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedBy", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedByAddressLine1", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedByAddressLine2", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedByPhone", typeof(string)).DefaultValue = "";
+                this.Columns.Add("ReportCoverText", typeof(string)).DefaultValue = "";
                 this.Columns.Add("ReportCoverTextAlignment", typeof(string));
                 this.Columns.Add("CompanyLogoBlob", typeof(string));
                 this.Columns.Add("LongTermCareDailyHighCost", typeof(decimal)).DefaultValue = 0m;

@@ -96,7 +96,7 @@ namespace Silver.Data
             public decimal GetTotalByTaxTypeAndClass(Enum assetTaxType, int assetClassCode)
             {
                 int code = Convert.ToInt32(assetTaxType);
-                return this.Where(a => a.AssetTaxTypeCode == code && a.AssetClassCode == assetClassCode).Sum(a => a.CurrentValue);
+                return this.Where(a => a.AssetTaxTypeCode == code && (assetClassCode == -1 || a.AssetClassCode == assetClassCode)).Sum(a => a.CurrentValue);
             }
 
             /// <summary>Yearly additions (personal and employer) to the assets of one tax type.</summary>
@@ -116,7 +116,7 @@ namespace Silver.Data
             public decimal GetSubTotalByTypeAndClass(Enum assetType, bool includeQPlan, int assetClassCode)
             {
                 int code = Convert.ToInt32(assetType);
-                return this.Where(a => a.AssetTypeCode == code && a.AssetClassCode == assetClassCode && (includeQPlan || !AssetTaxTypes.IsRetirementPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
+                return this.Where(a => a.AssetTypeCode == code && (assetClassCode == -1 || a.AssetClassCode == assetClassCode) && (includeQPlan || !AssetTaxTypes.IsRetirementPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
             }
         }
 

@@ -369,6 +369,18 @@ namespace Silver.ReportSetCalculator
                 r.MonteBlob = Convert.ToBase64String(stream.ToArray());
             }
             ds.MonteCarloCalc.AddMonteCarloCalcRow(r);
+
+            // Goal Evaluation's levels under "id:level": the other expenses up to that priority
+            // (0 essential, 1 primary, 2 secondary), each in its own run; all of them is the row above.
+            for (int level = 0; level < 3; level++)
+            {
+                var byLevel = new MonteCarloSimulation { Paths = MonteCarloPaths, Seed = MonteCarloSeed, FatTails = simulation.FatTails };
+                byLevel.Run(plan, new ProjectionOptions { MaxExpensePriority = level }, average, deviation);
+                var row = ds.MonteCarloCalc.NewMonteCarloCalcRow();
+                row.whatIfRefId = refId + ":" + level;
+                row.SuccessRate = Math.Round((decimal)byLevel.SuccessRate, 1);
+                ds.MonteCarloCalc.AddMonteCarloCalcRow(row);
+            }
             return simulation;
         }
 

@@ -56,6 +56,8 @@ namespace Silver.ReportSetCalculator
         public decimal ExtraAnnualSavings;
         public decimal RetiredExpenseReduction;
         public int RetirementDelayYears;
+        /// <summary>The other expenses of a priority above this (0 essential to 3 optional) are left out.</summary>
+        public int MaxExpensePriority = 3;
         /// <summary>When set, the return of every asset in year t is Returns[t] instead of the rates.</summary>
         public double[] Returns;
     }
@@ -198,7 +200,8 @@ namespace Silver.ReportSetCalculator
             double annuityGain = balance[(int)Account.Annuity] * (1 - p.Rate("AnnuityAssetCostBasisRate", 100));
             DataRow pensions = p.ScenarioRows("Pensions").FirstOrDefault();
             bool includeEducation = PlanInputs.Flag(p.Scenario, "IncludeEducationExpensesInRetirementProjection");
-            List<DataRow> otherItems = p.ScenarioRows("IncomeExpense").ToList();
+            List<DataRow> otherItems = p.ScenarioRows("IncomeExpense").Where(i => (int)PlanInputs.Number(i, "IncomeExpenseTypeCode") == (int)IncomeExpenseTypeCode.Income
+                || PlanInputs.Number(i, "Priority") <= o.MaxExpensePriority).ToList();
 
             var years = new List<ProjectionYear>();
             double expenseFactor = 1.0;

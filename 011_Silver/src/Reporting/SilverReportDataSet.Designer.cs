@@ -14,6 +14,7 @@ namespace Silver.Reporting {
             this.Tables.Add(new ExampleReportDetailDataTable());
             this.Tables.Add(new CustomReportDataTable());
             this.Tables.Add(new CustomReportDetailDataTable());
+            this.Relations.Add("CustomReport_CustomReportDetail", this.CustomReport.idColumn, this.CustomReportDetail.customReportRefIdColumn);
         }
 
         private static T Get<T>(DataRow row, string column) {
@@ -338,7 +339,12 @@ namespace Silver.Reporting {
             public DataColumn NameColumn { get { return this.Columns["Name"]; } }
             public DataColumn ReportSetCodeColumn { get { return this.Columns["ReportSetCode"]; } }
             public DataColumn SortOrderColumn { get { return this.Columns["SortOrder"]; } }
-            public CustomReportRow NewCustomReportRow() { return (CustomReportRow)this.NewRow(); }
+            /// <summary>A new custom report set gets its id when the row is made, so its pages can refer to it at once.</summary>
+            public CustomReportRow NewCustomReportRow() {
+                CustomReportRow row = (CustomReportRow)this.NewRow();
+                row.id = Guid.NewGuid().ToString().ToUpper();
+                return row;
+            }
             public void AddCustomReportRow(CustomReportRow row) { this.Rows.Add(row); }
             public void RemoveCustomReportRow(CustomReportRow row) { this.Rows.Remove(row); }
             public CustomReportRow FindByid(string id) { return (CustomReportRow)this.Rows.Find(new object[] { id }); }

@@ -1,6 +1,5 @@
 namespace Silver.Reporting
 {
-    using System;
     using System.Data;
 
     /// <summary>
@@ -9,16 +8,6 @@ namespace Silver.Reporting
     /// </summary>
     public partial class SilverReportDataSet
     {
-        public partial class CustomReportDataTable
-        {
-            /// <summary>A new custom report set gets its id when the row is made, so its pages can refer to it at once.</summary>
-            protected override void OnTableNewRow(DataTableNewRowEventArgs e)
-            {
-                e.Row["id"] = Guid.NewGuid().ToString().ToUpper();
-                base.OnTableNewRow(e);
-            }
-        }
-
         public partial class CustomReportDetailDataTable
         {
             public CustomReportDetailRow AddCustomReportDetailRow(string id, CustomReportRow parentCustomReportRow, string reportDetailRefId, int SortOrder)
