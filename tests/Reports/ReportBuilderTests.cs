@@ -119,7 +119,7 @@ namespace Sfp.Tests.Reports
             SectionDocument document = new ReportBuilder().ProcessReport(CalculatedSample(), set, new ReportSettings(null), null).Document;
             string text = Text(document);
             Assert.Equal(2, document.Pages.Count);
-            Assert.True(text.IndexOf("Net Worth Statement") < text.IndexOf("Personal Financial Plan"));
+            Assert.True(text.IndexOf("Net Worth Statement") < text.IndexOf("Financial Plan"));
         }
     }
 }

@@ -488,7 +488,7 @@ namespace Silver.Reporting.Reports.Data {
 
             /// <summary>
             /// Fills the table from the plan's inputs: Asset by its OwnerTypeCode (1 client, 2 spouse,
-            /// 0 joint), PersonalAsset and PersonalLiability as joint, and each InsurancePolicy's
+            /// 0 joint; a retirement account by the person its tax type names), PersonalAsset and PersonalLiability as joint, and each InsurancePolicy's
             /// death benefit by its InsuranceOwnerTypeCode (0 client, 1 spouse; others are outside the estate).
             /// </summary>
             public void Initialize(Silver.Data.SilverCalcDataSet calcData) {
@@ -496,6 +496,8 @@ namespace Silver.Reporting.Reports.Data {
                 foreach (DataRow asset in calcData.Tables["Asset"].Rows) {
                     decimal value = Amount(asset, "CurrentValue");
                     int owner = asset.IsNull("OwnerTypeCode") ? 0 : (int)asset["OwnerTypeCode"];
+                    int taxType = asset.IsNull("AssetTaxTypeCode") ? 0 : (int)asset["AssetTaxTypeCode"];
+                    if (Silver.Data.AssetTaxTypes.IsRetirementPlan(taxType)) owner = Silver.Data.AssetTaxTypes.IsIndiv2(taxType) ? 2 : 1;
                     this.AddEstateNetWorthRow("NET WORTH", "ASSETS", "Investment Assets", Text(asset, "Name"),
                         owner == 1 ? value : 0m, owner == 2 ? value : 0m, owner == 1 || owner == 2 ? 0m : value);
                 }

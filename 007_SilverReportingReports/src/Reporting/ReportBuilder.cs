@@ -103,8 +103,16 @@ namespace Silver.Reporting
                     if (0 < firstPage)
                         report.PageEnd += delegate { part.PageNumber++; };
                 }
-                else if (report.GetType().GetProperty("SilverCalcData") != null)
-                    report.GetType().GetProperty("SilverCalcData").SetValue(report, calcData, null);
+                else
+                {
+                    // The estate pages take the plan and the settings through properties of these names.
+                    foreach (KeyValuePair<string, object> handed in new Dictionary<string, object> { { "SilverCalcData", calcData }, { "GlobalReportSetting", settings } })
+                    {
+                        PropertyInfo property = report.GetType().GetProperty(handed.Key);
+                        if (property != null && property.CanWrite)
+                            property.SetValue(report, handed.Value, null);
+                    }
+                }
 
                 SilverReportingBase silverReport = report as SilverReportingBase;
                 if (silverReport != null && silverReport.ReportBookmark == null && !detail.IsNameNull())

@@ -459,7 +459,7 @@ namespace Silver.Data {
                 this.TableName = "DebtFreedomResults";
                 this.Columns.Add("ProposedPlanMoneySaved", typeof(string));
                 this.Columns.Add("ProposedPlanTimeSaved", typeof(string));
-                this.Columns.Add("ProposedPlanDebtFreeDate", typeof(System.DateTime));
+                this.Columns.Add("ProposedPlanDebtFreeDate", typeof(string));
                 this.Columns.Add("ProposedPlanTotalInterestPayments", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("CurrentPlanDebtFreeDate", typeof(System.DateTime));
                 this.Columns.Add("CurrentPlanTotalInterestPayments", typeof(decimal)).DefaultValue = 0m;
@@ -489,7 +489,7 @@ namespace Silver.Data {
             public string ProposedPlanTimeSaved { get { return Get<string>(this, "ProposedPlanTimeSaved"); } set { this["ProposedPlanTimeSaved"] = value; } }
             public bool IsProposedPlanTimeSavedNull() { return this.IsNull("ProposedPlanTimeSaved"); }
             public void SetProposedPlanTimeSavedNull() { this["ProposedPlanTimeSaved"] = DBNull.Value; }
-            public global::System.DateTime ProposedPlanDebtFreeDate { get { return Get<global::System.DateTime>(this, "ProposedPlanDebtFreeDate"); } set { this["ProposedPlanDebtFreeDate"] = value; } }
+            public string ProposedPlanDebtFreeDate { get { return Get<string>(this, "ProposedPlanDebtFreeDate"); } set { this["ProposedPlanDebtFreeDate"] = value; } }
             public bool IsProposedPlanDebtFreeDateNull() { return this.IsNull("ProposedPlanDebtFreeDate"); }
             public void SetProposedPlanDebtFreeDateNull() { this["ProposedPlanDebtFreeDate"] = DBNull.Value; }
             public decimal ProposedPlanTotalInterestPayments { get { return Get<decimal>(this, "ProposedPlanTotalInterestPayments"); } set { this["ProposedPlanTotalInterestPayments"] = value; } }

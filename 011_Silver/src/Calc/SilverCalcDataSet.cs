@@ -14,8 +14,8 @@ namespace Silver.Data
         /// <summary>Which estate picture a row belongs to: as things stand, or with the suggested structure.</summary>
         public enum EstateSituationTypeCode
         {
-            Current = 1,
-            Alternative = 2
+            Current = 0,
+            Alternative = 1
         }
 
         /// <summary>
@@ -24,12 +24,12 @@ namespace Silver.Data
         /// </summary>
         public enum EstateSituationDeathTypeCode
         {
-            FirstToPass = 1,
+            FirstToPass = 0,
             First = FirstToPass,
-            MarriedFirstFirst = 2,
+            MarriedFirstFirst = 0,
             DeathOrder1 = MarriedFirstFirst,
             Indiv1FirstOption = MarriedFirstFirst,
-            MarriedSecondFirst = 3,
+            MarriedSecondFirst = 1,
             DeathOrder2 = MarriedSecondFirst,
             Indiv2FirstOption = MarriedSecondFirst
         }

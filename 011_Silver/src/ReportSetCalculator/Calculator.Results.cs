@@ -13,38 +13,43 @@ namespace Silver.ReportSetCalculator
     {
         /// <summary>
         /// What the survivor needs if one person dies today, in today's money at the survivor
-        /// discount rate: the survivor's expenses to the end of the plan less the survivor's
-        /// earnings, Social Security and pensions, plus final expenses, schooling and debts, less the
-        /// assets and the life insurance on the one who died. "Indiv1" columns are for the death of
-        /// the first person.
+        /// discount rate (schooling at the education fund's return), as the survivor-needs pages
+        /// read it: the survivor's spending, earnings (after tax), Social Security, pensions and
+        /// other incomes and expenses under the survivor's "Indiv" columns, the year-by-year detail
+        /// under the survivor's columns too, and the other items' net, the life insurance and the
+        /// insurance still needed under the one who died. Amounts that lower the need (earnings,
+        /// benefits, assets, insurance, other expenses kept apart from incomes) are stored
+        /// negative, the rest positive.
         /// </summary>
         private static void FillSurvivorNeeds(SilverCalcDataSet ds, PlanInputs plan)
         {
             if (!plan.IsMarried) return;
             double discount = plan.Rate("SurvivorNPVDiscountRate", 5), infl = plan.Rate("PreRetiredSurvExpensesInflationRate", plan.Rate("PreRetiredExpensesInflationRate", 3) * 100);
+            double eduInfl = plan.Rate("FutureEducationCostsInflationRate", 5), eduReturn = plan.Rate("EducationFundReturnRate", 6), preTax = plan.Rate("PreRetiredTaxRate", 0);
             decimal assets = plan.ScenarioRows("Asset").Sum(a => PlanInputs.Number(a, "CurrentValue"));
             decimal debts = plan.ScenarioRows("PersonalLiability").Sum(d => PlanInputs.Number(d, "Amount"));
-            decimal education = ds.DependantChild.GetTotalCost();
             decimal finalExpenses = plan.Value("FinalExpenseAmount", 0m);
+            List<DataRow> items = plan.ScenarioRows("IncomeExpense").ToList();
             var s = ds.SurvivorNeedsSummaryCalc.NewSurvivorNeedsSummaryCalcRow();
-            s.Assets = assets;
+            s.Assets = -assets;
             s.Liabilites = debts;
-            s.EducationExpenses = education;
             s.FinalExpenseAmount = finalExpenses;
             s.Indiv2FinalExpenses = finalExpenses;
             var details = new Dictionary<int, SilverCalcDataSet.SurvivorNeedsDetailCalcRow>();
+            double education = 0;
 
             for (int dead = 1; dead <= 2; dead++)
             {
                 int survivor = 3 - dead;
                 int age = plan.Age(survivor), retire = plan.RetireAge(survivor), life = plan.LifeExpectancy(survivor);
-                double employment = 0, socSec = 0, pension = 0, expenses = 0;
+                double employment = 0, socSec = 0, pension = 0, expenses = 0, otherIncome = 0, otherExpense = 0;
+                education = 0;
                 for (int t = 0; age + t <= life; t++)
                 {
                     double factor = Math.Pow(1 + discount, -t);
                     bool working = age + t < retire;
                     double need = (double)(working ? Survivor(plan, "PreRetiredSurvExpenses", "PreRetiredExpenses") : Survivor(plan, "RetiredSurvExpenses", "RetiredExpenses")) * Math.Pow(1 + infl, t);
-                    double earned = working ? (double)plan.Value("Indiv" + survivor + "Income", 0m) * Math.Pow(1 + infl, t) : 0;
+                    double earned = working ? (double)plan.Value("Indiv" + survivor + "Income", 0m) * Math.Pow(1 + plan.Rate("EarnedIncomeIncreaseRateIndiv" + survivor, infl * 100), t) * (1 - preTax) : 0;
                     int ssStart = (int)plan.Value("Indiv" + survivor + "SocSecStartAge", 67m);
                     // From the survivor's start age: their own benefit, raised to the larger one (the survivor's benefit).
                     double growth = Math.Pow(1 + plan.Rate("Indiv" + survivor + "SocSecIncreaseRate", 2), t);
@@ -52,10 +57,16 @@ namespace Silver.ReportSetCalculator
                     double ss = age + t >= (ssStart > 0 ? ssStart : 67)
                         ? (double)Math.Max(plan.Value("Indiv1SocSecBenefit", 0m), plan.Value("Indiv2SocSecBenefit", 0m)) * growth : 0;
                     double pensions = SurvivorPension(plan, survivor, survivor, t, 1.0) + SurvivorPension(plan, dead, survivor, t, -1.0);
+                    double school = RetirementProjection.EducationCost(plan, t, eduInfl);
+                    var year = new ProjectionYear { Year = DateTime.Today.Year + t };
+                    double other = RetirementProjection.OtherItems(items, year, DateTime.Today.Year, 1.0);
                     employment += earned * factor;
                     socSec += ss * factor;
                     pension += pensions * factor;
                     expenses += need * factor;
+                    otherIncome += (double)year.Incomes.Sum() * factor;
+                    otherExpense += (double)year.Expenses.Sum() * factor;
+                    education += school * Math.Pow(1 + eduReturn, -t);
 
                     SilverCalcDataSet.SurvivorNeedsDetailCalcRow d;
                     if (!details.TryGetValue(t, out d))
@@ -63,30 +74,33 @@ namespace Silver.ReportSetCalculator
                         d = ds.SurvivorNeedsDetailCalc.NewSurvivorNeedsDetailCalcRow();
                         d.Indiv1Age = plan.Age(1) + t;
                         d.Indiv2Age = plan.Age(2) + t;
-                        d.Education = RetirementProjection.Money(RetirementProjection.EducationCost(plan, t, plan.Rate("FutureEducationCostsInflationRate", 5)));
+                        d.Education = RetirementProjection.Money(school);
                         details[t] = d;
                         ds.SurvivorNeedsDetailCalc.AddSurvivorNeedsDetailCalcRow(d);
                     }
-                    string p = "Indiv" + dead;
+                    string p = "Indiv" + survivor;
                     d[p + "Need"] = RetirementProjection.Money(need);
-                    d[p + "Income"] = RetirementProjection.Money(earned + pensions);
+                    d[p + "Income"] = RetirementProjection.Money(earned);
                     d[p + "SS"] = RetirementProjection.Money(ownSS);
                     d[p + "SSSurv"] = RetirementProjection.Money(ss - ownSS);
-                    d[p + "IncomeExpense"] = RetirementProjection.Money(earned + pensions + ss - need);
-                    d[p + "Surv"] = RetirementProjection.Money(Math.Max(0, need - earned - pensions - ss));
+                    d[p + "Pension"] = RetirementProjection.Money(pensions);
+                    d[p + "IncomeExpense"] = RetirementProjection.Money(other);
+                    d[p + "Surv"] = RetirementProjection.Money(earned + ss + pensions + other - need - school);
                 }
                 decimal insurance = LifeInsurance(ds, plan, dead);
-                decimal projected = RetirementProjection.Money(expenses - employment - socSec - pension) + finalExpenses + education + debts;
-                string n = "Indiv" + dead;
-                s[n + "Employment"] = RetirementProjection.Money(employment);
-                s[n + "SocSecurity"] = RetirementProjection.Money(socSec);
-                s[n + "Pension"] = RetirementProjection.Money(pension);
-                s[n + "OtherExpenses"] = RetirementProjection.Money(expenses);
-                s[n + "IncomeExpenseNPV"] = RetirementProjection.Money(employment + socSec + pension - expenses);
-                s[n + "ProjectedNeed"] = projected;
-                s[n + "LifeInsurance"] = insurance;
-                s[n + "AdditionalLifeInsuranceNeed"] = Math.Max(0m, projected - assets - insurance);
+                string n = "Indiv" + survivor;
+                s[n + "ProjectedNeed"] = RetirementProjection.Money(expenses);
+                s[n + "Employment"] = -RetirementProjection.Money(employment);
+                s[n + "SocSecurity"] = -RetirementProjection.Money(socSec);
+                s[n + "Pension"] = -RetirementProjection.Money(pension);
+                s[n + "OtherIncome"] = RetirementProjection.Money(otherIncome);
+                s[n + "OtherExpenses"] = -RetirementProjection.Money(otherExpense);
+                s["Indiv" + dead + "IncomeExpenseNPV"] = RetirementProjection.Money(otherIncome - otherExpense);
+                s["Indiv" + dead + "LifeInsurance"] = -insurance;
+                decimal shortage = RetirementProjection.Money(expenses + education - employment - socSec - pension - otherIncome + otherExpense) + finalExpenses + debts;
+                s["Indiv" + dead + "AdditionalLifeInsuranceNeed"] = Math.Max(0m, shortage - assets - insurance);
             }
+            s.EducationExpenses = RetirementProjection.Money(education);
             ds.SurvivorNeedsSummaryCalc.AddSurvivorNeedsSummaryCalcRow(s);
         }
 
@@ -170,7 +184,7 @@ namespace Silver.ReportSetCalculator
                     decimal expenses = total * probate;
                     decimal taxable = Math.Max(0m, total - debts - expenses);
                     decimal tax = Math.Max(0m, taxable - exemption) * rate;
-                    AddSituation(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.First,
+                    AddSituation(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.NotApplicable,
                         total, assets, 0, retirement, insurance(1), debts, 0, expenses, taxable, tax, exemption, rate);
                     AddFlowchart(ds, situation, SilverCalcDataSet.EstateSituationDeathTypeCode.FirstToPass, total, expenses + tax, 0, 0, total - debts - expenses - tax, insurance(1) > 0, trust(1));
                 }

@@ -640,11 +640,12 @@ namespace Silver.ReportSetCalculator
             var result = ds.DebtFreedomResults.NewDebtFreedomResultsRow();
             result.CurrentPlanDebtFreeDate = today.AddMonths(currentMonths);
             result.CurrentPlanTotalInterestPayments = RetirementProjection.Money(currentInterest);
-            result.ProposedPlanDebtFreeDate = today.AddMonths(month);
+            result.ProposedPlanDebtFreeDate = today.AddMonths(month).ToShortDateString();
             result.ProposedPlanTotalInterestPayments = RetirementProjection.Money(proposedInterest);
-            result.ProposedPlanMoneySaved = Math.Max(0, currentInterest - proposedInterest).ToString("C0");
+            // The pages read these as sentences after "You will...", with "Saves"/"Reduces" made "Save"/"Reduce"; "NA" hides the time saved.
+            result.ProposedPlanMoneySaved = "Saves " + Math.Max(0, currentInterest - proposedInterest).ToString("C0") + " in interest payments";
             int saved = Math.Max(0, currentMonths - month);
-            result.ProposedPlanTimeSaved = (saved / 12) + " years " + (saved % 12) + " months";
+            result.ProposedPlanTimeSaved = saved == 0 ? "NA" : "Reduces the time to be debt free by " + (saved / 12) + " years " + (saved % 12) + " months";
             ds.DebtFreedomResults.AddDebtFreedomResultsRow(result);
         }
 

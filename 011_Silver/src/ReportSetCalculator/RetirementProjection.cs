@@ -356,7 +356,7 @@ namespace Silver.ReportSetCalculator
         /// (calendar) year for its number of years, to the end of the plan when that is 0, growing
         /// at its increase rate. Returns incomes less expenses and keeps each item's amount.
         /// </summary>
-        private static double OtherItems(List<DataRow> items, ProjectionYear y, int thisYear, double share)
+        internal static double OtherItems(List<DataRow> items, ProjectionYear y, int thisYear, double share)
         {
             double net = 0;
             foreach (DataRow item in items)

@@ -37,6 +37,7 @@ namespace GrapeCity.ActiveReports
 		{
 			value = null;
 			if (record == null || string.IsNullOrEmpty(name)) { return false; }
+			if (name.StartsWith("=")) { return TryGetSum(record, name.Substring(1), out value); }
 			DataRowView rowView = record as DataRowView;
 			if (rowView != null) { record = rowView.Row; }
 			DataRow row = record as DataRow;
@@ -56,6 +57,31 @@ namespace GrapeCity.ActiveReports
 			PropertyDescriptor property = TypeDescriptor.GetProperties(record).Find(name, true);
 			if (property == null) { return false; }
 			value = property.GetValue(record);
+			return true;
+		}
+
+		/// <summary>
+		/// A calculated field such as "= A + B" or "= \"TOTAL \" + Name": the sum of its values when
+		/// all are numbers, else their text joined.
+		/// </summary>
+		private static bool TryGetSum(object record, string expression, out object value)
+		{
+			value = null;
+			decimal sum = 0;
+			string text = "";
+			bool numbers = true;
+			foreach (string part in expression.Split('+'))
+			{
+				string term = part.Trim();
+				object item = term;
+				if (term.Length > 1 && term.StartsWith("\"") && term.EndsWith("\"")) { item = term.Substring(1, term.Length - 2); }
+				else if (!TryGetValue(record, term, out item)) { return false; }
+				decimal number;
+				if (item is string || item == null || item == DBNull.Value || !decimal.TryParse(Convert.ToString(item, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out number)) { numbers = false; }
+				else { sum += number; }
+				text += item == DBNull.Value ? "" : Convert.ToString(item);
+			}
+			value = numbers ? (object)sum : text;
 			return true;
 		}
 
