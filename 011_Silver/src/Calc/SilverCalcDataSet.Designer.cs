@@ -55,6 +55,8 @@ namespace Silver.Data {
             this.Tables.Add(new Roth401kCalcDataTable());
             this.Tables.Add(new DebtPayoffDataTable());
             this.Tables.Add(new AnnuitiesCalcDataTable());
+            this.Tables.Add(new ContactNoteDataTable());
+            this.Tables.Add(new BudgetExpenseItemDataTable());
         }
 
         private static T Get<T>(DataRow row, string column) {
@@ -3674,6 +3676,47 @@ namespace Silver.Data {
             public decimal IncomeTaxDue { get { return Get<decimal>(this, "IncomeTaxDue"); } set { this["IncomeTaxDue"] = value; } }
             public bool IsIncomeTaxDueNull() { return this.IsNull("IncomeTaxDue"); }
             public void SetIncomeTaxDueNull() { this["IncomeTaxDue"] = DBNull.Value; }
+        }
+
+        public ContactNoteDataTable ContactNote { get { return (ContactNoteDataTable)this.Tables["ContactNote"]; } }
+
+        public partial class ContactNoteDataTable : TypedTableBase<ContactNoteRow> {
+            public ContactNoteDataTable() {
+                this.TableName = "ContactNote";
+                this.Columns.Add("Who", typeof(string));
+                this.Columns.Add("When", typeof(System.DateTime));
+                this.Columns.Add("Note", typeof(string));
+            }
+
+            protected override DataTable CreateInstance() { return new ContactNoteDataTable(); }
+            protected override Type GetRowType() { return typeof(ContactNoteRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ContactNoteRow(builder); }
+        }
+
+        public partial class ContactNoteRow : DataRow {
+            internal ContactNoteRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public BudgetExpenseItemDataTable BudgetExpenseItem { get { return (BudgetExpenseItemDataTable)this.Tables["BudgetExpenseItem"]; } }
+
+        public partial class BudgetExpenseItemDataTable : TypedTableBase<BudgetExpenseItemRow> {
+            public BudgetExpenseItemDataTable() {
+                this.TableName = "BudgetExpenseItem";
+                this.Columns.Add("Name", typeof(string));
+                this.Columns.Add("PreRetiredMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("RetiredMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("PreRetiredSurvivorMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("RetiredSurvivorMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
+            }
+
+            protected override DataTable CreateInstance() { return new BudgetExpenseItemDataTable(); }
+            protected override Type GetRowType() { return typeof(BudgetExpenseItemRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BudgetExpenseItemRow(builder); }
+        }
+
+        public partial class BudgetExpenseItemRow : DataRow {
+            internal BudgetExpenseItemRow(DataRowBuilder rb) : base(rb) { }
         }
     }
 }

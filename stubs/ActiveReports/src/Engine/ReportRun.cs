@@ -26,6 +26,8 @@ namespace GrapeCity.ActiveReports
 		private float _bodyBottom;
 		private float _left;
 		private bool _pageHasBody;
+		/// <summary>A section asked for a new page after it; the page starts when something follows.</summary>
+		private bool _newPagePending;
 		private object _record;
 		private object _previousRecord;
 		private IEnumerator _records;
@@ -515,10 +517,11 @@ namespace GrapeCity.ActiveReports
 				SubReportBands.Add(band);
 				return;
 			}
-			if (band.NewPageBefore && _pageHasBody)
+			if ((band.NewPageBefore || _newPagePending && band.Height > 0F) && _pageHasBody)
 			{
 				NewPage();
 			}
+			if (band.Height > 0F) { _newPagePending = false; }
 			while (true)
 			{
 				float available = _bodyBottom - _y;
@@ -543,13 +546,12 @@ namespace GrapeCity.ActiveReports
 				Band rest = band.SplitAt(breakAt);
 				Draw(band);
 				_pageHasBody = true;
-				NewPage();
 				band = rest;
-			}
-			if (band.NewPageAfter)
-			{
+				// What is left below the break prints nothing: it needs no page of its own.
+				if (rest.Items.Count == 0 && rest.Bookmarks.Count == 0) { break; }
 				NewPage();
 			}
+			_newPagePending |= band.NewPageAfter;
 		}
 
 		/// <summary>Puts a bookmark added to a section other than the last one formatted on the page being laid out.</summary>
