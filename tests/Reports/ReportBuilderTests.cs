@@ -24,6 +24,11 @@ namespace Sfp.Tests.Reports
         {
             SilverDataSet sample = new SilverDataSet();
             sample.ReadXml(DataFile("Sample.sfp"));
+            return Calculate(sample);
+        }
+
+        private static SilverCalcDataSet Calculate(SilverDataSet sample)
+        {
             SilverDataSet defaults = new SilverDataSet();
             defaults.ReadXml(DataFile("SilverDefaults.sfp"));
             var calc = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, defaults);
@@ -43,6 +48,29 @@ namespace Sfp.Tests.Reports
                 AddReport(set, shipped.ReportDetail.FindByid(row["reportDetailRefId"].ToString()));
             return set;
         }
+
+        /// <summary>The shipped pages of the named sections, in their order.</summary>
+        private static SilverReportDataSet SectionSet(params string[] sections)
+        {
+            SilverReportDataSet shipped = new SilverReportDataSet();
+            shipped.ReadXml(DataFile("SilverReportSet.xml"));
+            SilverReportDataSet set = new SilverReportDataSet();
+            foreach (string name in sections)
+            {
+                DataRow section = shipped.ReportSection.Select("Name='" + name + "'")[0];
+                foreach (SilverReportDataSet.ReportDetailRow detail in shipped.ReportDetail.Select("ReportSectionRefId='" + section["id"] + "'", "SortOrder"))
+                    AddReport(set, detail);
+            }
+            return set;
+        }
+
+        private static string Print(SilverCalcDataSet plan, SilverReportDataSet set)
+        {
+            return Text(new ReportBuilder().ProcessReport(plan, set, new ReportSettings(null), null).Document);
+        }
+
+        /// <summary>A fraction printed as it is, such as 0.03, rather than as a percent.</summary>
+        private const string RawFraction = @"(?<![\d.])0\.\d+(?![\d%])";
 
         private static void AddReport(SilverReportDataSet set, SilverReportDataSet.ReportDetailRow detail)
         {
@@ -77,6 +105,7 @@ namespace Sfp.Tests.Reports
             Assert.Contains("John and Mary Sample", text);
             Assert.Contains("210,000", text);
             Assert.Contains("Page " + all.Pages.Count + " of " + all.Pages.Count, text);
+            Assert.DoesNotMatch(RawFraction, text);
 
             // SummaryReportCtrl's set: the summary page alone, with the plan's total assets.
             SilverReportDataSet summary = new SilverReportDataSet();
@@ -120,6 +149,125 @@ namespace Sfp.Tests.Reports
             string text = Text(document);
             Assert.Equal(2, document.Pages.Count);
             Assert.True(text.IndexOf("Net Worth Statement") < text.IndexOf("Financial Plan"));
+        }
+
+        /// <summary>
+        /// The cover shows the plan's title without the designer's preparer lines; the net worth
+        /// pages list the assets by class with their totals and formatted shares.
+        /// </summary>
+        [Fact]
+        public void IntroductionAndNetWorthPagesPrintTheAssetsByClass()
+        {
+            string text = Print(CalculatedSample(), SectionSet("Introduction", "Net Worth"));
+            Assert.Contains("Financial Plan", text);
+            Assert.DoesNotContain("100 Example Way", text);
+            Assert.Contains("Totals:\\tab $462,000\\tab $40,000", text);
+            Assert.Contains("Qualified Plans-Mary\\tab 120,000\\tab 100%", text);
+            Assert.Contains("$184,800", text);
+            Assert.DoesNotMatch(RawFraction, text);
+        }
+
+        /// <summary>
+        /// The Retirement set: the profile's rates as percents, Mary's own plan under her name, the
+        /// account pages' summed columns and the assumptions.
+        /// </summary>
+        [Fact]
+        public void RetirementSetPrintsRatesNamesAndAccountBalances()
+        {
+            string text = Print(CalculatedSample(), ExampleReportSet("Retirement"));
+            Assert.Contains("$70,000", text);
+            Assert.Contains("Qualified Plans-Mary\\tab 120,000", text);
+            Assert.Contains("$240,700", text);
+            Assert.Contains("$43,450", text);
+            Assert.Contains("Inflation Rate\\tab 3.00%", text);
+            Assert.DoesNotMatch(RawFraction, text);
+        }
+
+        [Fact]
+        public void EducationAndDebtPagesPrintTheFundingAndThePayoff()
+        {
+            string text = Print(CalculatedSample(), SectionSet("Education", "Debt"));
+            Assert.Contains("373,872", text);
+            Assert.Contains("0 in interest payments", text);
+            Assert.DoesNotContain("12:00:00", text);
+        }
+
+        /// <summary>Each survivor page takes the survivor's own figures and subtracts the assets and the insurance on the one who died.</summary>
+        [Fact]
+        public void InsuranceAnalysisSetPrintsEachSpousesSurvivorNeeds()
+        {
+            string text = Print(CalculatedSample(), ExampleReportSet("Insurance Analysis"));
+            Assert.Contains("Mary's Employment", text);
+            Assert.Contains("John's Employment", text);
+            Assert.Contains("(462,000)", text);
+            Assert.Contains("(500,000)", text);
+            Assert.Contains("Survivor Needs Calculation for Mary", text);
+            Assert.DoesNotMatch(RawFraction, text);
+        }
+
+        /// <summary>John's estate: his 401(k) and Roth IRA and the policy on him; at his death half the assets and the policy.</summary>
+        [Fact]
+        public void EstateSetPrintsTheEstateNetWorthAndFlowchart()
+        {
+            string text = Print(CalculatedSample(), ExampleReportSet("Estate"));
+            Assert.Contains("$745,000", text);
+            Assert.Contains("$956,000", text);
+        }
+
+        /// <summary>The notes and budget pages print from the pre-calculated plan, as Sfp's Names/Ages and Budget Worksheet windows hand it.</summary>
+        [Fact]
+        public void NotesAndBudgetWorksheetPrintTheirItems()
+        {
+            SilverDataSet sample = new SilverDataSet();
+            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverCalcDataSet plan = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, new SilverDataSet()).PreCalculate();
+            SilverReportDataSet set = new SilverReportDataSet();
+            foreach (string page in new[] { "ContactNotes", "BudgetWorksheet" })
+            {
+                SilverReportDataSet.ReportDetailRow detail = set.ReportDetail.NewReportDetailRow();
+                detail.id = page;
+                detail.FullClassName = "Silver.Reporting.Reports." + page;
+                set.ReportDetail.AddReportDetailRow(detail);
+                set.ReportList.AddReportListRow(page, set.ReportList.Count, page, null);
+            }
+            string text = Print(plan, set);
+            Assert.Contains("First meeting: retire at 65", text);
+            Assert.Contains("Health care\\tab $600\\tab $1,100", text);
+            Assert.Contains("Total\\tab $5,700\\tab $4,800\\tab $4,275\\tab $3,600", text);
+        }
+
+        /// <summary>Goal Evaluation rates each priority level from its own run over that level's expenses.</summary>
+        [Fact]
+        public void GoalEvaluationRatesEachPriorityLevelOverItsExpenses()
+        {
+            SilverDataSet sample = new SilverDataSet();
+            sample.ReadXml(DataFile("Sample.sfp"));
+            DataRow travel = sample.IncomeExpense.Select("Description='Travel in retirement'")[0];
+            travel["Priority"] = 3;
+            travel["Amount"] = 90000m;
+            SilverCalcDataSet plan = Calculate(sample);
+            string all = plan.MonteCarloCalc.FindBywhatIfRefId(sample.Scenario[0].id).SuccessRate.ToString("0");
+            string essential = plan.MonteCarloCalc.FindBywhatIfRefId(sample.Scenario[0].id + ":0").SuccessRate.ToString("0");
+            Assert.NotEqual(all, essential);
+            SilverReportDataSet set = new SilverReportDataSet();
+            AddReport(set, SectionSet("Retirement").ReportDetail.Select("Name='Goal Evaluation'")[0] as SilverReportDataSet.ReportDetailRow);
+            string text = Print(plan, set);
+            Assert.Contains(essential + "%", text);
+            Assert.Contains(all + "%", text);
+        }
+
+        /// <summary>A new custom report set gets its id at once; deleting it deletes its pages.</summary>
+        [Fact]
+        public void CustomReportSetGetsItsIdAndTakesItsPagesWhenDeleted()
+        {
+            SilverReportDataSet custom = new SilverReportDataSet();
+            SilverReportDataSet.CustomReportRow report = custom.CustomReport.NewCustomReportRow();
+            report.Name = "Mine";
+            custom.CustomReport.AddCustomReportRow(report);
+            custom.CustomReportDetail.AddCustomReportDetailRow("D1", report, "7E1C0000-0000-4000-8000-000000000200", 0);
+            report.Delete();
+            custom.AcceptChanges();
+            Assert.Equal(0, custom.CustomReportDetail.Count);
         }
     }
 }
