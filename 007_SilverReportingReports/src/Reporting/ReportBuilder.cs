@@ -105,13 +105,16 @@ namespace Silver.Reporting
                 }
                 else
                 {
-                    // The estate pages take the plan and the settings through properties of these names.
+                    // The estate pages take the plan and the settings through properties of these names, and
+                    // their contents entry from the page's name.
                     foreach (KeyValuePair<string, object> handed in new Dictionary<string, object> { { "SilverCalcData", calcData }, { "GlobalReportSetting", settings } })
                     {
                         PropertyInfo property = report.GetType().GetProperty(handed.Key);
                         if (property != null && property.CanWrite)
                             property.SetValue(report, handed.Value, null);
                     }
+                    if (!detail.IsNameNull())
+                        ReportManager.AddBookMark(report, detail.Name);
                 }
 
                 SilverReportingBase silverReport = report as SilverReportingBase;
