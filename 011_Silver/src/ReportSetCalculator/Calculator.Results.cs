@@ -384,15 +384,20 @@ namespace Silver.ReportSetCalculator
             }
             ds.MonteCarloCalc.AddMonteCarloCalcRow(r);
 
-            // Goal Evaluation's levels under "id:level": the other expenses up to that priority
-            // (0 essential, 1 primary, 2 secondary), each in its own run; all of them is the row above.
-            for (int level = 0; level < 3; level++)
+            // Goal Evaluation's levels of the scenario under "id:level": the other expenses up to that
+            // priority (0 essential, 1 primary, 2 secondary), each in its own run where an expense of a
+            // higher priority is left out; all of them is the row above.
+            for (int level = 0; level < 3 && refId == plan.ScenarioId; level++)
             {
-                var byLevel = new MonteCarloSimulation { Paths = MonteCarloPaths, Seed = MonteCarloSeed, FatTails = simulation.FatTails };
-                byLevel.Run(plan, new ProjectionOptions { MaxExpensePriority = level }, average, deviation);
                 var row = ds.MonteCarloCalc.NewMonteCarloCalcRow();
                 row.whatIfRefId = refId + ":" + level;
-                row.SuccessRate = Math.Round((decimal)byLevel.SuccessRate, 1);
+                row.SuccessRate = r.SuccessRate;
+                if (plan.ScenarioRows("IncomeExpense").Any(i => PlanInputs.Number(i, "Priority") > level && (int)PlanInputs.Number(i, "IncomeExpenseTypeCode") != (int)IncomeExpenseTypeCode.Income))
+                {
+                    var byLevel = new MonteCarloSimulation { Paths = MonteCarloPaths, Seed = MonteCarloSeed, FatTails = simulation.FatTails };
+                    byLevel.Run(plan, new ProjectionOptions { MaxExpensePriority = level }, average, deviation);
+                    row.SuccessRate = Math.Round((decimal)byLevel.SuccessRate, 1);
+                }
                 ds.MonteCarloCalc.AddMonteCarloCalcRow(row);
             }
             return simulation;
