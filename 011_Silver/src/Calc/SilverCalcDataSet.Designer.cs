@@ -55,6 +55,8 @@ namespace Silver.Data {
             this.Tables.Add(new Roth401kCalcDataTable());
             this.Tables.Add(new DebtPayoffDataTable());
             this.Tables.Add(new AnnuitiesCalcDataTable());
+            this.Tables.Add(new ContactNoteDataTable());
+            this.Tables.Add(new BudgetExpenseItemDataTable());
         }
 
         private static T Get<T>(DataRow row, string column) {
@@ -459,7 +461,7 @@ namespace Silver.Data {
                 this.TableName = "DebtFreedomResults";
                 this.Columns.Add("ProposedPlanMoneySaved", typeof(string));
                 this.Columns.Add("ProposedPlanTimeSaved", typeof(string));
-                this.Columns.Add("ProposedPlanDebtFreeDate", typeof(System.DateTime));
+                this.Columns.Add("ProposedPlanDebtFreeDate", typeof(string));
                 this.Columns.Add("ProposedPlanTotalInterestPayments", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("CurrentPlanDebtFreeDate", typeof(System.DateTime));
                 this.Columns.Add("CurrentPlanTotalInterestPayments", typeof(decimal)).DefaultValue = 0m;
@@ -489,7 +491,7 @@ namespace Silver.Data {
             public string ProposedPlanTimeSaved { get { return Get<string>(this, "ProposedPlanTimeSaved"); } set { this["ProposedPlanTimeSaved"] = value; } }
             public bool IsProposedPlanTimeSavedNull() { return this.IsNull("ProposedPlanTimeSaved"); }
             public void SetProposedPlanTimeSavedNull() { this["ProposedPlanTimeSaved"] = DBNull.Value; }
-            public global::System.DateTime ProposedPlanDebtFreeDate { get { return Get<global::System.DateTime>(this, "ProposedPlanDebtFreeDate"); } set { this["ProposedPlanDebtFreeDate"] = value; } }
+            public string ProposedPlanDebtFreeDate { get { return Get<string>(this, "ProposedPlanDebtFreeDate"); } set { this["ProposedPlanDebtFreeDate"] = value; } }
             public bool IsProposedPlanDebtFreeDateNull() { return this.IsNull("ProposedPlanDebtFreeDate"); }
             public void SetProposedPlanDebtFreeDateNull() { this["ProposedPlanDebtFreeDate"] = DBNull.Value; }
             public decimal ProposedPlanTotalInterestPayments { get { return Get<decimal>(this, "ProposedPlanTotalInterestPayments"); } set { this["ProposedPlanTotalInterestPayments"] = value; } }
@@ -539,12 +541,12 @@ namespace Silver.Data {
         public partial class DefaultRatesAndValuesDataTable : TypedTableBase<DefaultRatesAndValuesRow> {
             public DefaultRatesAndValuesDataTable() {
                 this.TableName = "DefaultRatesAndValues";
-                this.Columns.Add("ReportTitleText", typeof(string));
-                this.Columns.Add("PreparedBy", typeof(string));
-                this.Columns.Add("PreparedByAddressLine1", typeof(string));
-                this.Columns.Add("PreparedByAddressLine2", typeof(string));
-                this.Columns.Add("PreparedByPhone", typeof(string));
-                this.Columns.Add("ReportCoverText", typeof(string));
+                this.Columns.Add("ReportTitleText", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedBy", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedByAddressLine1", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedByAddressLine2", typeof(string)).DefaultValue = "";
+                this.Columns.Add("PreparedByPhone", typeof(string)).DefaultValue = "";
+                this.Columns.Add("ReportCoverText", typeof(string)).DefaultValue = "";
                 this.Columns.Add("ReportCoverTextAlignment", typeof(string));
                 this.Columns.Add("CompanyLogoBlob", typeof(string));
                 this.Columns.Add("LongTermCareDailyHighCost", typeof(decimal)).DefaultValue = 0m;
@@ -3674,6 +3676,47 @@ namespace Silver.Data {
             public decimal IncomeTaxDue { get { return Get<decimal>(this, "IncomeTaxDue"); } set { this["IncomeTaxDue"] = value; } }
             public bool IsIncomeTaxDueNull() { return this.IsNull("IncomeTaxDue"); }
             public void SetIncomeTaxDueNull() { this["IncomeTaxDue"] = DBNull.Value; }
+        }
+
+        public ContactNoteDataTable ContactNote { get { return (ContactNoteDataTable)this.Tables["ContactNote"]; } }
+
+        public partial class ContactNoteDataTable : TypedTableBase<ContactNoteRow> {
+            public ContactNoteDataTable() {
+                this.TableName = "ContactNote";
+                this.Columns.Add("Who", typeof(string));
+                this.Columns.Add("When", typeof(System.DateTime));
+                this.Columns.Add("Note", typeof(string));
+            }
+
+            protected override DataTable CreateInstance() { return new ContactNoteDataTable(); }
+            protected override Type GetRowType() { return typeof(ContactNoteRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ContactNoteRow(builder); }
+        }
+
+        public partial class ContactNoteRow : DataRow {
+            internal ContactNoteRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public BudgetExpenseItemDataTable BudgetExpenseItem { get { return (BudgetExpenseItemDataTable)this.Tables["BudgetExpenseItem"]; } }
+
+        public partial class BudgetExpenseItemDataTable : TypedTableBase<BudgetExpenseItemRow> {
+            public BudgetExpenseItemDataTable() {
+                this.TableName = "BudgetExpenseItem";
+                this.Columns.Add("Name", typeof(string));
+                this.Columns.Add("PreRetiredMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("RetiredMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("PreRetiredSurvivorMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("RetiredSurvivorMonthlyAmount", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("SortOrder", typeof(int)).DefaultValue = 0;
+            }
+
+            protected override DataTable CreateInstance() { return new BudgetExpenseItemDataTable(); }
+            protected override Type GetRowType() { return typeof(BudgetExpenseItemRow); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BudgetExpenseItemRow(builder); }
+        }
+
+        public partial class BudgetExpenseItemRow : DataRow {
+            internal BudgetExpenseItemRow(DataRowBuilder rb) : base(rb) { }
         }
     }
 }

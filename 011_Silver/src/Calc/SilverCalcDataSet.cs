@@ -14,8 +14,8 @@ namespace Silver.Data
         /// <summary>Which estate picture a row belongs to: as things stand, or with the suggested structure.</summary>
         public enum EstateSituationTypeCode
         {
-            Current = 1,
-            Alternative = 2
+            Current = 0,
+            Alternative = 1
         }
 
         /// <summary>
@@ -24,12 +24,12 @@ namespace Silver.Data
         /// </summary>
         public enum EstateSituationDeathTypeCode
         {
-            FirstToPass = 1,
+            FirstToPass = 0,
             First = FirstToPass,
-            MarriedFirstFirst = 2,
+            MarriedFirstFirst = 0,
             DeathOrder1 = MarriedFirstFirst,
             Indiv1FirstOption = MarriedFirstFirst,
-            MarriedSecondFirst = 3,
+            MarriedSecondFirst = 1,
             DeathOrder2 = MarriedSecondFirst,
             Indiv2FirstOption = MarriedSecondFirst
         }
@@ -96,7 +96,7 @@ namespace Silver.Data
             public decimal GetTotalByTaxTypeAndClass(Enum assetTaxType, int assetClassCode)
             {
                 int code = Convert.ToInt32(assetTaxType);
-                return this.Where(a => a.AssetTaxTypeCode == code && a.AssetClassCode == assetClassCode).Sum(a => a.CurrentValue);
+                return this.Where(a => a.AssetTaxTypeCode == code && (assetClassCode == -1 || a.AssetClassCode == assetClassCode)).Sum(a => a.CurrentValue);
             }
 
             /// <summary>Yearly additions (personal and employer) to the assets of one tax type.</summary>
@@ -116,7 +116,7 @@ namespace Silver.Data
             public decimal GetSubTotalByTypeAndClass(Enum assetType, bool includeQPlan, int assetClassCode)
             {
                 int code = Convert.ToInt32(assetType);
-                return this.Where(a => a.AssetTypeCode == code && a.AssetClassCode == assetClassCode && (includeQPlan || !AssetTaxTypes.IsRetirementPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
+                return this.Where(a => a.AssetTypeCode == code && (assetClassCode == -1 || a.AssetClassCode == assetClassCode) && (includeQPlan || !AssetTaxTypes.IsRetirementPlan(a.AssetTaxTypeCode))).Sum(a => a.CurrentValue);
             }
         }
 
