@@ -39,7 +39,6 @@ namespace Sfp.Tests.LanviTia
         [Fact]
         public void FillExpressionsFillEachTableWithItsFilterAndSort()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(global::LanviTia.Licensing.CLicManager.DefaultDataSource.LocalPath));
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".cldb");
             File.WriteAllText(file, "CREATE TABLE [Item] ([Code] TEXT(5) PRIMARY KEY, [Rank] INTEGER);"
                 + "INSERT INTO [Item] VALUES ('A', 3); INSERT INTO [Item] VALUES ('B', 1); INSERT INTO [Item] VALUES ('C', 2);");

@@ -17,9 +17,6 @@ namespace Sfp.Tests.OleDb
                 "CREATE TABLE [IsoCountry] ([Code] TEXT(2) PRIMARY KEY, [Name] MEMO);" +
                 "INSERT INTO [IsoCountry] VALUES ('FR', 'France');" +
                 "INSERT INTO [IsoCountry] VALUES ('DE', 'Germany');");
-            // The adapter's lock file sits in the store's folder, which the licence store creates before opening.
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
-                "LanviTia", "Dorneno Licensing Services 1.10"));
         }
 
         public void Dispose()

@@ -144,6 +144,7 @@ namespace LanviTia.Data {
 					// FileShare.None makes the open fail while any other handle holds data.loc, so
 					// a second instance (in this or another process) keeps retrying until the
 					// first one is disposed.
+					Directory.CreateDirectory(Path.GetDirectoryName(filename));
 					_fileStream = File.Open(filename, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
 					break;
 				} catch (Exception exception) {
