@@ -16,7 +16,9 @@ namespace Sfp.Tests.OleDb
             File.WriteAllText(_fileName,
                 "CREATE TABLE [IsoCountry] ([Code] TEXT(2) PRIMARY KEY, [Name] MEMO);" +
                 "INSERT INTO [IsoCountry] VALUES ('FR', 'France');" +
-                "INSERT INTO [IsoCountry] VALUES ('DE', 'Germany');");
+                "INSERT INTO [IsoCountry] VALUES ('DE', 'Germany');" +
+                "CREATE TABLE [IsoSubCountry] ([Code] TEXT(6) PRIMARY KEY, [IsoCountryCode] TEXT(2), [Name] MEMO);" +
+                "INSERT INTO [IsoSubCountry] VALUES ('US-OH', 'US', 'Ohio');");
         }
 
         public void Dispose()
@@ -69,6 +71,30 @@ namespace Sfp.Tests.OleDb
                 IsoDataSet reread = new IsoDataSet();
                 manager.Fill(reread.IsoCountry, "Code='IT'");
                 Assert.Equal("(none)", reread.IsoCountry[0].Name);
+            }
+        }
+
+        [Fact]
+        public void LastColumnWinsWritesTheChangedColumnsOverTheStoredRow()
+        {
+            IsoDataSet data = new IsoDataSet();
+            IsoDataSet other = new IsoDataSet();
+            using (JetOleDbDataManager manager = CreateManager())
+            {
+                manager.Fill(data.IsoSubCountry);
+                manager.Fill(other.IsoSubCountry);
+                other.IsoSubCountry[0].IsoCountryCode = "CA";
+                manager.Update(other.IsoSubCountry);
+            }
+            data.IsoSubCountry[0].Name = "State of Ohio";
+            using (JetOleDbDataManager manager = CreateManager())
+            {
+                manager.Concurrency = ConcurrencyModel.LastColumnWins;
+                Assert.Equal(1, manager.Update(data.IsoSubCountry));
+                Assert.Equal("CA", data.IsoSubCountry[0].IsoCountryCode);
+                IsoDataSet reread = new IsoDataSet();
+                manager.Fill(reread.IsoSubCountry);
+                Assert.Equal(new[] { "State of Ohio", "CA" }, new[] { reread.IsoSubCountry[0].Name, reread.IsoSubCountry[0].IsoCountryCode });
             }
         }
     }

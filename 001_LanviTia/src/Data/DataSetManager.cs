@@ -95,26 +95,26 @@ namespace LanviTia.Data
     }
 
     /// <summary>
-    /// Copies into <paramref name="target"/> the source values of the columns the target row has
-    /// not changed, so the target's own changes stay and the rest is brought up to date.
+    /// Copies the columns the changed row has changed into the stored row (read again from the
+    /// store), so the stored row holds the user's changes over the store's other values.
     /// </summary>
-    public static void CopyUnchangedColumns(DataRow target, DataRow source)
+    public static void CopyUnchangedColumns(DataRow changed, DataRow stored)
     {
-      if (target == null)
-        throw new ArgumentNullException("target");
-      if (source == null)
-        throw new ArgumentNullException("source");
-      foreach (DataColumn column in target.Table.Columns)
+      if (changed == null)
+        throw new ArgumentNullException("changed");
+      if (stored == null)
+        throw new ArgumentNullException("stored");
+      foreach (DataColumn column in changed.Table.Columns)
       {
         if (column.ReadOnly || !String.IsNullOrEmpty(column.Expression))
           continue;
-        var sourceColumn = source.Table.Columns[column.ColumnName];
-        if (sourceColumn == null)
+        var storedColumn = stored.Table.Columns[column.ColumnName];
+        if (storedColumn == null)
           continue;
-        if (target.HasVersion(DataRowVersion.Original)
-            && !Equals(target[column, DataRowVersion.Original], target[column, DataRowVersion.Current]))
+        if (changed.HasVersion(DataRowVersion.Original)
+            && Equals(changed[column, DataRowVersion.Original], changed[column, DataRowVersion.Current]))
           continue;
-        target[column] = source[sourceColumn];
+        stored[storedColumn] = changed[column];
       }
     }
   }
