@@ -68,8 +68,10 @@ namespace LanviTia.Windows.Forms {
         private void GuidTextBox_TextChanged(object sender, EventArgs e) {
             try {
                 // Assigning Text raises TextChanged again; that pass finds the text already
-                // upper-case.
+                // upper-case. The caret is put back where it was.
+                int caret = SelectionStart;
                 Text = Text.ToUpper();
+                SelectionStart = caret;
             }
             catch (Exception error) {
                 DornenoFormsManager.Log.Write(error, new Guid("F0244FE2-ECAB-4413-9E45-8F5D2B5A37EB"));

@@ -8,7 +8,8 @@ namespace LanviTia.Windows.Forms
 	/// Lets a text box take only a number: digits, one decimal separator (up to MaxDecimalPlaces
 	/// digits after it), a leading minus when RangeMin is negative, and at most MaxWholeDigits
 	/// digits before the separator. On leaving the box a value outside RangeMin..RangeMax is
-	/// brought to the nearest limit.
+	/// brought to the nearest limit; a range whose RangeMax is not above RangeMin (both 0, as the
+	/// designers leave them) sets no limit.
 	/// </summary>
 	internal class NumericBehavior : IDisposable
 	{
@@ -89,7 +90,7 @@ namespace LanviTia.Windows.Forms
 			double value;
 			if (!Double.TryParse(NumericText, NumberStyles.Number, CultureInfo.CurrentCulture, out value))
 				return;
-			var limited = Math.Min(RangeMax, Math.Max(RangeMin, value));
+			var limited = RangeMin < RangeMax ? Math.Min(RangeMax, Math.Max(RangeMin, value)) : value;
 			if (limited != value || !String.IsNullOrEmpty(Mask))
 				_textBox.Text = String.IsNullOrEmpty(Mask) ? limited.ToString(CultureInfo.CurrentCulture) : limited.ToString(Mask, CultureInfo.CurrentCulture);
 		}

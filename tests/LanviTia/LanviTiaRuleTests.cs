@@ -4,6 +4,7 @@ using System.IO;
 using global::LanviTia.Data;
 using global::LanviTia.Data.OleDb;
 using global::LanviTia.Security.Cryptography;
+using global::LanviTia.Windows.Forms;
 using Xunit;
 
 namespace Sfp.Tests.LanviTia
@@ -53,6 +54,34 @@ namespace Sfp.Tests.LanviTia
             using (var manager = new JetOleDbDataManager("", connection.ToString()))
                 Assert.Equal(2, manager.Fill(data, fill));
             Assert.Equal(new[] { "A", "C" }, new[] { (string)table.Rows[0]["Code"], (string)table.Rows[1]["Code"] });
+        }
+
+        private class LeavingBox : IntTextBox
+        {
+            public void LeaveBox()
+            {
+                OnLeave(EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void IntBoxKeepsItsRangeAndAnEmptyRangeSetsNoLimit()
+        {
+            var box = new LeavingBox { MinValue = 0, MaxValue = 0, Text = "30" };
+            box.LeaveBox();
+            Assert.Equal("30", box.Text);
+            box.MaxValue = 20;
+            box.LeaveBox();
+            Assert.Equal("20", box.Text);
+        }
+
+        [Fact]
+        public void GuidBoxUpperCasesWhatIsTypedInItsOrder()
+        {
+            var box = new GuidTextBox();
+            foreach (var c in "not-a-guid")
+                box.SelectedText = c.ToString();
+            Assert.Equal("NOT-A-GUID", box.Text);
         }
     }
 }
