@@ -1,12 +1,14 @@
 // Stand-in for System.Data.OleDb.OleDbConnection (the Jet OLE DB provider can't be had under Mono):
 // the Data Source of the OLE DB connection string names the database file, which is opened with SQLite
 // through Mono.Data.Sqlite; the other OLE DB keys (Provider, Jet OLEDB:...) have no meaning there.
-// A blank database may ship as a SQL schema script: the first Open of such a file turns it into the database.
+// A blank database may ship as a SQL schema script: the first Open of such a file turns it into the database,
+// its text columns compared without regard to case, as Jet compares text.
 using System;
 using System.Data;
 using System.Data.Common;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace SqliteOleDb
@@ -110,7 +112,7 @@ namespace SqliteOleDb
                 sqlite.Open();
                 using (var command = sqlite.CreateCommand())
                 {
-                    command.CommandText = script;
+                    command.CommandText = Regex.Replace(script, @"\]\s+(TEXT|MEMO)\b(\s*\(\d+\))?", "$0 COLLATE NOCASE", RegexOptions.IgnoreCase);
                     command.ExecuteNonQuery();
                 }
             }

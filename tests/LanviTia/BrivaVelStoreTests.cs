@@ -55,27 +55,46 @@ namespace Sfp.Tests.LanviTia
             Assert.Equal("Silver Financial Planner", families.Controls.OfType<ListView>().Single().Items[0].Text);
         }
 
-        [Fact]
-        public void OnceAnAdministratorIsNamedNewSigninsAreRefused()
+        private static CLicConnection SignedInToNewStore()
         {
             var store = NewStore();
             var connection = new CLicConnection(store, null);
             connection.CreateSignin("admin@example.com", "pw");
             connection.Connect(store, "admin@example.com", "pw");
+            return connection;
+        }
 
-            var data = new CLicData();
-            var role = data.SigninRole.NewSigninRoleRow();
-            role.Id = Guid.NewGuid().ToString();
-            role.SigninId = connection.Identity.Id.ToString().ToUpper();
-            role.Code = CLicPrincipal.Administrator;
-            data.SigninRole.AddSigninRoleRow(role);
-            var cdata = new DornenoData();
-            cdata.AddUpdateExpression(data.SigninRole.TableName);
-            connection.Update(data, cdata);
+        [Fact]
+        public void OnceAnAdministratorIsNamedNewSigninsAreRefused()
+        {
+            var connection = SignedInToNewStore();
+            using (var signin = new SigninCtl { Connection = connection })
+            {
+                signin.FillData(connection.Identity.Name);
+                signin.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(item => item.Text == "Administrator").Checked = true;
+                signin.UpdateData();
+            }
 
             Assert.False(connection.CreateSignin("other@example.com", "pw"));
-            connection.Connect(store, "other@example.com", "pw");
+            connection.Connect(connection.DataSource, "other@example.com", "pw");
             Assert.False(connection.Identity.IsAuthenticated);
+            connection.Connect(connection.DataSource, "admin@example.com", "pw");
+            Assert.True(connection.User.IsAdministrator);
+            Assert.False(connection.User.IsDeveloper);
+        }
+
+        [Fact]
+        public void SystemSettingsKeepAChange()
+        {
+            var connection = SignedInToNewStore();
+            var settings = new SystemSettingsCtl { Connection = connection };
+            settings.FillData();
+            settings.Controls.Find("_companyName", true).Single().Text = "Dorneno";
+            settings.UpdateData();
+
+            var reread = new SystemSettingsCtl { Connection = connection };
+            reread.FillData();
+            Assert.Equal("Dorneno", reread.Controls.Find("_companyName", true).Single().Text);
         }
     }
 }

@@ -33,8 +33,8 @@ namespace LanviTia.Licensing.Windows.Forms
 				// This call is required by the Windows.Forms Designer.
 				InitializeComponent();
 
-				// Subscribes only if a connection already exists. The Connection setter subscribes
-				// on every assignment.
+				// Subscribes only if a connection already exists. The Connection setter moves the
+				// subscription to each assigned connection, and Dispose ends it.
 				if(Connection != null)
 				{
 					Connection.AfterAuthentication += new EventHandler(Connection_AfterAuthentication);
@@ -62,6 +62,8 @@ namespace LanviTia.Licensing.Windows.Forms
 				{
 					components.Dispose();
 				}
+				Connection.AfterAuthentication -= new EventHandler(Connection_AfterAuthentication);
+				Connection.AfterDataSourceChanged -= new EventHandler(Connection_AfterDataSourceChanged);
 			}
 			base.Dispose( disposing );
 		}
@@ -167,6 +169,8 @@ namespace LanviTia.Licensing.Windows.Forms
 			{
 				try
 				{
+					base.Connection.AfterAuthentication -= new EventHandler(Connection_AfterAuthentication);
+					base.Connection.AfterDataSourceChanged -= new EventHandler(Connection_AfterDataSourceChanged);
 					base.Connection = value;
 					base.Connection.AfterAuthentication += new EventHandler(Connection_AfterAuthentication);
 					base.Connection.AfterDataSourceChanged += new EventHandler(Connection_AfterDataSourceChanged);

@@ -58,6 +58,8 @@ namespace LanviTia.Licensing.Windows.Forms
 				{
 					components.Dispose();
 				}
+				Connection.AfterAuthentication -= new EventHandler(Connection_AfterAuthentication);
+				Connection.AfterDataSourceChanged -= new EventHandler(Connection_AfterDataSourceChanged);
 			}
 			base.Dispose( disposing );
 		}
@@ -141,6 +143,8 @@ namespace LanviTia.Licensing.Windows.Forms
 			{
 				try
 				{
+					Connection.AfterAuthentication -= new EventHandler(Connection_AfterAuthentication);
+					Connection.AfterDataSourceChanged -= new EventHandler(Connection_AfterDataSourceChanged);
 					base.Connection = value;
 					// _signinCtl is null until InitializeComponent has run.
 					if(null != _signinCtl)

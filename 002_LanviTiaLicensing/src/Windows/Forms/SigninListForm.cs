@@ -93,11 +93,13 @@ namespace LanviTia.Licensing.Windows.Forms
 			{
 				if(1 == _signinList.SelectedItems.Count)
 				{
-					SigninForm form = new SigninForm();
-					form.Connection = Connection;
-					form.FillData((string)_signinList.SelectedItems[0].Tag);
-					if(DialogResult.OK == form.ShowDialog(this))
-						form.UpdateData();
+					using(SigninForm form = new SigninForm())
+					{
+						form.Connection = Connection;
+						form.FillData((string)_signinList.SelectedItems[0].Tag);
+						if(DialogResult.OK == form.ShowDialog(this))
+							form.UpdateData();
+					}
 				}
 			}
 			catch(Exception ex)
