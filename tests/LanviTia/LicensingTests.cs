@@ -102,5 +102,12 @@ namespace Sfp.Tests.LanviTia
             Assert.False(CLicManager.IsActivationCodeValid(family, key, "ABCDEFG-HIJKLMO", code));
             Assert.Equal(15, CLicManager.InstallCode.Length);
         }
+
+        [Fact]
+        public void WithoutCustomizationFileTheLicenceCheckStaysOn()
+        {
+            var missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "Customization.xml");
+            Assert.True(global::Silver.CustomizationContext.Load(missing).SettingsRow.HasLicensing);
+        }
     }
 }

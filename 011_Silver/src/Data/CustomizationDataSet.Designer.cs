@@ -32,7 +32,7 @@ namespace Silver.Data
                 AddColumn("id", typeof(string), null);
                 AddColumn("ProductName", typeof(string), "Silver");
                 AddColumn("CustomTypeCode", typeof(int), -1);
-                AddColumn("HasLicensing", typeof(bool), false);
+                AddColumn("HasLicensing", typeof(bool), true);
                 AddColumn("DefaultsFileName", typeof(string), "SilverDefaults.sfp");
                 AddColumn("SettingsPath", typeof(string), "Silver");
                 AddColumn("ReportSetXMLFileName", typeof(string), "SilverReportSet.xml");
