@@ -150,7 +150,8 @@ namespace ObreNo.Configuration
             if (File.Exists(_fileName) && new FileInfo(_fileName).Length > 0)
             {
                 if (Cipher == null)
-                    ds.ReadXml(_fileName, XmlReadMode.IgnoreSchema);
+                    using (Stream stream = File.OpenRead(_fileName))
+                        ds.ReadXml(stream, XmlReadMode.IgnoreSchema);
                 else
                     ds.ReadXml(new StringReader(Cipher.ReadTextFile(_fileName)), XmlReadMode.IgnoreSchema);
             }
