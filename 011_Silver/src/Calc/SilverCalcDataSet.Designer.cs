@@ -1117,8 +1117,14 @@ namespace Silver.Data {
         public partial class EstateTaxEstimateCalcDataTable : TypedTableBase<EstateTaxEstimateCalcRow> {
             public EstateTaxEstimateCalcDataTable() {
                 this.TableName = "EstateTaxEstimateCalc";
+                this.Columns.Add("Year", typeof(int)).DefaultValue = 0;
+                this.Columns.Add("RetirementCapital", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("OtherAssets", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Expenses", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("Adjustments", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("EstateTaxBase", typeof(decimal)).DefaultValue = 0m;
                 this.Columns.Add("EstimatedEstateTax", typeof(decimal)).DefaultValue = 0m;
+                this.Columns.Add("ExclusionAmounts", typeof(decimal)).DefaultValue = 0m;
             }
 
             public int Count { get { return this.Rows.Count; } }
@@ -1135,6 +1141,12 @@ namespace Silver.Data {
 
         public partial class EstateTaxEstimateCalcRow : DataRow {
             internal EstateTaxEstimateCalcRow(DataRowBuilder rb) : base(rb) { }
+            public int Year { get { return Get<int>(this, "Year"); } set { this["Year"] = value; } }
+            public decimal RetirementCapital { get { return Get<decimal>(this, "RetirementCapital"); } set { this["RetirementCapital"] = value; } }
+            public decimal OtherAssets { get { return Get<decimal>(this, "OtherAssets"); } set { this["OtherAssets"] = value; } }
+            public decimal Expenses { get { return Get<decimal>(this, "Expenses"); } set { this["Expenses"] = value; } }
+            public decimal Adjustments { get { return Get<decimal>(this, "Adjustments"); } set { this["Adjustments"] = value; } }
+            public decimal ExclusionAmounts { get { return Get<decimal>(this, "ExclusionAmounts"); } set { this["ExclusionAmounts"] = value; } }
             public decimal EstateTaxBase { get { return Get<decimal>(this, "EstateTaxBase"); } set { this["EstateTaxBase"] = value; } }
             public bool IsEstateTaxBaseNull() { return this.IsNull("EstateTaxBase"); }
             public void SetEstateTaxBaseNull() { this["EstateTaxBase"] = DBNull.Value; }

@@ -153,7 +153,7 @@ namespace Silver.ReportSetCalculator
         /// shelter trust (alternative) the exemption amount goes to the trust and stays out of the
         /// survivor's estate. The tax is the rate on what exceeds the exemption.
         /// </summary>
-        private static void FillEstate(SilverCalcDataSet ds, PlanInputs plan)
+        private static void FillEstate(SilverCalcDataSet ds, PlanInputs plan, List<ProjectionYear> years)
         {
             decimal exemption = plan.Value("EstateTaxExemptionAmount", 13610000m);
             decimal rate = plan.Value("EstateTaxRate", 40m) / 100m;
@@ -167,11 +167,25 @@ namespace Silver.ReportSetCalculator
                 && i.InsuranceOwnerTypeCode == OwnedByTrust).Sum(i => i.DeathBenefit);
             Func<int, decimal> insurance = n => LifeInsurance(ds, plan, n) - trust(n);
 
-            decimal taxBase = assets - debts + insurance(1) + insurance(2);
-            var estimate = ds.EstateTaxEstimateCalc.NewEstateTaxEstimateCalcRow();
-            estimate.EstateTaxBase = taxBase;
-            estimate.EstimatedEstateTax = Math.Max(0m, taxBase - (plan.IsMarried ? 2 * exemption : exemption)) * rate;
-            ds.EstateTaxEstimateCalc.AddEstateTaxEstimateCalcRow(estimate);
+            // Future estate taxes: at each projection year's end the retirement capital, the personal
+            // assets and insurance, the debts left and the probate expenses, and the previous taxable
+            // gifts (the exclusion used); the exclusion grows 2% a year, as the page's note says.
+            decimal other = plan.ScenarioRows("PersonalAsset").Sum(a => PlanInputs.Number(a, "Amount")) + insurance(1) + insurance(2);
+            decimal gifts = PlanInputs.Number(estate, "Indiv1CreditShelterExclusionUtilized") + PlanInputs.Number(estate, "Indiv2CreditShelterExclusionUtilized");
+            foreach (ProjectionYear y in years)
+            {
+                var estimate = ds.EstateTaxEstimateCalc.NewEstateTaxEstimateCalcRow();
+                decimal owed = plan.ScenarioRows("PersonalLiability").Sum(d => (decimal)Amortize((double)PlanInputs.Number(d, "Amount"), (double)PlanInputs.Number(d, "Rate") / 100.0, (double)MonthlyPayment(d), 12 * (y.Index + 1), 0).Item1);
+                estimate.Year = y.Year;
+                estimate.RetirementCapital = y.Capital;
+                estimate.OtherAssets = other;
+                estimate.Expenses = -Math.Round(owed + (y.Capital + other) * probate, 2);
+                estimate.Adjustments = gifts;
+                estimate.EstateTaxBase = y.Capital + other + estimate.Expenses + gifts;
+                estimate.ExclusionAmounts = Math.Round((plan.IsMarried ? 2 * exemption : exemption) * (decimal)Math.Pow(1.02, y.Index), 2);
+                estimate.EstimatedEstateTax = Math.Max(0m, estimate.EstateTaxBase - estimate.ExclusionAmounts) * rate;
+                ds.EstateTaxEstimateCalc.AddEstateTaxEstimateCalcRow(estimate);
+            }
 
             var estateCalc = ds.EstateCalc.NewEstateCalcRow();
             estateCalc.CreditShelterTrustMax = exemption;

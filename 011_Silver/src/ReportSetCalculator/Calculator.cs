@@ -116,7 +116,7 @@ namespace Silver.ReportSetCalculator
             FillSurvivorNeeds(ds, plan);
 
             Report("Estate");
-            FillEstate(ds, plan);
+            FillEstate(ds, plan, years);
 
             Report("Monte Carlo simulation");
             MonteCarloSimulation simulation = FillMonteCarlo(ds, plan, years, refId);
