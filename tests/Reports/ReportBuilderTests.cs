@@ -69,8 +69,8 @@ namespace Sfp.Tests.Reports
             return Text(new ReportBuilder().ProcessReport(plan, set, new ReportSettings(null), null).Document);
         }
 
-        /// <summary>A fraction printed as it is, such as 0.03, rather than as a percent.</summary>
-        private const string RawFraction = @"(?<![\d.])0\.\d+(?![\d%])";
+        /// <summary>A fraction printed as it is, such as 0.03, rather than as a percent ("0.0 %" is one).</summary>
+        private const string RawFraction = @"(?<![\d.])0\.\d+(?![\d%]| %)";
 
         private static void AddReport(SilverReportDataSet set, SilverReportDataSet.ReportDetailRow detail)
         {
@@ -169,7 +169,8 @@ namespace Sfp.Tests.Reports
 
         /// <summary>
         /// The Retirement set: the profile's rates as percents, Mary's own plan under her name, the
-        /// account pages' summed columns and the assumptions.
+        /// account pages' summed columns, the retirement summary, the Social Security timelines with
+        /// their monthly benefits and lifetime totals, the behavior analysis and the assumptions.
         /// </summary>
         [Fact]
         public void RetirementSetPrintsRatesNamesAndAccountBalances()
@@ -180,6 +181,12 @@ namespace Sfp.Tests.Reports
             Assert.Contains("$240,700", text);
             Assert.Contains("$43,450", text);
             Assert.Contains("Inflation Rate\\tab 3.00%", text);
+            Assert.Contains("Survivor Spending Needs*\\tab $50,000", text);
+            Assert.Contains("Inflation - Current\\tab 3%", text);
+            Assert.Contains("67\\tab $2,400\\tab 65\\tab $0\\tab John files", text);
+            Assert.Contains("Lifetime Total\\tab $842,400", text);
+            Assert.Contains("Lifetime Total\\tab $862,272", text);
+            Assert.Contains("Initial withdrawal rate limit\\tab 4.5 %", text);
             Assert.DoesNotMatch(RawFraction, text);
         }
 
@@ -192,7 +199,10 @@ namespace Sfp.Tests.Reports
             Assert.DoesNotContain("12:00:00", text);
         }
 
-        /// <summary>Each survivor page takes the survivor's own figures and subtracts the assets and the insurance on the one who died.</summary>
+        /// <summary>
+        /// Each survivor page takes the survivor's own figures and subtracts the assets and the insurance
+        /// on the one who died; the long-term care pages print each one's care costs and the need.
+        /// </summary>
         [Fact]
         public void InsuranceAnalysisSetPrintsEachSpousesSurvivorNeeds()
         {
@@ -202,16 +212,24 @@ namespace Sfp.Tests.Reports
             Assert.Contains("(462,000)", text);
             Assert.Contains("(500,000)", text);
             Assert.Contains("Survivor Needs Calculation for Mary", text);
+            Assert.Matches(@"Estimated annual care costs\\tab \S+91,250\\tab \S+91,250", text);
+            Assert.Contains("Unprotected Need:\\tab $912,500", text);
             Assert.DoesNotMatch(RawFraction, text);
         }
 
-        /// <summary>John's estate: his 401(k) and Roth IRA and the policy on him; at his death half the assets and the policy.</summary>
+        /// <summary>
+        /// John's estate: his 401(k) and Roth IRA and the policy on him; at his death half the assets and
+        /// the policy. The future estate taxes by year: the capital at the year's end, the home and the
+        /// policy, the mortgage left, and both exclusions growing 2% a year.
+        /// </summary>
         [Fact]
         public void EstateSetPrintsTheEstateNetWorthAndFlowchart()
         {
             string text = Print(CalculatedSample(), ExampleReportSet("Estate"));
             Assert.Contains("$745,000", text);
             Assert.Contains("$956,000", text);
+            Assert.Contains("\\tab $533,370\\tab $950,000\\tab ($268,185)\\tab $0\\tab $1,215,185\\tab $27,220,000\\tab $0", text);
+            Assert.Contains("\\tab 27,764,400\\tab", text);
         }
 
         /// <summary>The notes and budget pages print from the pre-calculated plan, as Sfp's Names/Ages and Budget Worksheet windows hand it.</summary>
