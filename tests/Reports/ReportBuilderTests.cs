@@ -64,6 +64,21 @@ namespace Sfp.Tests.Reports
             return set;
         }
 
+        /// <summary>The named pages of 007, listed as a report set lists them.</summary>
+        private static SilverReportDataSet PageSet(params string[] pages)
+        {
+            SilverReportDataSet set = new SilverReportDataSet();
+            foreach (string page in pages)
+            {
+                SilverReportDataSet.ReportDetailRow detail = set.ReportDetail.NewReportDetailRow();
+                detail.id = page;
+                detail.FullClassName = "Silver.Reporting.Reports." + page;
+                set.ReportDetail.AddReportDetailRow(detail);
+                set.ReportList.AddReportListRow(page, set.ReportList.Count, page, null);
+            }
+            return set;
+        }
+
         private static string Print(SilverCalcDataSet plan, SilverReportDataSet set)
         {
             return Text(new ReportBuilder().ProcessReport(plan, set, new ReportSettings(null), null).Document);
@@ -214,6 +229,28 @@ namespace Sfp.Tests.Reports
             Assert.Contains("$956,000", text);
         }
 
+        /// <summary>
+        /// The alternative estate: the trusts it funds at each first death, the life insurance trust's note, and with
+        /// probate costs what it saves over both deaths against the current estate.
+        /// </summary>
+        [Fact]
+        public void AlternateStructurePrintsItsTrustsAndSavings()
+        {
+            SilverReportDataSet set = PageSet("Estate.AlternateStructure");
+            string text = Print(CalculatedSample(), set);
+            Assert.Contains("Credit Shelter Trust\\tab $816,000\\tab $316,000", text);
+            Assert.Contains("Irrevocable Life Insurance Trust*\\tab $500,000\\tab $0", text);
+            Assert.Contains("Irrevocable Life Insurance Trusts may not be needed", text);
+            Assert.Contains("costs of $0, you would pass approximately $1,132,000", text);
+
+            SilverDataSet sample = new SilverDataSet();
+            sample.ReadXml(DataFile("Sample.sfp"));
+            sample.Estate.Rows[0]["ProbateExpensePercent"] = 5m;
+            text = Print(Calculate(sample), set);
+            Assert.Contains("costs by 35%", text);
+            Assert.Contains("would be $70,600, a savings of $38,410, and you would pass approximately $1,061,400", text);
+        }
+
         /// <summary>The notes and budget pages print from the pre-calculated plan, as Sfp's Names/Ages and Budget Worksheet windows hand it.</summary>
         [Fact]
         public void NotesAndBudgetWorksheetPrintTheirItems()
@@ -221,16 +258,7 @@ namespace Sfp.Tests.Reports
             SilverDataSet sample = new SilverDataSet();
             sample.ReadXml(DataFile("Sample.sfp"));
             SilverCalcDataSet plan = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, new SilverDataSet()).PreCalculate();
-            SilverReportDataSet set = new SilverReportDataSet();
-            foreach (string page in new[] { "ContactNotes", "BudgetWorksheet" })
-            {
-                SilverReportDataSet.ReportDetailRow detail = set.ReportDetail.NewReportDetailRow();
-                detail.id = page;
-                detail.FullClassName = "Silver.Reporting.Reports." + page;
-                set.ReportDetail.AddReportDetailRow(detail);
-                set.ReportList.AddReportListRow(page, set.ReportList.Count, page, null);
-            }
-            string text = Print(plan, set);
+            string text = Print(plan, PageSet("ContactNotes", "BudgetWorksheet"));
             Assert.Contains("First meeting: retire at 65", text);
             Assert.Contains("Health care\\tab $600\\tab $1,100", text);
             Assert.Contains("Total\\tab $5,700\\tab $4,800\\tab $4,275\\tab $3,600", text);

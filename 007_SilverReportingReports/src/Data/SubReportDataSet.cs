@@ -3,6 +3,7 @@
 namespace Silver.Reporting.Reports.Data {
     using System;
     using System.Data;
+    using System.Linq;
     using Silver.Data;
 
     public partial class SubReportDataSet : DataSet {
@@ -20,6 +21,7 @@ namespace Silver.Reporting.Reports.Data {
             this.Tables.Add(new AssetAllocationDataTable());
             this.Tables.Add(new EstateSituationDataTable());
             this.Tables.Add(new EstateNetWorthDataTable());
+            this.Tables.Add(new EstateAlternativeStructureDataTable());
         }
 
         public NetWorthDataTable NetWorth { get { return (NetWorthDataTable)this.Tables["NetWorth"]; } }
@@ -530,6 +532,63 @@ namespace Silver.Reporting.Reports.Data {
 
         public partial class EstateNetWorthRow : TypedDataRow {
             internal EstateNetWorthRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public EstateAlternativeStructureDataTable EstateAlternativeStructure { get { return (EstateAlternativeStructureDataTable)this.Tables["EstateAlternativeStructure"]; } }
+
+        /// <summary>
+        /// The trusts of the calculated alternative estate (EstateSituationTypeCode.Alternative), each with what it
+        /// receives at the death of either individual, dying first: for a couple the marital trust and the credit
+        /// shelter trust; where the client or spouse owns life insurance, the irrevocable life insurance trust that
+        /// would hold the insurance on each life.
+        /// </summary>
+        public partial class EstateAlternativeStructureDataTable : TypedDataTable<EstateAlternativeStructureRow> {
+            private bool _clientOrSpouseOwnsInsurance;
+
+            public EstateAlternativeStructureDataTable() : base("EstateAlternativeStructure") {
+                this.Columns.Add("Description", typeof(string));
+                this.Columns.Add("Indiv1Name", typeof(string));
+                this.Columns.Add("Indiv2Name", typeof(string));
+                this.Columns.Add("Indiv1Amount", typeof(decimal));
+                this.Columns.Add("Indiv2Amount", typeof(decimal));
+            }
+
+            public void Initialize(SilverCalcDataSet calcData) {
+                this.Rows.Clear();
+                SilverCalcDataSet.ContactRow contact = calcData.Contact[0];
+                bool married = contact.Indiv2Age > 0;
+                SilverCalcDataSet.EstateFlowchartCalcRow first1 = calcData.EstateFlowchartCalc.GetRowByDeathTypeAndSituation(SilverCalcDataSet.EstateSituationDeathTypeCode.DeathOrder1, SilverCalcDataSet.EstateSituationTypeCode.Alternative);
+                SilverCalcDataSet.EstateFlowchartCalcRow first2 = calcData.EstateFlowchartCalc.GetRowByDeathTypeAndSituation(SilverCalcDataSet.EstateSituationDeathTypeCode.DeathOrder2, SilverCalcDataSet.EstateSituationTypeCode.Alternative);
+                if (married) {
+                    AddRow("Marital Trust", contact, first1.MaritalTrustOrTransfer, first2.MaritalTrustOrTransfer);
+                    AddRow("Credit Shelter Trust", contact, first1.CreditShelterTrust, first2.CreditShelterTrust);
+                }
+                _clientOrSpouseOwnsInsurance = calcData.InsurancePolicy.Any(p => p.InsuranceOwnerTypeCode == (int)InsuranceOwnerTypeCode.Client || p.InsuranceOwnerTypeCode == (int)InsuranceOwnerTypeCode.Spouse);
+                if (_clientOrSpouseOwnsInsurance) {
+                    AddRow("Irrevocable Life Insurance Trust*", contact, LifeInsurance(calcData, first1), married ? LifeInsurance(calcData, first2) : 0m);
+                }
+            }
+
+            /// <summary>True when a policy the client or spouse owns lies in the estate, so the alternative moves it to a trust.</summary>
+            public bool ClientOrSpouseOwnsInsurance() {
+                return _clientOrSpouseOwnsInsurance;
+            }
+
+            /// <summary>The insurance on the one who dies first: what the estate holds and what a life insurance trust already owns.</summary>
+            private static decimal LifeInsurance(SilverCalcDataSet calcData, SilverCalcDataSet.EstateFlowchartCalcRow first) {
+                return first.LifeInsuranceTrust + calcData.EstateSituationCalc.Where(r => r.EstateSituationTypeCode == first.EstateSituationTypeCode && r.EstateSituationDeathTypeCode == first.EstateSituationDeathTypeCode
+                    && r.EstateSituationDeathOrderTypeCode != (int)SilverCalcDataSet.EstateSituationDeathOrderTypeCode.Second).Sum(r => r.LifeInsurance);
+            }
+
+            private void AddRow(string description, SilverCalcDataSet.ContactRow contact, decimal indiv1Amount, decimal indiv2Amount) {
+                bool married = contact.Indiv2Age > 0;
+                this.Rows.Add(description, contact.Indiv1FirstName, married ? contact.Indiv2FirstName : null, indiv1Amount, married ? (object)indiv2Amount : DBNull.Value);
+            }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EstateAlternativeStructureRow(builder); }
+        }
+
+        public partial class EstateAlternativeStructureRow : TypedDataRow {
+            internal EstateAlternativeStructureRow(DataRowBuilder rb) : base(rb) { }
         }
     }
 }

@@ -57,16 +57,18 @@ namespace Silver.Reporting.Reports.Estate
                 {
                     SetIlitFooter();
                 }
-                // The chart needs both rows, so it is left blank when no alternative scenario
-                // matches.
-                if (alternativeRow != null)
-                {
-                    CreateCharts(currentRow.EstateExpenses, alternativeRow.EstateExpenses, currentRow.BeneficiaryAmount, alternativeRow.BeneficiaryAmount);
-                }
 
                 // Must run after PopulateSummary, because it rewrites Paragraph1 text that already
                 // has its percentage filled in.
                 ApplyCustomizations();
+
+                // The chart needs both rows, so it is left blank when no alternative scenario
+                // matches. It is drawn last, so that the text prints where it can't be drawn (WPF
+                // doesn't run under Mono).
+                if (alternativeRow != null)
+                {
+                    CreateCharts(currentRow.EstateExpenses, alternativeRow.EstateExpenses, currentRow.BeneficiaryAmount, alternativeRow.BeneficiaryAmount);
+                }
             }
             catch (Exception ex)
             {
@@ -187,8 +189,7 @@ namespace Silver.Reporting.Reports.Estate
             }
             catch (Exception ex)
             {
-                // Rethrown rather than logged, so a chart failure skips ApplyCustomizations in
-                // Detail_Format and is logged there.
+                // Rethrown rather than logged, so a chart failure is logged in Detail_Format.
                 throw new Exception("CreateAlternateStructureGraph", ex);
             }
         }
@@ -199,15 +200,11 @@ namespace Silver.Reporting.Reports.Estate
             {
                 decimal savePercent;
                 savePercent = default;
-                // With no positive current beneficiary amount the percent stays zero and prints as
-                // "0%".
-                if (decimal.Zero < currentRow.BeneficiaryAmount)
+                // With no current costs the percent stays zero and prints as "0%".
+                if (decimal.Zero < currentRow.EstateExpenses)
                 {
                     // Expenses, not beneficiary amounts, drive the percent; with current costs
-                    // 100,000 and alternative costs 60,000 this gives 1 - 0.6 = 40%. The guard
-                    // checks BeneficiaryAmount, so a zero EstateExpenses with a positive
-                    // beneficiary amount still divides by zero and lands in the catch, leaving the
-                    // placeholders unreplaced.
+                    // 100,000 and alternative costs 60,000 this gives 1 - 0.6 = 40%.
                     savePercent = decimal.One - alternativeRow.EstateExpenses / currentRow.EstateExpenses;
                 }
                 ReportManager.ReplaceText(this.Paragraph1, "ZZ", savePercent.ToString("0%"));

@@ -217,7 +217,7 @@ namespace Silver.ReportSetCalculator
                     decimal secondTax = Math.Max(0m, secondTaxable - exemption) * rate;
                     AddSituation(ds, situation, deathType, SilverCalcDataSet.EstateSituationDeathOrderTypeCode.Second,
                         secondTotal, half + marital, 0, retirement / 2, insurance(3 - first), halfDebt, 0, secondExpenses, secondTaxable, secondTax, exemption, rate);
-                    AddFlowchart(ds, situation, deathType, firstTotal, firstExpenses + firstTax, marital, shelter,
+                    AddFlowchart(ds, situation, deathType, firstTotal, firstExpenses + firstTax + secondExpenses + secondTax, marital, shelter,
                         secondTotal - halfDebt - secondExpenses - secondTax + shelter, insurance(first) > 0, trust(first), secondTotal, insurance(3 - first) > 0, trust(3 - first));
                     if (first == 1) totalTax = firstTax + secondTax;
                 }
