@@ -34,25 +34,17 @@ namespace Silver.ReportSetCalculator
                 // rate until the first person retires, the retired rate after.
                 Series worth = NewSeries("ValueOverTime", SeriesChartType.Line, Color.DarkGreen, area);
                 worth.BorderWidth = 2;
+                PlanInputs plan = new PlanInputs(ds, null, null, ds.WhatIf.Cast<DataRow>().FirstOrDefault(r => r["id"].ToString() == whatIfId));
+                double preInflation = plan.Rate("PreRetiredExpensesInflationRate", 3), retiredInflation = plan.Rate("RetiredExpensesInflationRate", 3);
+                int retireAge = plan.RetireAge(1);
                 double deflator = 1;
                 foreach (var row in years)
                 {
                     worth.Points.AddXY(row.Year, (double)row.Capital / deflator);
-                    deflator *= 1 + PlanValue(ds, whatIfId, row.Indiv1Age < PlanValue(ds, whatIfId, "Indiv1RetireAge") ? "PreRetiredExpensesInflationRate" : "RetiredExpensesInflationRate") / 100;
+                    deflator *= 1 + (row.Indiv1Age < retireAge ? preInflation : retiredInflation);
                 }
                 chart.Series.Add(worth);
             }
-        }
-
-        /// <summary>A value of the calculated plan as the calculation read it: the what-if's, else the scenario's or its rates'.</summary>
-        private static double PlanValue(SilverCalcDataSet ds, string whatIfId, string column)
-        {
-            foreach (DataTable table in new DataTable[] { ds.WhatIf, ds.Scenario, ds.Rates })
-            {
-                DataRow row = table.Rows.Cast<DataRow>().FirstOrDefault(r => table != ds.WhatIf || r["id"].ToString() == whatIfId);
-                if (row != null && table.Columns.Contains(column) && !row.IsNull(column)) return Convert.ToDouble(row[column]);
-            }
-            return 0;
         }
 
         /// <summary>Every Monte Carlo path as a thin line, with the median path and the path at the average return drawn over them.</summary>
