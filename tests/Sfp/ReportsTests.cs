@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using NPOI.SS.UserModel;
 using Silver;
-using Silver.Data;
 using Silver.Reporting;
 using Xunit;
 
@@ -26,24 +25,10 @@ namespace Sfp.Tests.SfpTests
             File.Delete(_path + ".pdf");
         }
 
-        /// <summary>The steps of StartForm2.OpenContactFile.</summary>
-        private static SilverScenarioContext Open(string path)
-        {
-            SilverDataAdapter adapter = new SilverDataAdapter();
-            Assert.True(adapter.Connect(new Uri(path)));
-            SilverContext context = new SilverContext(adapter);
-            context.AddFillExpression(context.Data.Contact);
-            context.Fill();
-            SilverDataSet client = adapter.ExportContact(context.Data.Contact[0].id);
-            SilverScenarioContext scenario = new SilverScenarioContext(client.Scenario[0].id, adapter);
-            scenario.Data = client;
-            return scenario;
-        }
-
         [Fact]
         public void FullReportShowsTheClientAndExportsToXlsAndPlanPdf()
         {
-            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            SilverScenarioContext scenario = InputPageTests.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
             using (Form host = new Form())
             {
                 MainReportControl page = new MainReportControl();
@@ -75,7 +60,7 @@ namespace Sfp.Tests.SfpTests
         public void DisplayWithoutInsuranceLeavesTheInsurancePagesOutOfTheReportSet()
         {
             MainReportControl page = new MainReportControl();
-            page.SetScenarioContext(Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp")));
+            page.SetScenarioContext(InputPageTests.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp")));
             Sfp.Settings.ProgramSettings.Custom_ShowInsuranceReports = false;
             try
             {
