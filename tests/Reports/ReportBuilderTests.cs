@@ -315,5 +315,32 @@ namespace Sfp.Tests.Reports
             custom.AcceptChanges();
             Assert.Equal(0, custom.CustomReportDetail.Count);
         }
+
+        /// <summary>
+        /// The What If? page's graph report, drawn with LiveCharts, printed beside another page over the sample
+        /// calculated with a what-if, as WhatIfCtrl does: where the graph can't be drawn (WPF doesn't run under
+        /// Mono) the page still prints its table and the other page prints.
+        /// </summary>
+        [Fact]
+        public void TheWhatIfGraphPagePrintsItsTableAndTheOtherPagesPrint()
+        {
+            SilverDataSet sample = new SilverDataSet();
+            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet defaults = new SilverDataSet();
+            defaults.ReadXml(DataFile("SilverDefaults.sfp"));
+            SilverDataSet.WhatIfRow whatIf = sample.WhatIf.NewWhatIfRow();
+            whatIf.id = Guid.NewGuid().ToString().ToUpper();
+            whatIf.scenarioRefId = sample.Scenario[0].id;
+            sample.WhatIf.AddWhatIfRow(whatIf);
+            SilverCalcDataSet plan = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, defaults).Calculate(whatIf);
+            SilverReportDataSet set = PageSet("RetirementSummaryWhatIf", "NetWorth");
+            foreach (SilverReportDataSet.ReportListRow row in set.ReportList)
+                row.whatIfRefId = whatIf.id;
+
+            string text = Print(plan, set);
+            Assert.Contains("Retirement Capital Analysis - What-if?", text);
+            Assert.Contains("Assumptions Changed from Original Report", text);
+            Assert.Contains("Net Worth Statement", text);
+        }
     }
 }
