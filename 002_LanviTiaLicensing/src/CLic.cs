@@ -509,7 +509,7 @@ namespace LanviTia.Licensing
 								rowCount				= odm.Fill(fillData, cdata);
 								fillData.AcceptChanges();
 								
-								data.Merge(fillData, true);
+								data.Merge(fillData, false);
 
 								fillData.Dispose();
 							}

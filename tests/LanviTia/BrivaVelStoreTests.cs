@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using global::LanviTia.Data;
 using global::LanviTia.Licensing;
@@ -81,6 +83,65 @@ namespace Sfp.Tests.LanviTia
             connection.Connect(connection.DataSource, "admin@example.com", "pw");
             Assert.True(connection.User.IsAdministrator);
             Assert.False(connection.User.IsDeveloper);
+        }
+
+        /// <summary>Calls the control's click handler and answers each dialog it opens, in turn, with the next answer.</summary>
+        private static void Click(Control control, string handler, params Action<Form>[] answers)
+        {
+            var next = new Queue<Action<Form>>(answers);
+            var answered = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !answered.Contains(f));
+                    if (dialog == null || next.Count == 0) return;
+                    answered.Add(dialog);
+                    next.Dequeue()(dialog);
+                };
+                timer.Start();
+                control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Empty(next);
+        }
+
+        private static Action<Form> Ok(string field = null, string text = null)
+        {
+            return dialog =>
+            {
+                if (field != null) dialog.Controls.Find(field, true).Single().Text = text;
+                var ok = dialog.Controls.Find("_okBtn", true);
+                if (ok.Length == 0) dialog.DialogResult = DialogResult.OK;
+                else ((Button)ok.Single()).PerformClick();
+            };
+        }
+
+        [Fact]
+        public void ListsDeleteWhatTheyAddedAndEditedWithoutUndoingSavedEdits()
+        {
+            var connection = SignedInToNewStore();
+            var families = new ProductFamilyListCtl { Connection = connection };
+            var products = new ProductListCtl { Connection = connection };
+            using (var form = new Form())
+            {
+                form.Controls.Add(families);
+                form.Controls.Add(products);
+                form.Show();
+                Click(families, "_addBtn_Click", Ok(), Ok("_name", "Planner"));
+                Assert.Equal("Planner", families.Controls.OfType<ListView>().Single().Items[0].Text);
+                Click(products, "_addBtn_Click", Ok("_code", "ABCDE"), Ok("_name", "Planner Pro"));
+                Click(products, "_addBtn_Click", Ok("_code", "FGHJK"), dialog => dialog.DialogResult = DialogResult.Cancel);
+                Click(products, "_deleteBtn_Click", Ok());
+                Click(families, "_deleteBtn_Click", Ok());
+            }
+
+            var data = new CLicData();
+            var cdata = new DornenoData();
+            cdata.AddFillExpression(data.ProductFamily.TableName);
+            cdata.AddFillExpression(data.Product.TableName);
+            connection.Fill(data, cdata);
+            Assert.Empty(data.ProductFamily);
+            Assert.Equal(new[] { "ABCDE Planner Pro" }, data.Product.Cast<CLicDataSet.ProductRow>().Select(p => p.Code + " " + p.Name));
         }
 
         [Fact]
