@@ -83,6 +83,11 @@ namespace Sfp.Tests.LanviTia
             connection.Connect(connection.DataSource, "admin@example.com", "pw");
             Assert.True(connection.User.IsAdministrator);
             Assert.False(connection.User.IsDeveloper);
+            using (var administration = new SigninListForm { Connection = connection })
+            {
+                administration.FillData();
+                Assert.Equal("admin@example.com", administration.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single().Text);
+            }
         }
 
         /// <summary>Calls the control's click handler and answers each dialog it opens, in turn, with the next answer.</summary>

@@ -69,7 +69,7 @@ namespace LanviTia.Licensing.Windows.Forms
 			try
 			{
 				_signinList.Items.Clear();
-				if(null != Connection && Connection.User.IsOperator)
+				if(null != Connection && Connection.User.IsAdministrator)
 				{
 					Context.Data.Clear();
 					Context.CData.AddFillExpression(Context.Data.Signin.TableName);
