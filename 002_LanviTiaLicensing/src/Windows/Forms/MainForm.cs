@@ -1665,7 +1665,9 @@ namespace LanviTia.Licensing.Windows.Forms
                                     // is C:\data\lic.mdb.temp and the lock file is
                                     // C:\data\lic.ldb.
                                     string arguments  = "-src:\"" + fileName + "\" -dest:\"" + resultFile + "\" -wDATABASE_PASSWORD";
-                                    Process process   = Process.Start("jetcomp.exe", arguments);
+                                    // jetcomp.exe ships beside this assembly, as its blank store does.
+                                    string program    = Path.Combine(Path.GetDirectoryName(new Uri(CLicManager.CodeBase).LocalPath), "jetcomp.exe");
+                                    Process process   = Process.Start(program, arguments);
                                     // The wait polls every 100 ms and gives up once the counter
                                     // passes 9999. That is about 10,000 × 100 ms, roughly 1,000
                                     // seconds or close to 17 minutes.
