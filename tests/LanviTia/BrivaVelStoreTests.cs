@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using global::LanviTia.Data;
 using global::LanviTia.Licensing;
@@ -81,6 +83,44 @@ namespace Sfp.Tests.LanviTia
             connection.Connect(connection.DataSource, "admin@example.com", "pw");
             Assert.True(connection.User.IsAdministrator);
             Assert.False(connection.User.IsDeveloper);
+        }
+
+        [Fact]
+        public void CompactRepairRewritesTheStoreWithItsRows()
+        {
+            var connection = SignedInToNewStore();
+            var boxes = new List<string>();
+            using (var form = new global::LanviTia.Licensing.Windows.Forms.MainForm())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+                form.GetType().GetProperty("Connection", Private).SetValue(form, connection);
+                Form last = null;
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && f.Visible);
+                    if (box == null || box == last) return;
+                    last = box;
+                    boxes.Add(box.Text);
+                    box.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                // Started from another folder than the program's, as the README's command starts BrivaVel.
+                var started = Environment.CurrentDirectory;
+                try
+                {
+                    Environment.CurrentDirectory = Path.GetTempPath();
+                    form.GetType().GetMethod("_toolsCompactDbMenu_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = started;
+                }
+            }
+
+            Assert.Equal(new[] { "Confirm Compact/Repair", "Compact/Repair Complete" }, boxes);
+            connection.Connect(connection.DataSource, "admin@example.com", "pw");
+            Assert.True(connection.Identity.IsAuthenticated);
         }
 
         [Fact]
