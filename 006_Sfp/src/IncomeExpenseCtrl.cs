@@ -34,7 +34,17 @@ namespace Sfp
         private void _budgetWorksheetButton_Click(object sender, EventArgs e)
         {
             BudgetWshtForm form = new BudgetWshtForm(Manager.IsStretched, _scenarioContext);
-            form.ShowDialog(this);
+            if (form.ShowDialog(this) == DialogResult.OK)
+            {
+                // The worksheet's totals and the scenario's expenses are both yearly amounts.
+                SilverDataSet.ScenarioRow row = _scenarioContext.ScenarioRow;
+                row.PreRetiredExpenses = form.PreRetirementAmount;
+                row.RetiredExpenses = form.RetirementAmount;
+                row.PreRetiredSurvExpenses = form.PreRetiredSurvivorAmount;
+                row.RetiredSurvExpenses = form.RetiredSurvivorAmount;
+                _scenarioContext.Adapter.Update(_scenarioContext.Data.Scenario);
+                StateManager.SetInputChanged(true);
+            }
             form.Dispose();
         }
     }

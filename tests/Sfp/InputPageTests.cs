@@ -121,5 +121,46 @@ namespace Sfp.Tests.SfpTests
             Assert.Equal("CA", contact.Indiv2State);
             Assert.Equal("7", contact.Indiv2CompanyEmploymentPeriod);
         }
+
+        [Fact]
+        public void BudgetWorksheetDoneSetsTheScenarioExpensesToItsYearlyTotalsAndCancelDoesNot()
+        {
+            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            string button = "_cancelButton";
+            EventHandler close = delegate
+            {
+                BudgetWshtForm form = Application.OpenForms.OfType<BudgetWshtForm>().FirstOrDefault(f => f.Visible);
+                if (form != null)
+                    ((Button)form.Controls.Find(button, true).Single()).PerformClick();
+            };
+            Application.Idle += close;
+            try
+            {
+                using (Form host = new Form())
+                {
+                    IncomeExpenseCtrl page = new IncomeExpenseCtrl();
+                    host.Controls.Add(page);
+                    host.Show();
+                    page.SetScenarioContext(scenario);
+                    page.LoadData();
+                    Button worksheet = Descendants(page).OfType<Button>().First(b => b.Text == "Budget Worksheet...");
+                    worksheet.PerformClick();
+                    Assert.Equal(90000m, scenario.ScenarioRow.PreRetiredExpenses);
+                    StateManager.SetInputChanged(false);
+                    button = "_okButton";
+                    worksheet.PerformClick();
+                    Assert.True(StateManager.InputHasChanges);
+                }
+            }
+            finally
+            {
+                Application.Idle -= close;
+            }
+
+            scenario.Adapter.Write(_path);
+            SilverDataSet.ScenarioRow row = Open(_path).ScenarioRow;
+            Assert.Equal(new[] { 68400m, 57600m, 51300m, 43200m },
+                new[] { row.PreRetiredExpenses, row.RetiredExpenses, row.PreRetiredSurvExpenses, row.RetiredSurvExpenses });
+        }
     }
 }
