@@ -235,7 +235,7 @@ namespace Sfp
           newRow.scenarioRefId = _context.ScenarioId;
           _context.Data.BudgetExpenseItem.AddBudgetExpenseItemRow(newRow);
           // Row index equals SortOrder because the bound view is sorted by SortOrder.
-          _budgetWorksheetGridView.Rows[newRow.SortOrder].Cells[3].Selected = true;
+          _budgetWorksheetGridView.CurrentCell = _budgetWorksheetGridView.Rows[newRow.SortOrder].Cells[3];
           _budgetWorksheetGridView.Focus();
         }
         else if (54 > _budgetWorksheetGridView.Rows.Count)
@@ -259,7 +259,7 @@ namespace Sfp
             }
           }
           _context.Data.BudgetExpenseItem.AddBudgetExpenseItemRow(newRow);
-          _budgetWorksheetGridView.Rows[newRow.SortOrder].Cells[3].Selected = true;
+          _budgetWorksheetGridView.CurrentCell = _budgetWorksheetGridView.Rows[newRow.SortOrder].Cells[3];
           _budgetWorksheetGridView.Focus();
         }
         OnChanged(EventArgs.Empty);
@@ -298,16 +298,16 @@ namespace Sfp
             // Set selection row
             if (deleteRow_index == 0)
             {
-              _budgetWorksheetGridView.Rows[0].Cells[3].Selected = true;
+              _budgetWorksheetGridView.CurrentCell = _budgetWorksheetGridView.Rows[0].Cells[3];
             }
             else if (_budgetWorksheetGridView.Rows.Count == deleteRow_index)
             {
-              _budgetWorksheetGridView.Rows[_budgetWorksheetGridView.Rows.Count - 1].Cells[3].Selected = true;
+              _budgetWorksheetGridView.CurrentCell = _budgetWorksheetGridView.Rows[_budgetWorksheetGridView.Rows.Count - 1].Cells[3];
             }
             else
             {
               // Otherwise select the row that moved up into the deleted row's place.
-              _budgetWorksheetGridView.Rows[deleteRow_index].Cells[3].Selected = true;
+              _budgetWorksheetGridView.CurrentCell = _budgetWorksheetGridView.Rows[deleteRow_index].Cells[3];
             }
             _budgetWorksheetGridView.Focus();
           }
