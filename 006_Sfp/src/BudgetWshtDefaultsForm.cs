@@ -17,6 +17,7 @@ namespace Sfp
         {
             _itemsGrid = new DataGridView();
             _itemsGrid.Dock = DockStyle.Fill;
+            _itemsGrid.AllowUserToAddRows = false;
             FlowLayoutPanel buttons = new FlowLayoutPanel();
             buttons.FlowDirection = FlowDirection.RightToLeft;
             buttons.Dock = DockStyle.Bottom;
@@ -27,8 +28,12 @@ namespace Sfp
             Button ok = new Button();
             ok.Text = "OK";
             ok.Click += new EventHandler(this._okButton_Click);
+            Button add = new Button();
+            add.Text = "Add Item";
+            add.Click += new EventHandler(this._addButton_Click);
             buttons.Controls.Add(cancel);
             buttons.Controls.Add(ok);
+            buttons.Controls.Add(add);
             this.Controls.Add(_itemsGrid);
             this.Controls.Add(buttons);
             this.CancelButton = cancel;
@@ -45,6 +50,18 @@ namespace Sfp
             {
                 Manager.Log.Write(ex, new Guid("D4E5F6A7-B8C9-4D0E-9F1A-3B4C5D6E7F8A"));
             }
+        }
+
+        /// <summary>
+        /// A new item comes last (Mono's grid loses a row added on its own new-row line).
+        /// </summary>
+        private void _addButton_Click(object sender, EventArgs e)
+        {
+            Silver.Data.SilverDataSet.BudgetExpenseItemDataTable table = Manager.DefaultContext.Data.BudgetExpenseItem;
+            Silver.Data.SilverDataSet.BudgetExpenseItemRow row = table.NewBudgetExpenseItemRow();
+            object last = table.Compute("MAX(SortOrder)", "");
+            row.SortOrder = last == DBNull.Value ? 0 : (int)last + 1;
+            table.AddBudgetExpenseItemRow(row);
         }
 
         private void _okButton_Click(object sender, EventArgs e)
