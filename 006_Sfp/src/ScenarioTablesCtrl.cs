@@ -82,10 +82,13 @@ namespace Sfp
         /// <summary>
         /// Lets the planner add rows to a grid with a button and delete them with the Delete key. A new row
         /// belongs to the scenario and comes last (Mono's grid loses a row added on its own new-row line).
+        /// Mono's grid does not always take the focus on a click (after a dialog has closed, a click on a row header leaves it
+        /// elsewhere), so a click gives it the focus the Delete key needs.
         /// </summary>
         protected void AllowNewRows(int index, string text)
         {
             _grids[index].AllowUserToDeleteRows = true;
+            _grids[index].MouseDown += delegate { _grids[index].Focus(); };
             AddFormButton(text, delegate(object sender, EventArgs e)
             {
                 DataTable table = _scenarioContext.Data.Tables[_tableNames[index]];
