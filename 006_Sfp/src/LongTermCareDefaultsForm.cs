@@ -24,6 +24,7 @@ namespace Sfp
                 Manager.DefaultContext.Adapter.Update(Manager.DefaultContext.Data.DefaultRatesAndValues);
                 Manager.DefaultContext.Adapter.Write(Manager.DefaultContext.Adapter.DataSourceUri.LocalPath);
                 StateManager.SetReportDirty(true);
+                StateManager.SetCalculationDirty(true);
             }
         }
     }
