@@ -44,7 +44,7 @@ namespace Sfp
             panel.Controls.Add(graphLabel);
             _whatIfGraphTypeComboBox = new System.Windows.Forms.ComboBox();
             _whatIfGraphTypeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            foreach (WhatIfGraphType type in new WhatIfGraphType[] { WhatIfGraphType.Single, WhatIfGraphType.TopBottom, WhatIfGraphType.LeftRight, WhatIfGraphType.Overlay, WhatIfGraphType.Bar, WhatIfGraphType.Pie })
+            foreach (WhatIfGraphType type in new WhatIfGraphType[] { WhatIfGraphType.Single, WhatIfGraphType.TopBottom, WhatIfGraphType.LeftRight, WhatIfGraphType.Overlay, WhatIfGraphType.Pie })
                 _whatIfGraphTypeComboBox.Items.Add(type);
             _whatIfGraphTypeComboBox.SelectedItem = ProgramSettings.WhatIfGraphType;
             panel.Controls.Add(_whatIfGraphTypeComboBox);
