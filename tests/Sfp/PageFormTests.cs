@@ -37,6 +37,22 @@ namespace Sfp.Tests.SfpTests
         }
 
         [Fact]
+        public void BudgetWorksheetDeleteRightAfterInsertRemovesTheNewItem()
+        {
+            SilverScenarioContext scenario = InputPageTests.Open(Sample);
+            using (BudgetWshtForm form = new BudgetWshtForm(false, scenario))
+            {
+                form.Show();
+                DataGridView grid = Find<DataGridView>(form, "_budgetWorksheetGridView");
+                grid.CurrentCell = grid.Rows[1].Cells[3];
+                Find<Button>(form, "_insertButton").PerformClick();
+                Find<Button>(form, "_deleteButton").PerformClick();
+                Assert.Equal(new object[] { "Housing", "Food", "Transportation", "Health care" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["nameDataGridViewTextBoxColumn"].Value));
+            }
+        }
+
+        [Fact]
         public void ModifyInsuranceAddPreviousAndNextEditThePolicyShown()
         {
             SilverScenarioContext scenario = InputPageTests.Open(Sample);
