@@ -215,6 +215,33 @@ namespace Sfp.Tests.Reports
         }
 
         /// <summary>
+        /// With a third child the Education page's level schedule is one row a year for the three,
+        /// from this year to Noah's last school year, at the one deposit that pays them all: in the
+        /// first year the 35,000 saved grow 6% to 37,100 and take the 26,969.
+        /// </summary>
+        [Fact]
+        public void EducationLevelScheduleFundsAllTheChildrenOneRowAYear()
+        {
+            SilverDataSet sample = new SilverDataSet();
+            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet.DependantChildRow noah = sample.DependantChild.NewDependantChildRow();
+            noah.ItemArray = sample.DependantChild[1].ItemArray;
+            noah.id = "NOAH";
+            noah.SortOrder = 2;
+            noah.Name = "Noah";
+            noah.Age = 6;
+            noah.CollegeSavingsAmount = 0m;
+            sample.DependantChild.AddDependantChildRow(noah);
+            string text = Print(Calculate(sample), PageSet("Education"));
+            int year = DateTime.Today.Year;
+            Assert.Matches(@"Required level annual contributions\\tab \S+26,969", text);
+            Assert.Matches(year + @"\\tab \S+26,969\\tab  \\tab \S+64,069", text);
+            Assert.Contains("Liam starts, Emma ends\\tab " + (year + 9) + "\\tab 26,969\\tab 93,080\\tab 182,781", text);
+            Assert.Contains("Noah ends\\tab " + (year + 15) + "\\tab 26,969\\tab 62,368\\tab  \\par", text);
+            Assert.Equal(text.IndexOf("Emma starts"), text.LastIndexOf("Emma starts"));
+        }
+
+        /// <summary>
         /// Each survivor page takes the survivor's own figures and subtracts the assets and the insurance
         /// on the one who died; the long-term care pages print each one's care costs and the need.
         /// </summary>

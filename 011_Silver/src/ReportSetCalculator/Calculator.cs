@@ -476,59 +476,67 @@ namespace Silver.ReportSetCalculator
 
         /// <summary>
         /// Per student: the inflated cost of the school years, and the one-time or yearly deposit
-        /// that, with the savings already put aside and growing at the fund's return, pays it.
+        /// that, with the savings already put aside and growing at the fund's return, pays it. The
+        /// breakdown is one schedule for all the students, a row a year.
         /// </summary>
         private static void FillEducation(SilverCalcDataSet ds, PlanInputs plan)
         {
             double inflation = plan.Rate("FutureEducationCostsInflationRate", 5), growth = plan.Rate("EducationFundReturnRate", 6);
             int thisYear = DateTime.Today.Year;
+            var costs = new List<double>();
+            var paidFor = new List<string>();
             foreach (SilverCalcDataSet.DependantChildRow child in ds.DependantChild)
             {
                 int start = Math.Max(0, child.StartAge - child.Age);
                 int count = Math.Max(1, child.YearsInSchool);
-                FundGoal(child.AnnualEducationCost, child.CollegeSavingsAmount, start, count, inflation, growth,
-                    (cost, oneTime, yearly) => { child.InflatedCost = cost; child.OneTimeDeposit = oneTime; child.AnnualDeposits = yearly; },
-                    (t, toFund, toGoal, balance) =>
-                    {
-                        var r = ds.EducationFundingBreakdownCalc.NewEducationFundingBreakdownCalcRow();
-                        r.Name = child.IsNameNull() ? "" : child.Name;
-                        r.Year = thisYear + t;
-                        r.ToFund = toFund;
-                        r.ToSchool = toGoal;
-                        r.Balance = balance;
-                        ds.EducationFundingBreakdownCalc.AddEducationFundingBreakdownCalcRow(r);
-                    });
+                FundGoal(child.AnnualEducationCost, child.CollegeSavingsAmount, start, count, inflation, growth, child.IsNameNull() ? "" : child.Name, costs, paidFor,
+                    (cost, oneTime, yearly) => { child.InflatedCost = cost; child.OneTimeDeposit = oneTime; child.AnnualDeposits = yearly; });
             }
+            FundLevel(costs, paidFor, ds.DependantChild.Sum(c => c.CollegeSavingsAmount), growth,
+                (t, names, toFund, toGoal, balance) =>
+                {
+                    var r = ds.EducationFundingBreakdownCalc.NewEducationFundingBreakdownCalcRow();
+                    r.Name = names;
+                    r.Year = thisYear + t;
+                    r.ToFund = toFund;
+                    r.ToSchool = toGoal;
+                    r.Balance = balance;
+                    ds.EducationFundingBreakdownCalc.AddEducationFundingBreakdownCalcRow(r);
+                });
         }
 
         private static void FillMajorExpenses(SilverCalcDataSet ds, PlanInputs plan)
         {
             double inflation = plan.Rate("FutrueMajorExpenseInflationRate", 3), growth = plan.Rate("MajorExpenseFundReturnRate", 5);
             int thisYear = DateTime.Today.Year;
+            var costs = new List<double>();
+            var paidFor = new List<string>();
             foreach (SilverCalcDataSet.MajorExpenseRow expense in ds.MajorExpense)
             {
                 int start = expense.StartYear > 1900 ? expense.StartYear - thisYear : expense.StartYear;
-                FundGoal(expense.AnnualCost, expense.SavingsAmount, Math.Max(0, start), Math.Max(1, expense.Years), inflation, growth,
-                    (cost, oneTime, yearly) => { expense.InflatedCost = cost; expense.OneTimeDeposit = oneTime; expense.AnnualDeposits = yearly; },
-                    (t, toFund, toGoal, balance) =>
-                    {
-                        var r = ds.MajorExpenseFundingBreakdownCalc.NewMajorExpenseFundingBreakdownCalcRow();
-                        r.Name = expense.IsNameNull() ? "" : expense.Name;
-                        r.Year = thisYear + t;
-                        r.ToFund = toFund;
-                        r.ToExpense = toGoal;
-                        r.Balance = balance;
-                        ds.MajorExpenseFundingBreakdownCalc.AddMajorExpenseFundingBreakdownCalcRow(r);
-                    });
+                FundGoal(expense.AnnualCost, expense.SavingsAmount, Math.Max(0, start), Math.Max(1, expense.Years), inflation, growth, expense.IsNameNull() ? "" : expense.Name, costs, paidFor,
+                    (cost, oneTime, yearly) => { expense.InflatedCost = cost; expense.OneTimeDeposit = oneTime; expense.AnnualDeposits = yearly; });
             }
+            FundLevel(costs, paidFor, ds.MajorExpense.Sum(e => e.SavingsAmount), growth,
+                (t, names, toFund, toGoal, balance) =>
+                {
+                    var r = ds.MajorExpenseFundingBreakdownCalc.NewMajorExpenseFundingBreakdownCalcRow();
+                    r.Name = names;
+                    r.Year = thisYear + t;
+                    r.ToFund = toFund;
+                    r.ToExpense = toGoal;
+                    r.Balance = balance;
+                    ds.MajorExpenseFundingBreakdownCalc.AddMajorExpenseFundingBreakdownCalcRow(r);
+                });
         }
 
         /// <summary>
         /// Funds a cost paid each year from year start for count years, inflated from today. The
         /// deposits are made at the end of each year before the start; the fund grows at its return.
+        /// Each year's cost is added to costs, and the name to paidFor, at the year's index.
         /// </summary>
         private static void FundGoal(decimal annualCost, decimal saved, int start, int count, double inflation, double growth,
-            Action<decimal, decimal, decimal> setTotals, Action<int, decimal, decimal, decimal> addYear)
+            string name, List<double> costs, List<string> paidFor, Action<decimal, decimal, decimal> setTotals)
         {
             double cost = 0, valueAtStart = 0;
             for (int k = 0; k < count; k++)
@@ -536,19 +544,37 @@ namespace Silver.ReportSetCalculator
                 double due = (double)annualCost * Math.Pow(1 + inflation, start + k);
                 cost += due;
                 valueAtStart += due / Math.Pow(1 + growth, k);
+                while (costs.Count <= start + k) { costs.Add(0); paidFor.Add(""); }
+                costs[start + k] += due;
+                paidFor[start + k] += (paidFor[start + k].Length == 0 ? "" : ", ") + name;
             }
             double shortfallAtStart = Math.Max(0, valueAtStart - (double)saved * Math.Pow(1 + growth, start));
             double oneTime = shortfallAtStart / Math.Pow(1 + growth, start);
             double yearly = start == 0 ? shortfallAtStart : growth == 0 ? shortfallAtStart / start : shortfallAtStart * growth / (Math.Pow(1 + growth, start) - 1);
             setTotals(RetirementProjection.Money(cost), RetirementProjection.Money(oneTime), RetirementProjection.Money(yearly));
+        }
 
-            double balance = (double)saved;
-            for (int t = 0; t < start + count; t++)
+        /// <summary>
+        /// The goals' schedule, a row a year from this year through the last year of their costs: the
+        /// same deposit at the end of each year, the least that, with all the savings growing at the
+        /// fund's return, pays each year's costs as they fall due.
+        /// </summary>
+        private static void FundLevel(List<double> costs, List<string> paidFor, decimal saved, double growth, Action<int, string, decimal, decimal, decimal> addYear)
+        {
+            // After year t the balance is what the savings leave over the costs so far, grown, plus
+            // the deposit times the deposits' growth factor; the deposit must keep each one above zero.
+            double level = 0, savings = (double)saved, deposits = 0;
+            for (int t = 0; t < costs.Count; t++)
             {
-                double toFund = t < start || (start == 0 && t == 0) ? yearly : 0;
-                double toGoal = t >= start ? (double)annualCost * Math.Pow(1 + inflation, t) : 0;
-                balance = balance * (1 + growth) + toFund - toGoal;
-                addYear(t, RetirementProjection.Money(toFund), RetirementProjection.Money(toGoal), RetirementProjection.Money(balance));
+                savings = savings * (1 + growth) - costs[t];
+                deposits = deposits * (1 + growth) + 1;
+                level = Math.Max(level, -savings / deposits);
+            }
+            double balance = (double)saved;
+            for (int t = 0; t < costs.Count; t++)
+            {
+                balance = balance * (1 + growth) + level - costs[t];
+                addYear(t, paidFor[t], RetirementProjection.Money(level), RetirementProjection.Money(costs[t]), RetirementProjection.Money(balance));
             }
         }
 
