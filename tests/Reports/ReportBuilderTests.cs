@@ -324,23 +324,42 @@ namespace Sfp.Tests.Reports
         [Fact]
         public void TheWhatIfGraphPagePrintsItsTableAndTheOtherPagesPrint()
         {
+            string text = PrintWhatIf(whatIf => { }, "RetirementSummaryWhatIf", "NetWorth");
+            Assert.Contains("Retirement Capital Analysis - What-if?", text);
+            Assert.Contains("Assumptions Changed from Original Report", text);
+            Assert.Contains("Net Worth Statement", text);
+        }
+
+        /// <summary>A what-if that retires John at 58 lists his retirement age among the assumptions it changes.</summary>
+        [Fact]
+        public void TheWhatIfPageListsAChangedRetirementAge()
+        {
+            string text = PrintWhatIf(whatIf => whatIf.Indiv1RetireAge = 58, "RetirementSummaryWhatIf");
+            Assert.Contains("Retirement Age - John\\tab 58", text);
+        }
+
+        /// <summary>
+        /// The sample calculated with a what-if, as WhatIfCtrl calculates it, the what-if starting from the
+        /// scenario's own values with the given change; then the named pages printed for that what-if.
+        /// </summary>
+        private static string PrintWhatIf(Action<SilverDataSet.WhatIfRow> change, params string[] pages)
+        {
             SilverDataSet sample = new SilverDataSet();
             sample.ReadXml(DataFile("Sample.sfp"));
             SilverDataSet defaults = new SilverDataSet();
             defaults.ReadXml(DataFile("SilverDefaults.sfp"));
             SilverDataSet.WhatIfRow whatIf = sample.WhatIf.NewWhatIfRow();
+            global::LanviTia.Data.DataSetManager.CopyColumns(whatIf, sample.Scenario[0]);
+            global::LanviTia.Data.DataSetManager.CopyColumns(whatIf, sample.Rates[0]);
             whatIf.id = Guid.NewGuid().ToString().ToUpper();
             whatIf.scenarioRefId = sample.Scenario[0].id;
+            change(whatIf);
             sample.WhatIf.AddWhatIfRow(whatIf);
             SilverCalcDataSet plan = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, defaults).Calculate(whatIf);
-            SilverReportDataSet set = PageSet("RetirementSummaryWhatIf", "NetWorth");
+            SilverReportDataSet set = PageSet(pages);
             foreach (SilverReportDataSet.ReportListRow row in set.ReportList)
                 row.whatIfRefId = whatIf.id;
-
-            string text = Print(plan, set);
-            Assert.Contains("Retirement Capital Analysis - What-if?", text);
-            Assert.Contains("Assumptions Changed from Original Report", text);
-            Assert.Contains("Net Worth Statement", text);
+            return Print(plan, set);
         }
     }
 }

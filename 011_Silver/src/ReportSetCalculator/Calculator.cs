@@ -199,16 +199,18 @@ namespace Silver.ReportSetCalculator
             DataRow scenario = ds.Scenario.Count > 0 ? ds.Scenario[0] : null;
             if (scenario != null)
             {
+                // The scenario row keeps the client's own ages; a what-if's stay in its WhatIf row.
+                PlanInputs own = new PlanInputs(plan.Data, plan.ScenarioId, plan.DefaultData, null);
                 // The calculated life expectancy: the stored one, else from the age; the chosen
                 // (Alt) one stays in its own column and wins where set.
                 for (int n = 1; n <= 2; n++)
                 {
                     int stored = (int)PlanInputs.Number(plan.Scenario, "Indiv" + n + "LifeExpectancyCalc");
                     scenario["Indiv" + n + "LifeExpectancyCalc"] = n == 2 && !plan.IsMarried ? 0 : stored > 0 ? stored : LifeExpectancy(plan.Age(n));
-                    scenario["Indiv" + n + "AltLifeExpectancy"] = (int)plan.Value("Indiv" + n + "AltLifeExpectancy", 0m);
+                    scenario["Indiv" + n + "AltLifeExpectancy"] = (int)own.Value("Indiv" + n + "AltLifeExpectancy", 0m);
                 }
-                scenario["Indiv1RetireAge"] = plan.RetireAge(1);
-                scenario["Indiv2RetireAge"] = plan.IsMarried ? plan.RetireAge(2) : 0;
+                scenario["Indiv1RetireAge"] = own.RetireAge(1);
+                scenario["Indiv2RetireAge"] = plan.IsMarried ? own.RetireAge(2) : 0;
 
                 // Long-term care: the daily cost of care (the scenario's override, else the default
                 // high, mid or low cost by the retired expenses, as the long-term care page picks
