@@ -459,6 +459,12 @@ namespace Silver.Reporting.Reports
 					case AssetTaxTypeCode.Roth401K2: //Ind2
 						characterization = "Roth 401(k) Assets-" + Indiv2Name;
 						break;
+					case AssetTaxTypeCode.Roth457: //Ind1
+						characterization = "Roth 457 Assets-" + Indiv1Name;
+						break;
+					case AssetTaxTypeCode.Roth457Tx: //Ind2
+						characterization = "Roth 457 Assets-" + Indiv2Name;
+						break;
 					case AssetTaxTypeCode.RothIra:
 						characterization = string.Empty;
 						break;

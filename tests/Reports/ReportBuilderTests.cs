@@ -361,5 +361,30 @@ namespace Sfp.Tests.Reports
                 row.whatIfRefId = whatIf.id;
             return Print(plan, set);
         }
+
+        /// <summary>
+        /// With a Roth 401(k) and a Roth 457 beside John's Roth IRA, Resources Available counts the Roth 401(k)
+        /// with his Roth assets and the Roth 457 once under its own line, Asset Allocation names each Roth row, and
+        /// Net Worth still joins the two in its Roth 401(k)/457 line.
+        /// </summary>
+        [Fact]
+        public void EachRothAccountCountsOnceUnderItsNameOnResourcesAndAllocation()
+        {
+            SilverDataSet sample = new SilverDataSet();
+            sample.ReadXml(DataFile("Sample.sfp"));
+            foreach (AssetTaxTypeCode code in new[] { AssetTaxTypeCode.Indiv1Roth401k, AssetTaxTypeCode.Roth457 })
+            {
+                DataRow roth = sample.Asset.NewRow();
+                roth.ItemArray = sample.Asset.Select("Name='Roth IRA John'")[0].ItemArray;
+                roth["id"] = Guid.NewGuid().ToString().ToUpper();
+                roth["AssetTaxTypeCode"] = (int)code;
+                roth["CurrentValue"] = code == AssetTaxTypeCode.Roth457 ? 25000m : 10000m;
+                sample.Asset.Rows.Add(roth);
+            }
+            string text = Print(Calculate(sample), PageSet("RetirementResourcesAvailable", "AssetAllocation", "NetWorth"));
+            Assert.Contains("Roth Assets-John\\tab 45,000\\par Roth 457 Assets- John\\tab 25,000\\par 400,000\\par Total Investment Assets\\tab 497,000", text);
+            Assert.Contains("Roth 401(k) Assets-John\\tab 10,000\\tab 100%\\par Roth 457 Assets-John\\tab 25,000\\tab 100%\\par Total Investment Assets\\tab $497,000", text);
+            Assert.Contains("Roth Assets-John\\tab 35,000\\par Roth 401(k)/457-John\\tab 35,000\\par $400,000", text);
+        }
     }
 }
