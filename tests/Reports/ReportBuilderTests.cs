@@ -351,23 +351,67 @@ namespace Sfp.Tests.Reports
         [Fact]
         public void TheWhatIfGraphPagePrintsItsTableAndTheOtherPagesPrint()
         {
+            string text = PrintWhatIf(whatIf => { }, "RetirementSummaryWhatIf", "NetWorth");
+            Assert.Contains("Retirement Capital Analysis - What-if?", text);
+            Assert.Contains("Assumptions Changed from Original Report", text);
+            Assert.Contains("Net Worth Statement", text);
+        }
+
+        /// <summary>A what-if that retires John at 58 lists his retirement age among the assumptions it changes.</summary>
+        [Fact]
+        public void TheWhatIfPageListsAChangedRetirementAge()
+        {
+            string text = PrintWhatIf(whatIf => whatIf.Indiv1RetireAge = 58, "RetirementSummaryWhatIf");
+            Assert.Contains("Retirement Age - John\\tab 58", text);
+        }
+
+        /// <summary>
+        /// The sample calculated with a what-if, as WhatIfCtrl calculates it, the what-if starting from the
+        /// scenario's own values with the given change; then the named pages printed for that what-if.
+        /// </summary>
+        private static string PrintWhatIf(Action<SilverDataSet.WhatIfRow> change, params string[] pages)
+        {
             SilverDataSet sample = new SilverDataSet();
             sample.ReadXml(DataFile("Sample.sfp"));
             SilverDataSet defaults = new SilverDataSet();
             defaults.ReadXml(DataFile("SilverDefaults.sfp"));
             SilverDataSet.WhatIfRow whatIf = sample.WhatIf.NewWhatIfRow();
+            global::LanviTia.Data.DataSetManager.CopyColumns(whatIf, sample.Scenario[0]);
+            global::LanviTia.Data.DataSetManager.CopyColumns(whatIf, sample.Rates[0]);
             whatIf.id = Guid.NewGuid().ToString().ToUpper();
             whatIf.scenarioRefId = sample.Scenario[0].id;
+            change(whatIf);
             sample.WhatIf.AddWhatIfRow(whatIf);
             SilverCalcDataSet plan = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, defaults).Calculate(whatIf);
-            SilverReportDataSet set = PageSet("RetirementSummaryWhatIf", "NetWorth");
+            SilverReportDataSet set = PageSet(pages);
             foreach (SilverReportDataSet.ReportListRow row in set.ReportList)
                 row.whatIfRefId = whatIf.id;
+            return Print(plan, set);
+        }
 
-            string text = Print(plan, set);
-            Assert.Contains("Retirement Capital Analysis - What-if?", text);
-            Assert.Contains("Assumptions Changed from Original Report", text);
-            Assert.Contains("Net Worth Statement", text);
+        /// <summary>
+        /// With a Roth 401(k) and a Roth 457 beside John's Roth IRA, Resources Available counts the Roth 401(k)
+        /// with his Roth assets and the Roth 457 once under its own line, Asset Allocation names each Roth row, and
+        /// Net Worth still joins the two in its Roth 401(k)/457 line.
+        /// </summary>
+        [Fact]
+        public void EachRothAccountCountsOnceUnderItsNameOnResourcesAndAllocation()
+        {
+            SilverDataSet sample = new SilverDataSet();
+            sample.ReadXml(DataFile("Sample.sfp"));
+            foreach (AssetTaxTypeCode code in new[] { AssetTaxTypeCode.Indiv1Roth401k, AssetTaxTypeCode.Roth457 })
+            {
+                DataRow roth = sample.Asset.NewRow();
+                roth.ItemArray = sample.Asset.Select("Name='Roth IRA John'")[0].ItemArray;
+                roth["id"] = Guid.NewGuid().ToString().ToUpper();
+                roth["AssetTaxTypeCode"] = (int)code;
+                roth["CurrentValue"] = code == AssetTaxTypeCode.Roth457 ? 25000m : 10000m;
+                sample.Asset.Rows.Add(roth);
+            }
+            string text = Print(Calculate(sample), PageSet("RetirementResourcesAvailable", "AssetAllocation", "NetWorth"));
+            Assert.Contains("Roth Assets-John\\tab 45,000\\par Roth 457 Assets- John\\tab 25,000\\par 400,000\\par Total Investment Assets\\tab 497,000", text);
+            Assert.Contains("Roth 401(k) Assets-John\\tab 10,000\\tab 100%\\par Roth 457 Assets-John\\tab 25,000\\tab 100%\\par Total Investment Assets\\tab $497,000", text);
+            Assert.Contains("Roth Assets-John\\tab 35,000\\par Roth 401(k)/457-John\\tab 35,000\\par $400,000", text);
         }
     }
 }
