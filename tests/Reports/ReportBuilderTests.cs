@@ -357,17 +357,23 @@ namespace Sfp.Tests.Reports
             Assert.Contains("Net Worth Statement", text);
         }
 
-        /// <summary>A what-if that retires John at 58 lists his retirement age among the assumptions it changes.</summary>
+        /// <summary>
+        /// A what-if that retires John at 58 lists his retirement age among the assumptions it changes, and none of
+        /// the annual additions or life cover it leaves as they are.
+        /// </summary>
         [Fact]
         public void TheWhatIfPageListsAChangedRetirementAge()
         {
             string text = PrintWhatIf(whatIf => whatIf.Indiv1RetireAge = 58, "RetirementSummaryWhatIf");
             Assert.Contains("Retirement Age - John\\tab 58", text);
+            Assert.DoesNotContain("Annual Additions", text);
+            Assert.DoesNotContain("Life Insurance", text);
         }
 
         /// <summary>
         /// The sample calculated with a what-if, as WhatIfCtrl calculates it, the what-if starting from the
-        /// scenario's own values with the given change; then the named pages printed for that what-if.
+        /// scenario's own values with the given change (additions and life cover unchanged are null, as WhatIfCtrl
+        /// stores them); then the named pages printed for that what-if.
         /// </summary>
         private static string PrintWhatIf(Action<SilverDataSet.WhatIfRow> change, params string[] pages)
         {
@@ -380,6 +386,9 @@ namespace Sfp.Tests.Reports
             global::LanviTia.Data.DataSetManager.CopyColumns(whatIf, sample.Rates[0]);
             whatIf.id = Guid.NewGuid().ToString().ToUpper();
             whatIf.scenarioRefId = sample.Scenario[0].id;
+            foreach (DataColumn column in sample.WhatIf.Columns)
+                if (column.ColumnName.EndsWith("Additions") || column.ColumnName.EndsWith("TermLifeAmt"))
+                    whatIf[column] = DBNull.Value;
             change(whatIf);
             sample.WhatIf.AddWhatIfRow(whatIf);
             SilverCalcDataSet plan = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, defaults).Calculate(whatIf);

@@ -85,7 +85,8 @@ namespace Silver.ReportSetCalculator
             CopyInputs(ds, plan);
             if (whatIf != null)
             {
-                ImportRow(ds.WhatIf, whatIf);
+                // A what-if's unchanged additions are null, and stay so: the what-if page lists only what changed.
+                ImportRow(ds.WhatIf, whatIf, true);
             }
 
             Report("Retirement capital projection");
@@ -241,13 +242,14 @@ namespace Silver.ReportSetCalculator
             }
         }
 
-        private static void ImportRow(DataTable target, DataRow source)
+        private static void ImportRow(DataTable target, DataRow source, bool keepNull = false)
         {
             if (source == null) return;
             DataRow row = target.NewRow();
             foreach (DataColumn column in target.Columns)
             {
-                if (!source.Table.Columns.Contains(column.ColumnName) || source.IsNull(column.ColumnName)) continue;
+                if (!source.Table.Columns.Contains(column.ColumnName)) continue;
+                if (source.IsNull(column.ColumnName)) { if (keepNull) row[column] = DBNull.Value; continue; }
                 object value = source[column.ColumnName];
                 try
                 {
