@@ -83,17 +83,17 @@ namespace Silver.Reporting.Reports.Charting.Graphs
 
         /// <summary>
         /// Deflates a future amount into today's money: pre-retirement inflation up to
-        /// Indiv1RetireAge (a what-if's own, as its projection retires then), then retired
-        /// inflation. Example: start 60, retire 65, year 8, 3% and 2% gives 1.03^5 × 1.02^3 ≈
-        /// 1.2277, so 100 becomes about 81.45.
+        /// Indiv1RetireAge, then retired inflation (a what-if's own age and rates, as its
+        /// projection runs with them). Example: start 60, retire 65, year 8, 3% and 2% gives
+        /// 1.03^5 × 1.02^3 ≈ 1.2277, so 100 becomes about 81.45.
         /// </summary>
         private decimal Discount(int startingAge, decimal value, int year)
         {
             var whatIf = _silverCalcData.WhatIf.FindByid(_graphData.First().whatIfRefId);
             var longevity = whatIf != null ? whatIf.Indiv1RetireAge : _silverCalcData.Scenario[0].Indiv1RetireAge;
             // Rates are stored as percentages, e.g. 3 means 0.03.
-            var preRetiredInflationRate = (double)_silverCalcData.Rates[0].PreRetiredExpensesInflationRate / 100.0;
-            var retiredInflationRate = (double)_silverCalcData.Rates[0].RetiredExpensesInflationRate / 100.0;
+            var preRetiredInflationRate = (double)(whatIf != null ? whatIf.PreRetiredExpensesInflationRate : _silverCalcData.Rates[0].PreRetiredExpensesInflationRate) / 100.0;
+            var retiredInflationRate = (double)(whatIf != null ? whatIf.RetiredExpensesInflationRate : _silverCalcData.Rates[0].RetiredExpensesInflationRate) / 100.0;
 
             var factor = (decimal)Math.Pow(1 + preRetiredInflationRate, Math.Min(year, longevity - startingAge))
                        * (decimal)Math.Pow(1 + retiredInflationRate, Math.Max(year - (longevity - startingAge), 0));
