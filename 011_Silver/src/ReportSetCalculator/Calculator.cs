@@ -486,7 +486,6 @@ namespace Silver.ReportSetCalculator
         private static void FillEducation(SilverCalcDataSet ds, PlanInputs plan)
         {
             double inflation = plan.Rate("FutureEducationCostsInflationRate", 5), growth = plan.Rate("EducationFundReturnRate", 6);
-            int thisYear = DateTime.Today.Year;
             var costs = new List<double>();
             var paidFor = new List<string>();
             foreach (SilverCalcDataSet.DependantChildRow child in ds.DependantChild)
@@ -496,17 +495,7 @@ namespace Silver.ReportSetCalculator
                 FundGoal(child.AnnualEducationCost, child.CollegeSavingsAmount, start, count, inflation, growth, child.IsNameNull() ? "" : child.Name, costs, paidFor,
                     (cost, oneTime, yearly) => { child.InflatedCost = cost; child.OneTimeDeposit = oneTime; child.AnnualDeposits = yearly; });
             }
-            FundLevel(costs, paidFor, ds.DependantChild.Sum(c => c.CollegeSavingsAmount), growth,
-                (t, names, toFund, toGoal, balance) =>
-                {
-                    var r = ds.EducationFundingBreakdownCalc.NewEducationFundingBreakdownCalcRow();
-                    r.Name = names;
-                    r.Year = thisYear + t;
-                    r.ToFund = toFund;
-                    r.ToSchool = toGoal;
-                    r.Balance = balance;
-                    ds.EducationFundingBreakdownCalc.AddEducationFundingBreakdownCalcRow(r);
-                });
+            FundLevel(costs, paidFor, ds.DependantChild.Sum(c => c.CollegeSavingsAmount), growth, ds.EducationFundingBreakdownCalc, "ToSchool");
         }
 
         private static void FillMajorExpenses(SilverCalcDataSet ds, PlanInputs plan)
@@ -521,17 +510,7 @@ namespace Silver.ReportSetCalculator
                 FundGoal(expense.AnnualCost, expense.SavingsAmount, Math.Max(0, start), Math.Max(1, expense.Years), inflation, growth, expense.IsNameNull() ? "" : expense.Name, costs, paidFor,
                     (cost, oneTime, yearly) => { expense.InflatedCost = cost; expense.OneTimeDeposit = oneTime; expense.AnnualDeposits = yearly; });
             }
-            FundLevel(costs, paidFor, ds.MajorExpense.Sum(e => e.SavingsAmount), growth,
-                (t, names, toFund, toGoal, balance) =>
-                {
-                    var r = ds.MajorExpenseFundingBreakdownCalc.NewMajorExpenseFundingBreakdownCalcRow();
-                    r.Name = names;
-                    r.Year = thisYear + t;
-                    r.ToFund = toFund;
-                    r.ToExpense = toGoal;
-                    r.Balance = balance;
-                    ds.MajorExpenseFundingBreakdownCalc.AddMajorExpenseFundingBreakdownCalcRow(r);
-                });
+            FundLevel(costs, paidFor, ds.MajorExpense.Sum(e => e.SavingsAmount), growth, ds.MajorExpenseFundingBreakdownCalc, "ToExpense");
         }
 
         /// <summary>
@@ -561,9 +540,11 @@ namespace Silver.ReportSetCalculator
         /// <summary>
         /// The goals' schedule, a row a year from this year through the last year of their costs: the
         /// same deposit at the end of each year, the least that, with all the savings growing at the
-        /// fund's return, pays each year's costs as they fall due.
+        /// fund's return, pays each year's costs as they fall due. Each row goes into the breakdown
+        /// table: the names paid for, the year, the deposit (ToFund), the costs (in the goal's column)
+        /// and the balance.
         /// </summary>
-        private static void FundLevel(List<double> costs, List<string> paidFor, decimal saved, double growth, Action<int, string, decimal, decimal, decimal> addYear)
+        private static void FundLevel(List<double> costs, List<string> paidFor, decimal saved, double growth, DataTable breakdown, string toGoalColumn)
         {
             // After year t the balance is what the savings leave over the costs so far, grown, plus
             // the deposit times the deposits' growth factor; the deposit must keep each one above zero.
@@ -578,7 +559,13 @@ namespace Silver.ReportSetCalculator
             for (int t = 0; t < costs.Count; t++)
             {
                 balance = balance * (1 + growth) + level - costs[t];
-                addYear(t, paidFor[t], RetirementProjection.Money(level), RetirementProjection.Money(costs[t]), RetirementProjection.Money(balance));
+                DataRow r = breakdown.NewRow();
+                r["Name"] = paidFor[t];
+                r["Year"] = DateTime.Today.Year + t;
+                r["ToFund"] = RetirementProjection.Money(level);
+                r[toGoalColumn] = RetirementProjection.Money(costs[t]);
+                r["Balance"] = RetirementProjection.Money(balance);
+                breakdown.Rows.Add(r);
             }
         }
 
