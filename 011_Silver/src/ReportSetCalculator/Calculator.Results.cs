@@ -159,9 +159,11 @@ namespace Silver.ReportSetCalculator
             decimal rate = plan.Value("EstateTaxRate", 40m) / 100m;
             DataRow estate = plan.ScenarioRows("Estate").FirstOrDefault();
             decimal probate = (PlanInputs.Has(estate, "ProbateExpensePercent") ? PlanInputs.Number(estate, "ProbateExpensePercent") : plan.Value("ProbateExpensePercent", 0m)) / 100m;
-            decimal assets = plan.ScenarioRows("Asset").Sum(a => PlanInputs.Number(a, "CurrentValue")) + plan.ScenarioRows("PersonalAsset").Sum(a => PlanInputs.Number(a, "Amount"));
+            decimal personal = plan.ScenarioRows("PersonalAsset").Sum(a => PlanInputs.Number(a, "Amount"));
+            decimal assets = plan.ScenarioRows("Asset").Sum(a => PlanInputs.Number(a, "CurrentValue")) + personal;
             decimal retirement = plan.ScenarioRows("Asset").Where(a => !AssetTaxTypes.IsTaxable((int)PlanInputs.Number(a, "AssetTaxTypeCode"))).Sum(a => PlanInputs.Number(a, "CurrentValue"));
-            decimal debts = plan.ScenarioRows("PersonalLiability").Sum(d => PlanInputs.Number(d, "Amount"));
+            IEnumerable<DataRow> liabilities = plan.ScenarioRows("PersonalLiability");
+            decimal debts = liabilities.Sum(d => PlanInputs.Number(d, "Amount"));
             // Policies an irrevocable life insurance trust owns pay to the trust, outside the estate.
             Func<int, decimal> trust = n => ds.InsurancePolicy.Where(i => i.InsuredTypeCode == (n == 1 ? (int)InsuredTypeCode.Indiv1 : (int)InsuredTypeCode.Indiv2)
                 && i.InsuranceOwnerTypeCode == OwnedByTrust).Sum(i => i.DeathBenefit);
@@ -170,12 +172,12 @@ namespace Silver.ReportSetCalculator
             // Future estate taxes: at each projection year's end the retirement capital, the personal
             // assets and insurance, the debts left and the probate expenses, and the previous taxable
             // gifts (the exclusion used); the exclusion grows 2% a year, as the page's note says.
-            decimal other = plan.ScenarioRows("PersonalAsset").Sum(a => PlanInputs.Number(a, "Amount")) + insurance(1) + insurance(2);
+            decimal other = personal + insurance(1) + insurance(2);
             decimal gifts = PlanInputs.Number(estate, "Indiv1CreditShelterExclusionUtilized") + PlanInputs.Number(estate, "Indiv2CreditShelterExclusionUtilized");
             foreach (ProjectionYear y in years)
             {
                 var estimate = ds.EstateTaxEstimateCalc.NewEstateTaxEstimateCalcRow();
-                decimal owed = plan.ScenarioRows("PersonalLiability").Sum(d => (decimal)Amortize((double)PlanInputs.Number(d, "Amount"), (double)PlanInputs.Number(d, "Rate") / 100.0, (double)MonthlyPayment(d), 12 * (y.Index + 1), 0).Item1);
+                decimal owed = liabilities.Sum(d => (decimal)Amortize((double)PlanInputs.Number(d, "Amount"), (double)PlanInputs.Number(d, "Rate") / 100.0, (double)MonthlyPayment(d), 12 * (y.Index + 1), 0).Item1);
                 estimate.Year = y.Year;
                 estimate.RetirementCapital = y.Capital;
                 estimate.OtherAssets = other;
