@@ -59,8 +59,7 @@ namespace Sfp
         {
             Silver.Data.SilverDataSet.BudgetExpenseItemDataTable table = Manager.DefaultContext.Data.BudgetExpenseItem;
             Silver.Data.SilverDataSet.BudgetExpenseItemRow row = table.NewBudgetExpenseItemRow();
-            object last = table.Compute("MAX(SortOrder)", "");
-            row.SortOrder = last == DBNull.Value ? 0 : (int)last + 1;
+            row.SortOrder = ScenarioTablesCtrl.NextSortOrder(table);
             table.AddBudgetExpenseItemRow(row);
         }
 

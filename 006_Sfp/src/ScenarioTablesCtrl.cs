@@ -94,11 +94,19 @@ namespace Sfp
                 DataTable table = _scenarioContext.Data.Tables[_tableNames[index]];
                 DataRow row = table.NewRow();
                 row["scenarioRefId"] = _scenarioContext.ScenarioId;
-                object last = table.Columns.Contains("SortOrder") ? table.Compute("MAX(SortOrder)", "") : null;
-                if (last != null)
-                    row["SortOrder"] = last == DBNull.Value ? 0 : (int)last + 1;
+                if (table.Columns.Contains("SortOrder"))
+                    row["SortOrder"] = NextSortOrder(table);
                 table.Rows.Add(row);
             });
+        }
+
+        /// <summary>
+        /// The SortOrder after the table's last, 0 for an empty table: a new row comes last.
+        /// </summary>
+        internal static int NextSortOrder(DataTable table)
+        {
+            object last = table.Compute("MAX(SortOrder)", "");
+            return last == DBNull.Value ? 0 : (int)last + 1;
         }
 
         protected DataGridView GetGrid(int index)
