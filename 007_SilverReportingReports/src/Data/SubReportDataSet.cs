@@ -560,12 +560,12 @@ namespace Silver.Reporting.Reports.Data {
                 SilverCalcDataSet.EstateFlowchartCalcRow first1 = calcData.EstateFlowchartCalc.GetRowByDeathTypeAndSituation(SilverCalcDataSet.EstateSituationDeathTypeCode.DeathOrder1, SilverCalcDataSet.EstateSituationTypeCode.Alternative);
                 SilverCalcDataSet.EstateFlowchartCalcRow first2 = calcData.EstateFlowchartCalc.GetRowByDeathTypeAndSituation(SilverCalcDataSet.EstateSituationDeathTypeCode.DeathOrder2, SilverCalcDataSet.EstateSituationTypeCode.Alternative);
                 if (married) {
-                    AddRow("Marital Trust", contact, first1.MaritalTrustOrTransfer, first2.MaritalTrustOrTransfer);
-                    AddRow("Credit Shelter Trust", contact, first1.CreditShelterTrust, first2.CreditShelterTrust);
+                    AddRow("Marital Trust", contact, married, first1.MaritalTrustOrTransfer, first2.MaritalTrustOrTransfer);
+                    AddRow("Credit Shelter Trust", contact, married, first1.CreditShelterTrust, first2.CreditShelterTrust);
                 }
                 _clientOrSpouseOwnsInsurance = calcData.InsurancePolicy.Any(p => p.InsuranceOwnerTypeCode == (int)InsuranceOwnerTypeCode.Client || p.InsuranceOwnerTypeCode == (int)InsuranceOwnerTypeCode.Spouse);
                 if (_clientOrSpouseOwnsInsurance) {
-                    AddRow("Irrevocable Life Insurance Trust*", contact, LifeInsurance(calcData, first1), married ? LifeInsurance(calcData, first2) : 0m);
+                    AddRow("Irrevocable Life Insurance Trust*", contact, married, LifeInsurance(calcData, first1), married ? LifeInsurance(calcData, first2) : 0m);
                 }
             }
 
@@ -580,8 +580,7 @@ namespace Silver.Reporting.Reports.Data {
                     && r.EstateSituationDeathOrderTypeCode != (int)SilverCalcDataSet.EstateSituationDeathOrderTypeCode.Second).Sum(r => r.LifeInsurance);
             }
 
-            private void AddRow(string description, SilverCalcDataSet.ContactRow contact, decimal indiv1Amount, decimal indiv2Amount) {
-                bool married = contact.Indiv2Age > 0;
+            private void AddRow(string description, SilverCalcDataSet.ContactRow contact, bool married, decimal indiv1Amount, decimal indiv2Amount) {
                 this.Rows.Add(description, contact.Indiv1FirstName, married ? contact.Indiv2FirstName : null, indiv1Amount, married ? (object)indiv2Amount : DBNull.Value);
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EstateAlternativeStructureRow(builder); }
