@@ -154,27 +154,16 @@ namespace Sfp.Tests.LanviTia
         {
             var connection = SignedInToNewStore();
             var boxes = new List<string>();
+            Action<Form> ok = box => { boxes.Add(box.Text); box.DialogResult = DialogResult.OK; };
             using (var form = new global::LanviTia.Licensing.Windows.Forms.MainForm())
-            using (var timer = new Timer { Interval = 100 })
             {
-                const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-                form.GetType().GetProperty("Connection", Private).SetValue(form, connection);
-                Form last = null;
-                timer.Tick += (s, e) =>
-                {
-                    var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form && f.Visible);
-                    if (box == null || box == last) return;
-                    last = box;
-                    boxes.Add(box.Text);
-                    box.DialogResult = DialogResult.OK;
-                };
-                timer.Start();
+                form.GetType().GetProperty("Connection", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, connection);
                 // Started from another folder than the program's, as the README's command starts BrivaVel.
                 var started = Environment.CurrentDirectory;
                 try
                 {
                     Environment.CurrentDirectory = Path.GetTempPath();
-                    form.GetType().GetMethod("_toolsCompactDbMenu_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Click(form, "_toolsCompactDbMenu_Click", ok, ok);
                 }
                 finally
                 {

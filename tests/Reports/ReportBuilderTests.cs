@@ -20,11 +20,17 @@ namespace Sfp.Tests.Reports
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
         }
 
-        private static SilverCalcDataSet CalculatedSample()
+        /// <summary>The sample client, as Sfp opens it.</summary>
+        private static SilverDataSet Sample()
         {
             SilverDataSet sample = new SilverDataSet();
             sample.ReadXml(DataFile("Sample.sfp"));
-            return Calculate(sample);
+            return sample;
+        }
+
+        private static SilverCalcDataSet CalculatedSample()
+        {
+            return Calculate(Sample());
         }
 
         private static SilverCalcDataSet Calculate(SilverDataSet sample)
@@ -222,8 +228,7 @@ namespace Sfp.Tests.Reports
         [Fact]
         public void EducationLevelScheduleFundsAllTheChildrenOneRowAYear()
         {
-            SilverDataSet sample = new SilverDataSet();
-            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet sample = Sample();
             SilverDataSet.DependantChildRow noah = sample.DependantChild.NewDependantChildRow();
             noah.ItemArray = sample.DependantChild[1].ItemArray;
             noah.id = "NOAH";
@@ -288,8 +293,7 @@ namespace Sfp.Tests.Reports
             Assert.Contains("Irrevocable Life Insurance Trusts may not be needed", text);
             Assert.Contains("costs of $0, you would pass approximately $1,132,000", text);
 
-            SilverDataSet sample = new SilverDataSet();
-            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet sample = Sample();
             sample.Estate.Rows[0]["ProbateExpensePercent"] = 5m;
             text = Print(Calculate(sample), set);
             Assert.Contains("costs by 35%", text);
@@ -300,8 +304,7 @@ namespace Sfp.Tests.Reports
         [Fact]
         public void NotesAndBudgetWorksheetPrintTheirItems()
         {
-            SilverDataSet sample = new SilverDataSet();
-            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet sample = Sample();
             SilverCalcDataSet plan = new global::Silver.ReportSetCalculator.Calculator(sample, sample.Scenario[0].id, new SilverDataSet()).PreCalculate();
             string text = Print(plan, PageSet("ContactNotes", "BudgetWorksheet"));
             Assert.Contains("First meeting: retire at 65", text);
@@ -313,8 +316,7 @@ namespace Sfp.Tests.Reports
         [Fact]
         public void GoalEvaluationRatesEachPriorityLevelOverItsExpenses()
         {
-            SilverDataSet sample = new SilverDataSet();
-            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet sample = Sample();
             DataRow travel = sample.IncomeExpense.Select("Description='Travel in retirement'")[0];
             travel["Priority"] = 3;
             travel["Amount"] = 90000m;
@@ -377,8 +379,7 @@ namespace Sfp.Tests.Reports
         /// </summary>
         private static string PrintWhatIf(Action<SilverDataSet.WhatIfRow> change, params string[] pages)
         {
-            SilverDataSet sample = new SilverDataSet();
-            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet sample = Sample();
             SilverDataSet defaults = new SilverDataSet();
             defaults.ReadXml(DataFile("SilverDefaults.sfp"));
             SilverDataSet.WhatIfRow whatIf = sample.WhatIf.NewWhatIfRow();
@@ -406,8 +407,7 @@ namespace Sfp.Tests.Reports
         [Fact]
         public void EachRothAccountCountsOnceUnderItsNameOnResourcesAndAllocation()
         {
-            SilverDataSet sample = new SilverDataSet();
-            sample.ReadXml(DataFile("Sample.sfp"));
+            SilverDataSet sample = Sample();
             foreach (AssetTaxTypeCode code in new[] { AssetTaxTypeCode.Indiv1Roth401k, AssetTaxTypeCode.Roth457 })
             {
                 DataRow roth = sample.Asset.NewRow();

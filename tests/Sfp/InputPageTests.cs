@@ -12,6 +12,9 @@ namespace Sfp.Tests.SfpTests
     /// <summary>An edit on an input page is written back to the scenario, marks the input changed and survives Save and Open.</summary>
     public class InputPageTests : IDisposable
     {
+        /// <summary>The sample client shipped beside the program.</summary>
+        internal static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp");
+
         private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sfp");
 
         public void Dispose()
@@ -41,7 +44,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void EducationPageEditSurvivesSaveAndOpen()
         {
-            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
             {
                 EducationPlannerCtrl page = new EducationPlannerCtrl();
@@ -66,7 +69,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void AssetsAddedOnThePageSurviveSaveAndOpenAndCountInThePlan()
         {
-            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
             {
                 AssetsCtrl page = new AssetsCtrl();
@@ -100,7 +103,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void NamesAgesStateEditSurvivesSaveAndOpen()
         {
-            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
             {
                 NamesAgesCtrl page = new NamesAgesCtrl();
@@ -125,7 +128,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void BudgetWorksheetDoneSetsTheScenarioExpensesToItsYearlyTotalsAndCancelDoesNot()
         {
-            SilverScenarioContext scenario = Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            SilverScenarioContext scenario = Open(Sample);
             string button = "_cancelButton";
             EventHandler close = delegate
             {

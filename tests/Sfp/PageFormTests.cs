@@ -15,8 +15,6 @@ namespace Sfp.Tests.SfpTests
     /// <summary>The forms the input pages open, over the sample client.</summary>
     public class PageFormTests
     {
-        private static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp");
-
         private static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
@@ -25,7 +23,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void BudgetWorksheetOpensWithTheItemsInSortOrder()
         {
-            SilverScenarioContext scenario = InputPageTests.Open(Sample);
+            SilverScenarioContext scenario = InputPageTests.Open(InputPageTests.Sample);
             scenario.Data.BudgetExpenseItem[0].SortOrder = 9;
             using (BudgetWshtForm form = new BudgetWshtForm(false, scenario))
             {
@@ -39,7 +37,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void BudgetWorksheetDeleteRightAfterInsertRemovesTheNewItem()
         {
-            SilverScenarioContext scenario = InputPageTests.Open(Sample);
+            SilverScenarioContext scenario = InputPageTests.Open(InputPageTests.Sample);
             using (BudgetWshtForm form = new BudgetWshtForm(false, scenario))
             {
                 form.Show();
@@ -55,7 +53,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void ModifyInsuranceAddPreviousAndNextEditThePolicyShown()
         {
-            SilverScenarioContext scenario = InputPageTests.Open(Sample);
+            SilverScenarioContext scenario = InputPageTests.Open(InputPageTests.Sample);
             using (ModifyInsuranceForm form = new ModifyInsuranceForm(scenario))
             {
                 form.Show();
@@ -75,7 +73,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void FieldDialogKeepsTheCommasOfText()
         {
-            SilverScenarioContext scenario = InputPageTests.Open(Sample);
+            SilverScenarioContext scenario = InputPageTests.Open(InputPageTests.Sample);
             using (WhatIfDetailForm form = new WhatIfDetailForm(scenario, scenario.Data.WhatIf.NewWhatIfRow()))
             {
                 form.Show();
@@ -94,7 +92,7 @@ namespace Sfp.Tests.SfpTests
             {
                 ProgramSettings.WhatIfGraphType = WhatIfGraphType.Overlay;
                 ProgramSettings.ShowValueOverTime = true;
-                SilverScenarioContext scenario = InputPageTests.Open(Sample);
+                SilverScenarioContext scenario = InputPageTests.Open(InputPageTests.Sample);
                 SilverDataSet defaults = new SilverDataSet();
                 defaults.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SilverDefaults.sfp"));
                 Silver.ReportSetCalculator.Calculator calculator = new Silver.ReportSetCalculator.Calculator(scenario.Data, scenario.ScenarioId, defaults);

@@ -28,7 +28,7 @@ namespace Sfp.Tests.SfpTests
         [Fact]
         public void FullReportShowsTheClientAndExportsToXlsAndPlanPdf()
         {
-            SilverScenarioContext scenario = InputPageTests.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp"));
+            SilverScenarioContext scenario = InputPageTests.Open(InputPageTests.Sample);
             using (Form host = new Form())
             {
                 MainReportControl page = new MainReportControl();
@@ -60,7 +60,7 @@ namespace Sfp.Tests.SfpTests
         public void DisplayWithoutInsuranceLeavesTheInsurancePagesOutOfTheReportSet()
         {
             MainReportControl page = new MainReportControl();
-            page.SetScenarioContext(InputPageTests.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample.sfp")));
+            page.SetScenarioContext(InputPageTests.Open(InputPageTests.Sample));
             Sfp.Settings.ProgramSettings.Custom_ShowInsuranceReports = false;
             try
             {
