@@ -17,6 +17,7 @@ namespace Sfp
         private readonly string[] _tableNames;
         private readonly DataGridView[] _grids;
         private readonly FlowLayoutPanel _buttonPanel;
+        private bool _rowsDeleted;
 
         public ScenarioTablesCtrl(params string[] tableNames)
         {
@@ -83,11 +84,13 @@ namespace Sfp
         /// Lets the planner add rows to a grid with a button and delete them with the Delete key. A new row
         /// belongs to the scenario and comes last (Mono's grid loses a row added on its own new-row line).
         /// Mono's grid does not always take the focus on a click (after a dialog has closed, a click on a row header leaves it
-        /// elsewhere), so a click gives it the focus the Delete key needs.
+        /// elsewhere), so a click gives it the focus the Delete key needs. A deleted row marks the page changed
+        /// even when it was added in the same sitting and leaves no change in its table (Mono raises no UserDeletedRow).
         /// </summary>
         protected void AllowNewRows(int index, string text)
         {
             _grids[index].AllowUserToDeleteRows = true;
+            _grids[index].RowsRemoved += delegate { _rowsDeleted = true; };
             _grids[index].MouseDown += delegate { _grids[index].Focus(); };
             AddFormButton(text, delegate(object sender, EventArgs e)
             {
@@ -138,6 +141,7 @@ namespace Sfp
                             !column.DataPropertyName.EndsWith("RefId", StringComparison.OrdinalIgnoreCase);
                     }
                 }
+                _rowsDeleted = false;
             }
             catch (Exception ex)
             {
@@ -167,8 +171,9 @@ namespace Sfp
                         _scenarioContext.Adapter.Update(table);
                     }
                 }
-                if (0 < count)
+                if (0 < count || _rowsDeleted)
                 {
+                    _rowsDeleted = false;
                     StateManager.SetInputChanged(true);
                     StateManager.SetCalculationDirty(true);
                     StateManager.SetReportDirty(true);

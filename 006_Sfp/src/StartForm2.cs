@@ -494,6 +494,13 @@ namespace Sfp
                 // A blank client starts with one new contact holding one new scenario, on a
                 // freshly connected adapter.
                 Silver.SilverScenarioContext scenarioContext = context.NewContact().NewScenario();
+                // Its budget worksheet starts from the default expense items, in their order.
+                foreach (System.Data.DataRow item in Manager.DefaultContext.Data.BudgetExpenseItem.Select("", "SortOrder"))
+                {
+                    System.Data.DataRow row = scenarioContext.Data.BudgetExpenseItem.Rows.Add(item.ItemArray);
+                    row["id"] = Guid.NewGuid().ToString().ToUpper();
+                    row["scenarioRefId"] = scenarioContext.ScenarioId;
+                }
                 this.OnChanged(EventArgs.Empty);
                 // The change event is raised before the context switch, and the title is refreshed
                 // after it so that it reflects the new client.

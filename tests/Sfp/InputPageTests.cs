@@ -67,6 +67,34 @@ namespace Sfp.Tests.SfpTests
         }
 
         [Fact]
+        public void AChildAddedAndDeletedInOneSittingMarksTheReportOutOfDate()
+        {
+            SilverScenarioContext scenario = Open(Sample);
+            using (Form host = new Form())
+            {
+                EducationPlannerCtrl page = new EducationPlannerCtrl();
+                host.Controls.Add(page);
+                host.Show();
+                page.SetScenarioContext(scenario);
+                page.LoadData();
+                Descendants(page).OfType<Button>().First(b => b.Text == "Add Child").PerformClick();
+                page.UpdateData();
+                StateManager.SetCalculationDirty(false);
+                StateManager.SetReportDirty(false);
+
+                DataGridView grid = page.Controls.Find("_DependantChildGrid", true).OfType<DataGridView>().Single();
+                grid.ClearSelection();
+                grid.Rows[2].Selected = true;
+                typeof(DataGridView).GetMethod("ProcessDeleteKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { Keys.Delete });
+                Assert.Equal(2, grid.Rows.Count);
+                page.UpdateData();
+                Assert.True(StateManager.IsCalculationDirty);
+                Assert.True(StateManager.IsReportDirty);
+            }
+        }
+
+        [Fact]
         public void AssetsAddedOnThePageSurviveSaveAndOpenAndCountInThePlan()
         {
             SilverScenarioContext scenario = Open(Sample);
