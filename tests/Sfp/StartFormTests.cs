@@ -14,11 +14,12 @@ namespace Sfp.Tests.SfpTests
         public void FileNewStartsTheBudgetWorksheetFromTheDefaultItems()
         {
             SilverDataSet.BudgetExpenseItemDataTable defaults = Manager.DefaultContext.Data.BudgetExpenseItem;
-            defaults.AddBudgetExpenseItemRow("Rent", 0m, 1500m, 1200m, 900m, 800m, "", Guid.NewGuid().ToString(), 1);
-            defaults.AddBudgetExpenseItemRow("Food", 0m, 600m, 500m, 400m, 300m, "", Guid.NewGuid().ToString(), 0);
-            try
+            // Made before the items are added: the window writes the defaults file when it starts.
+            using (StartForm2 form = new StartForm2())
             {
-                using (StartForm2 form = new StartForm2())
+                defaults.AddBudgetExpenseItemRow("Rent", 0m, 1500m, 1200m, 900m, 800m, "", Guid.NewGuid().ToString(), 1);
+                defaults.AddBudgetExpenseItemRow("Food", 0m, 600m, 500m, 400m, 300m, "", Guid.NewGuid().ToString(), 0);
+                try
                 {
                     StateManager.SetInputChanged(false);
                     typeof(StartForm2).GetMethod("newContactMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -30,10 +31,10 @@ namespace Sfp.Tests.SfpTests
                     Assert.Equal(new[] { 1500m, 1200m, 900m, 800m },
                         new[] { items[1].PreRetiredMonthlyAmount, items[1].PreRetiredSurvivorMonthlyAmount, items[1].RetiredMonthlyAmount, items[1].RetiredSurvivorMonthlyAmount });
                 }
-            }
-            finally
-            {
-                defaults.RejectChanges();
+                finally
+                {
+                    defaults.RejectChanges();
+                }
             }
         }
     }
