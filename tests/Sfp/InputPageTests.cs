@@ -41,17 +41,24 @@ namespace Sfp.Tests.SfpTests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
+        /// <summary>The page in a shown window, over the scenario, as the main window loads it.</summary>
+        private static T ShowPage<T>(Form host, SilverScenarioContext scenario) where T : SfpBaseUserControl, new()
+        {
+            T page = new T();
+            host.Controls.Add(page);
+            host.Show();
+            page.SetScenarioContext(scenario);
+            page.LoadData();
+            return page;
+        }
+
         [Fact]
         public void EducationPageEditSurvivesSaveAndOpen()
         {
             SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
             {
-                EducationPlannerCtrl page = new EducationPlannerCtrl();
-                host.Controls.Add(page);
-                host.Show();
-                page.SetScenarioContext(scenario);
-                page.LoadData();
+                EducationPlannerCtrl page = ShowPage<EducationPlannerCtrl>(host, scenario);
                 StateManager.SetInputChanged(false);
 
                 DataGridView grid = page.Controls.Find("_DependantChildGrid", true).OfType<DataGridView>().Single();
@@ -72,11 +79,7 @@ namespace Sfp.Tests.SfpTests
             SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
             {
-                EducationPlannerCtrl page = new EducationPlannerCtrl();
-                host.Controls.Add(page);
-                host.Show();
-                page.SetScenarioContext(scenario);
-                page.LoadData();
+                EducationPlannerCtrl page = ShowPage<EducationPlannerCtrl>(host, scenario);
                 Descendants(page).OfType<Button>().First(b => b.Text == "Add Child").PerformClick();
                 page.UpdateData();
                 StateManager.SetCalculationDirty(false);
@@ -100,11 +103,7 @@ namespace Sfp.Tests.SfpTests
             SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
             {
-                AssetsCtrl page = new AssetsCtrl();
-                host.Controls.Add(page);
-                host.Show();
-                page.SetScenarioContext(scenario);
-                page.LoadData();
+                AssetsCtrl page = ShowPage<AssetsCtrl>(host, scenario);
 
                 Button add = Descendants(page).OfType<Button>().First(b => b.Text == "Add Asset");
                 add.PerformClick();
@@ -134,11 +133,7 @@ namespace Sfp.Tests.SfpTests
             SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
             {
-                NamesAgesCtrl page = new NamesAgesCtrl();
-                host.Controls.Add(page);
-                host.Show();
-                page.SetScenarioContext(scenario);
-                page.LoadData();
+                NamesAgesCtrl page = ShowPage<NamesAgesCtrl>(host, scenario);
 
                 System.Windows.Forms.ComboBox state = (System.Windows.Forms.ComboBox)page.Controls.Find("_Indiv2State", true).Single();
                 Assert.Contains("CA", state.Items.Cast<object>());
@@ -169,11 +164,7 @@ namespace Sfp.Tests.SfpTests
             {
                 using (Form host = new Form())
                 {
-                    IncomeExpenseCtrl page = new IncomeExpenseCtrl();
-                    host.Controls.Add(page);
-                    host.Show();
-                    page.SetScenarioContext(scenario);
-                    page.LoadData();
+                    IncomeExpenseCtrl page = ShowPage<IncomeExpenseCtrl>(host, scenario);
                     Button worksheet = Descendants(page).OfType<Button>().First(b => b.Text == "Budget Worksheet...");
                     worksheet.PerformClick();
                     Assert.Equal(90000m, scenario.ScenarioRow.PreRetiredExpenses);
