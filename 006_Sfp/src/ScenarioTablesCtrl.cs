@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -84,13 +85,12 @@ namespace Sfp
         /// Lets the planner add rows to a grid with a button and delete them with the Delete key. A new row
         /// belongs to the scenario and comes last (Mono's grid loses a row added on its own new-row line).
         /// Mono's grid does not always take the focus on a click (after a dialog has closed, a click on a row header leaves it
-        /// elsewhere), so a click gives it the focus the Delete key needs. A deleted row marks the page changed
-        /// even when it was added in the same sitting and leaves no change in its table (Mono raises no UserDeletedRow).
+        /// elsewhere), so a click gives it the focus the Delete key needs. A row deleted from a bound view marks the page
+        /// changed (LoadData) even when it was added in the same sitting and leaves no change in its table.
         /// </summary>
         protected void AllowNewRows(int index, string text)
         {
             _grids[index].AllowUserToDeleteRows = true;
-            _grids[index].RowsRemoved += delegate { _rowsDeleted = true; };
             _grids[index].MouseDown += delegate { _grids[index].Focus(); };
             AddFormButton(text, delegate(object sender, EventArgs e)
             {
@@ -134,6 +134,11 @@ namespace Sfp
                         view.RowFilter = "scenarioRefId='" + _scenarioContext.ScenarioId.Replace("'", "''") + "'";
                     else if (_tableNames[i] == "Scenario")
                         view.RowFilter = "id='" + _scenarioContext.ScenarioId.Replace("'", "''") + "'";
+                    view.ListChanged += delegate(object sender, ListChangedEventArgs e)
+                    {
+                        if (e.ListChangedType == ListChangedType.ItemDeleted)
+                            _rowsDeleted = true;
+                    };
                     _grids[i].DataSource = view;
                     foreach (DataGridViewColumn column in _grids[i].Columns)
                     {

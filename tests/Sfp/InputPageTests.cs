@@ -74,7 +74,7 @@ namespace Sfp.Tests.SfpTests
         }
 
         [Fact]
-        public void AChildAddedAndDeletedInOneSittingMarksTheReportOutOfDate()
+        public void AChildAddedAndDeletedInOneSittingMarksTheReportOutOfDateAndASortMarksNothing()
         {
             SilverScenarioContext scenario = Open(Sample);
             using (Form host = new Form())
@@ -94,6 +94,11 @@ namespace Sfp.Tests.SfpTests
                 page.UpdateData();
                 Assert.True(StateManager.IsCalculationDirty);
                 Assert.True(StateManager.IsReportDirty);
+
+                StateManager.SetInputChanged(false);
+                grid.Sort(grid.Columns["Name"], System.ComponentModel.ListSortDirection.Descending);
+                page.UpdateData();
+                Assert.False(StateManager.InputHasChanges);
             }
         }
 
