@@ -139,7 +139,11 @@ namespace Sfp
                         if (e.ListChangedType == ListChangedType.ItemDeleted)
                             _rowsDeleted = true;
                     };
+                    // The view bound before listens to the table until it is disposed.
+                    DataView previous = _grids[i].DataSource as DataView;
                     _grids[i].DataSource = view;
+                    if (previous != null)
+                        previous.Dispose();
                     foreach (DataGridViewColumn column in _grids[i].Columns)
                     {
                         column.Visible = !column.DataPropertyName.EndsWith("id", StringComparison.OrdinalIgnoreCase) &&
