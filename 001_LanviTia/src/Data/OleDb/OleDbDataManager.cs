@@ -643,7 +643,7 @@ namespace LanviTia.Data.OleDb
         if (Adapter != null && dataSet != null && dornenoData != null)
         {
           dornenoData.UpdateExpression.DefaultView.Sort = dornenoData.UpdateExpression.UpdateOrderColumn.ColumnName;
-          foreach (var updateExpression in dornenoData.UpdateExpression.Cast<DornenoDataSet.UpdateExpressionRow>().Where(expression => !String.IsNullOrEmpty(expression.TableName)))
+          foreach (var updateExpression in dornenoData.UpdateExpression.DefaultView.Cast<DataRowView>().Select(view => (DornenoDataSet.UpdateExpressionRow)view.Row).Where(expression => !String.IsNullOrEmpty(expression.TableName)))
           {
             try
             {
