@@ -220,12 +220,10 @@ namespace LanviTia.Licensing
 					catch(System.Net.WebException){}
 					catch(Exception e)
 					{
+						retValue.Dispose();
+						retValue = null;
 						CLicManager.Log.Write(e, new Guid("C13A35A8-D771-4F88-8619-C56E33B45879"));
 						throw e;
-					}
-					finally
-					{
-						retValue.Dispose();
 					}
 				}
 			}
