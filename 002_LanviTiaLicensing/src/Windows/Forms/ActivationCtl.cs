@@ -805,6 +805,8 @@ namespace LanviTia.Licensing.Windows.Forms
 					_optInNewsletters.Checked = false;
 					_optInOffers.Checked = false;
 					_optInThirdParty.Checked = false;
+					_phone.Text = "";
+					_postalCode.Text = "";
 					_usageCount.Text = "";
 					_usageDate.Text = "";
 					_usageVersion.Text = "";
