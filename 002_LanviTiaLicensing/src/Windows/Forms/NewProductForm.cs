@@ -152,6 +152,7 @@ namespace LanviTia.Licensing.Windows.Forms
 			_productFamilyCombo.Size = new System.Drawing.Size(248, 21);
 			_productFamilyCombo.Sorted = true;
 			_productFamilyCombo.TabIndex = 0;
+			_productFamilyCombo.SelectedIndexChanged += new System.EventHandler(_productFamilyCombo_SelectedIndexChanged);
 			// 
 			// NewProductForm
 			// 
@@ -292,6 +293,11 @@ namespace LanviTia.Licensing.Windows.Forms
 		}
 
 		private void _code_TextChanged(object sender, System.EventArgs e)
+		{
+			OnChanged(new EventArgs());
+		}
+
+		private void _productFamilyCombo_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			OnChanged(new EventArgs());
 		}
