@@ -837,6 +837,7 @@ namespace LanviTia.Licensing.Windows.Forms
 							// All product families are queued for loading so the family name can
 							// be looked up. The product and its updates are queued by code, and a
 							// single Fill loads all three.
+							Context.Data.ProductUpdate.Rows.Clear();
 							Context.CData.AddFillExpression(Context.Data.ProductFamily.TableName);
 							string expression = Context.Data.Product.CodeColumn.ColumnName + "='" + EscapeValue(productCode) + "'";
 							Context.CData.AddFillExpression(Context.Data.Product.TableName, expression);
@@ -1196,6 +1197,7 @@ namespace LanviTia.Licensing.Windows.Forms
 									try
 									{
 										form.UpdateData(productUpdateRow);
+										Context.Data.ProductUpdate.Rows.Clear();
 										// A duplicate is judged on product code, major and minor
 										// only. Two updates that differ only in build count as the
 										// same.
