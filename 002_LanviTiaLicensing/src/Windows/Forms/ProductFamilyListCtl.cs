@@ -621,6 +621,9 @@ namespace LanviTia.Licensing.Windows.Forms
 		{
 			try
 			{
+				if( false == Connection.User.IsDeveloper )
+					return;
+
 				UpdateData();
 					
 				GuidDialog dlg = new GuidDialog();
