@@ -241,11 +241,15 @@ namespace LanviTia.Licensing.Windows.Forms
 						}
 						else if(0 == _productUpdateList.SelectedItems.Count)
 						{
+							Enabled = true;
+							_addBtn.Enabled = true;
 							_editBtn.Enabled = false;
 							_deleteBtn.Enabled = false;
 						}
 						else
 						{
+							Enabled = true;
+							_addBtn.Enabled = true;
 							if(false == Connection.User.IsDeveloper)
 							{
 								_deleteBtn.Enabled = true;
@@ -473,6 +477,7 @@ namespace LanviTia.Licensing.Windows.Forms
 				}
 				_productUpdateList.Sorting = _comparer.Sorting;
 				_comparer.Column = e.Column;
+				_productUpdateList.ListViewItemSorter = _comparer;
 				_productUpdateList.Sort();
 			}
 			catch(Exception ex)
