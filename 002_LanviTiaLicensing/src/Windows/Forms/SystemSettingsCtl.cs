@@ -665,6 +665,7 @@ namespace LanviTia.Licensing.Windows.Forms
 							_contactPanel.Enabled = false;
 							_generalPanel.Enabled = false;
 							_privacyPolicyPanel.Enabled = false;
+							_activationEmailPanel.Enabled = false;
 						}
 						else
 						{
@@ -674,6 +675,7 @@ namespace LanviTia.Licensing.Windows.Forms
 								_contactPanel.Enabled = true;
 								_generalPanel.Enabled = true;
 								_privacyPolicyPanel.Enabled = true;
+								_activationEmailPanel.Enabled = true;
 							}
 							else
 							{
@@ -681,6 +683,7 @@ namespace LanviTia.Licensing.Windows.Forms
 								_contactPanel.Enabled = false;
 								_generalPanel.Enabled = false;
 								_privacyPolicyPanel.Enabled = false;
+								_activationEmailPanel.Enabled = false;
 							}
 						}
 					}
