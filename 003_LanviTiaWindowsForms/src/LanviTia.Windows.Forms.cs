@@ -820,6 +820,10 @@ namespace LanviTia.Windows.Forms
                 }
                 return;
             }
+            if (c == 0x08)
+            {
+                return;
+            }
             _password.Insert(startingPoint, c);
         }
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -875,7 +879,11 @@ namespace LanviTia.Windows.Forms
                         // control stores and shows a space while the real character goes into
                         // _password.
                         m.WParam = (IntPtr)ES_PASSWORD;
-                        this.ProcessChar(c);
+                        if (0 == this.MaxLength ||
+                            this.TextLength - this.SelectionLength < this.MaxLength)
+                        {
+                            this.ProcessChar(c);
+                        }
                     }
                 }
             }
