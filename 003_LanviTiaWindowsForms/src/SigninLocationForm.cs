@@ -371,6 +371,7 @@ namespace LanviTia.Windows.Forms
 									// The list sorts ascending, so Add may insert mid-list; the
 									// returned item's Index, not Count - 1, gives its position.
 									ListViewItem item = _dataSources.Items.Add(activeUri.ToString());
+									item.Selected = true;
 									_dataSources.EnsureVisible(item.Index);
 								}
 							}
