@@ -25,6 +25,7 @@ namespace ObreNo.Windows.Forms {
     #region  Constructors  
     public CodeMapCtl() {
       InitializeComponent();
+      Initialize();
     }
     #endregion  Constructors  
 
