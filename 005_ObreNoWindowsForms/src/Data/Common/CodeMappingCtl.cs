@@ -124,9 +124,9 @@ namespace ObreNo.Windows.Forms.Data.Common
             }
             catch (Exception ex)
             {
-                // This exception is recorded on ex.Data but not rethrown, so callers continue with
-                // whatever codes were added before the failure.
+                // This exception is recorded on ex.Data and rethrown, so callers see the failure.
                 ex.Data.Add("862D29B0-19FA-4526-BF4D-935A93BA87C3", this.GetType().FullName);
+                throw;
             }
             finally
             {
