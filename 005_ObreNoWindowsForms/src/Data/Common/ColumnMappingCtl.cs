@@ -36,7 +36,7 @@ namespace ObreNo.Windows.Forms.Data.Common
 
                 try
                 {
-                    if (DataMap.SourceTableMapping.IsValid == false &&
+                    if (DataMap.SourceTableMapping.IsValid == false ||
                         DataMap.SourceColumnMapping.IsValid == false)
                     {
                         validStatus = false;
