@@ -251,7 +251,7 @@ namespace ObreNo.Windows.Forms
                         _progressForm.OverallValue = 0;
 
                         _progressForm.Text = "Please wait...";
-                        _progressForm.AllowCancel = false;
+                        _progressForm.AllowCancel = true;
                         _progressForm.ControlBox = false;
                         // Focus is pulled back whenever the window loses it, keeping it in front
                         // of other windows for the whole run.
