@@ -32,6 +32,7 @@ namespace ObreNo.Windows.Forms
             // create events
             this._openFileBtn.Click += new System.EventHandler(this._openFileBtn_Click);
             this._deleteFileBtn.Click += new EventHandler(_deleteFileBtn_Click);
+            this._fileList.SelectionChanged += new EventHandler(_fileList_SelectionChanged);
 		}
 
         /// <summary>
