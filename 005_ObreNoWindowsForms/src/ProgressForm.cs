@@ -639,10 +639,10 @@ namespace ObreNo.Windows.Forms {
             // Restores the begin texts and sets each value to its bar's minimum. Any exception is
             // logged and the remaining assignments are skipped.
             try {
-            	CurrentStep = CurrentMinimum;
+            	CurrentStep = 1;
 				CurrentValue = CurrentMinimum;
 				CurrentText = BeginCurrentText;
-				OverallStep = OverallMinimum;
+				OverallStep = 1;
 				OverallValue = OverallMinimum;
 				OverallText = BeginOverallText;
             } catch (Exception ex) {
