@@ -369,6 +369,7 @@ namespace ObreNo.Windows.Forms
       }
 
       OnChanged(e);
+      OnSelectedTaskItemChangedChanged(e);
       // Pumps pending messages so the new text paints now; other queued handlers can run
       // re-entrantly at this point.
       Application.DoEvents();
