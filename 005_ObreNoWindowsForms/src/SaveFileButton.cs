@@ -38,7 +38,7 @@ namespace ObreNo.Windows.Forms
 
         #region CheckFileExists Declarations And Definitions
 
-        private bool _checkFileExists = true;
+        private bool _checkFileExists;
 
         public bool CheckFileExists
         {
