@@ -50,6 +50,7 @@ namespace ObreNo.Windows.Forms.Security {
          // _password
          this._password.Location = new System.Drawing.Point( 72, 40 );
          this._password.Name = "_password";
+         this._password.UseSystemPasswordChar = true;
          this._password.Size = new System.Drawing.Size( 344, 20 );
          this._password.TabIndex = 3;
          this._password.TextChanged += new System.EventHandler( this._password_TextChanged );
