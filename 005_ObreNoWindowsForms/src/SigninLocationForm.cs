@@ -528,7 +528,7 @@ namespace ObreNo.Windows.Forms
 				
 						lock(GetLockObject())
 						{
-							foreach(string s in dictionary.Keys)
+							foreach(string s in dictionary.Values)
 							{
 								try
 								{
