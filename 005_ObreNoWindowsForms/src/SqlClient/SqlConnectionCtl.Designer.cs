@@ -240,7 +240,7 @@ namespace ObreNo.Windows.Forms.SqlClient
             this._selectDatabase.Text = "Select or enter a database name";
             this._selectDatabase.UseVisualStyleBackColor = true;
             this._selectDatabase.CheckedChanged += new System.EventHandler(this._attachDataFile_CheckedChanged);
-            this._selectDatabase.TextChanged += new System.EventHandler(this._dataFileName_TextChanged);
+            this._attachDbFileName.TextChanged += new System.EventHandler(this._dataFileName_TextChanged);
             // 
             // _loginGroup
             // 
