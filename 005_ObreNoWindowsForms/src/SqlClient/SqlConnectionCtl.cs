@@ -129,25 +129,23 @@ namespace ObreNo.Windows.Forms.SqlClient
                             IntegratedSecurity = conn.IntegratedSecurity;
                             // The builder returns empty strings rather than null for keywords that
                             // are absent, so Trim is applied directly.
-                            UserName = conn.UserID.Trim();
-                            Password = conn.Password.Trim();
-                            AttachDbFileName = conn.AttachDBFilename;
-                            // Reads the field back through its getter, which trims. The property
-                            // setters skip empty values, so an absent file name leaves any earlier
-                            // text in the box.
+                            _userName.Text = conn.UserID.Trim();
+                            _password.Text = conn.Password.Trim();
+                            _attachDbFileName.Text = conn.AttachDBFilename.Trim();
+                            // Reads the field back through its getter, which trims. The box is
+                            // written directly, so an absent file name clears any earlier text.
                             if (AttachDbFileName.Length == 0)
                             {
                                 SelectDatabase = true;
                                 DatabaseName = conn.InitialCatalog.Trim();
                                 AttachDataFile = false;
-                                LogicalDatabaseName = "";
+                                _logicalDatabaseName.Text = "";
                             }
                             else
                             {
                                 SelectDatabase = false;
-                                // Like the other text setters, this skips empty strings, so the
-                                // database box keeps whatever text it already held.
-                                DatabaseName = "";
+                                // The box is written directly, so the database box is cleared.
+                                _databaseName.Text = "";
                                 AttachDataFile = true;
                                 LogicalDatabaseName = conn.InitialCatalog.Trim();
                             }
