@@ -109,11 +109,14 @@ namespace ObreNo.Windows.Forms {
                             }
                         }
 
-                        // Only the chosen database mode writes its keys. With a data file, the
+                        // Only the chosen database mode writes its keys, and selecting a database
+                        // drops any stored data file key. With a data file, the
                         // logical name goes into Initial Catalog. For example, file
                         // "C:\d\ledger.mdf" with logical name "Ledger" gives
                         // AttachDbFilename=C:\d\ledger.mdf;Initial Catalog=Ledger.
                         if (this.SelectDatabase) {
+                            connStrBuilder.Remove("AttachDbFilename");
+
                             if (!string.IsNullOrEmpty(this.DatabaseName)) {
                                 connStrBuilder.InitialCatalog = this.DatabaseName;
                             }
@@ -149,7 +152,7 @@ namespace ObreNo.Windows.Forms {
                                 this.UserName = connStrBuilder.UserID.Trim();
                                 this.Password = connStrBuilder.Password.Trim();
 
-                                this.AttachDbFileName = connStrBuilder.AttachDBFilename;
+                                this._attachDbFileName.Text = connStrBuilder.AttachDBFilename.Trim();
 
                                 // An AttachDbFilename value decides the mode. Initial Catalog then
                                 // fills either the database name or the logical name.
@@ -157,10 +160,10 @@ namespace ObreNo.Windows.Forms {
                                     this.SelectDatabase = true;
                                     this.DatabaseName = connStrBuilder.InitialCatalog.Trim();
                                     this.AttachDataFile = false;
-                                    this.LogicalDatabaseName = "";
+                                    this._logicalDatabaseName.Text = "";
                                 } else {
                                     this.SelectDatabase = false;
-                                    this.DatabaseName = "";
+                                    this._databaseName.Text = "";
                                     this.AttachDataFile = true;
                                     this.LogicalDatabaseName = connStrBuilder.InitialCatalog.Trim();
                                 }
@@ -809,7 +812,7 @@ namespace ObreNo.Windows.Forms {
                 // _browseDataFileBtn
                 // 
                 this._browseDataFileBtn.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-                this._browseDataFileBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                this._browseDataFileBtn.DialogResult = System.Windows.Forms.DialogResult.None;
                 this._browseDataFileBtn.Location = new System.Drawing.Point(247, 1);
                 this._browseDataFileBtn.Name = "_browseDataFileBtn";
                 this._browseDataFileBtn.Size = new System.Drawing.Size(75, 23);
