@@ -259,11 +259,12 @@ namespace ObreNo.Windows.Forms
         }
         private void _okBtn_Click(object sender, EventArgs e)
         {
+            bool closeForm = true;
             try
             {
                 // The save prompt appears only when file buttons are enabled and the map has
-                // unsaved changes. Otherwise the finally block closes the form and the designer
-                // DialogResult of OK applies.
+                // unsaved changes. Otherwise the finally block closes the form with a DialogResult
+                // of OK.
                 if (this.FileButtonsEnabled && this.DataMap.HasChanges())
                 {
                     StringBuilder sb = new StringBuilder();
@@ -273,6 +274,13 @@ namespace ObreNo.Windows.Forms
                     if (DialogResult.Yes == System.Windows.Forms.MessageBox.Show(this, sb.ToString(), this.Text, System.Windows.Forms.MessageBoxButtons.YesNo))
                     {
                         this.SaveData();
+                        if (this.DataMap.HasChanges())
+                        {
+                            closeForm = false;
+                            this.DialogResult = System.Windows.Forms.DialogResult.None;
+                            System.Windows.Forms.MessageBox.Show(this, "The data map was not saved.", this.Text);
+                            return;
+                        }
                         this.DialogResult = System.Windows.Forms.DialogResult.OK;
                         this.Close();
                     }
@@ -285,9 +293,13 @@ namespace ObreNo.Windows.Forms
             }
             finally
             {
-                // Always closes, whether the user answered No, the save failed, or no prompt
+                // Closes when the user answered No, the save succeeded, or no prompt
                 // appeared.
-                this.Close();
+                if (closeForm)
+                {
+                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    this.Close();
+                }
             }
         }
         private void _cancelBtn_Click(object sender, EventArgs e)
@@ -337,12 +349,12 @@ namespace ObreNo.Windows.Forms
                         // fresh file.
                         System.IO.File.Delete(this.DataMapFilePath);
                     }
-                    // AcceptChanges comes before the write so HasChanges() reports false
-                    // afterwards, which clears the "*" and the close prompt.
-                    this.DataMap.AcceptChanges();
                     // IgnoreSchema writes only the data rows. ReadMapFile must rebuild the map
                     // from data alone.
                     this.DataMap.WriteXml(this.DataMapFilePath, System.Data.XmlWriteMode.IgnoreSchema);
+                    // AcceptChanges comes after the write so HasChanges() reports false only once
+                    // the file is written, which clears the "*" and the close prompt.
+                    this.DataMap.AcceptChanges();
                 }
             }
             catch (Exception ex)
@@ -379,8 +391,8 @@ namespace ObreNo.Windows.Forms
                     )
                 {
                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                    this.DataMap.AcceptChanges();
                     this.DataMap.WriteXml(this._saveAsDataMapBtn.FileName, System.Data.XmlWriteMode.IgnoreSchema);
+                    this.DataMap.AcceptChanges();
                     // Copying the name to the open button makes DataMapFilePath point at the newly
                     // saved file, so later Saves go there.
                     this._openDataMapBtn.FileName = this._saveAsDataMapBtn.FileName;

@@ -100,7 +100,7 @@ namespace ObreNo.Windows.Forms
             // 
             // _okBtn
             // 
-            this._okBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this._okBtn.DialogResult = System.Windows.Forms.DialogResult.None;
             this._okBtn.Location = new System.Drawing.Point(3, 3);
             this._okBtn.Name = "_okBtn";
             this._okBtn.Size = new System.Drawing.Size(75, 23);
