@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using LanviTia.Windows.Forms;
@@ -106,17 +107,18 @@ namespace ObreNo.Windows.Forms
                     {
                         // Each pair is applied to the result of the pair before it, so one
                         // replacement can create or remove a match for another. The keys come back
-                        // in hash order, not in the order they were added.
+                        // in hash order, not in the order they were added. Keys come back
+                        // lowercased, so matching ignores case.
                         foreach (String key in this._dictionary.Keys)
                         {
                             String value = this._dictionary[key];
                             if (null == value)
                             {
-                                text = text.Replace(key, "");
+                                text = Regex.Replace(text, Regex.Escape(key), "", RegexOptions.IgnoreCase);
                             }
                             else
                             {
-                                text = text.Replace(key, value);
+                                text = Regex.Replace(text, Regex.Escape(key), value.Replace("$", "$$"), RegexOptions.IgnoreCase);
                             }
                         }
                     }
