@@ -113,7 +113,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.DotNetBarEx
             // controls, even when showing help fails.
             try
             {
-                if (String.IsNullOrEmpty(this.SelectedTask.Id))
+                if (null == this.SelectedTask || String.IsNullOrEmpty(this.SelectedTask.Id))
                 {
                     Help.ShowHelp(this, HelpProvider.HelpNamespace);
                 }
