@@ -1841,11 +1841,13 @@ namespace ObreNo.Windows.Forms
 
 		private void _targetColumnList_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			this.OnChanged(e);
 
 		}
 
 		private void _targetValueList_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			this.OnChanged(e);
 
 		}
 
