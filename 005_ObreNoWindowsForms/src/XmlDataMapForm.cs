@@ -155,14 +155,20 @@ namespace ObreNo.Windows.Forms
 					Cursor.Current = Cursors.WaitCursor;
 					if (File.Exists(this.DataMapFilePath)) 
 					{ 
-						// Any existing file at the path is removed first, so WriteXml writes a new
-						// file rather than reusing the old one.
+						// Any existing file at the path is removed only after the new content was
+						// written to a temporary file, which then takes its place.
+						string tempPath = this.DataMapFilePath + ".tmp";
+						this.DataMap.WriteXml(tempPath, XmlWriteMode.IgnoreSchema);
 						File.Delete(this.DataMapFilePath); 
+						File.Move(tempPath, this.DataMapFilePath);
+					}
+					else
+					{
+						this.DataMap.WriteXml(this.DataMapFilePath, XmlWriteMode.IgnoreSchema);
 					}
 					// AcceptChanges clears the pending-change flags, so after a save
 					// DataMap.HasChanges() is false and the OK button no longer asks to save.
 					this.DataMap.AcceptChanges();
-					this.DataMap.WriteXml(this.DataMapFilePath, XmlWriteMode.IgnoreSchema);
 				}
 			}
 			catch (Exception X)
@@ -280,6 +286,12 @@ namespace ObreNo.Windows.Forms
 				// As instead of writing to a stale location.
 				if (string.IsNullOrEmpty(filePath) ||
 					!File.Exists(filePath)) { filePath = ""; }
+				else
+				{
+					this.DataMap.Clear();
+					this.DataMap.ReadXml(filePath, XmlReadMode.IgnoreSchema);
+					this.DataMap.AcceptChanges();
+				}
 				// Both file buttons get the same name, keeping Save, Save As and DataMapFilePath
 				// on one file.
 				_openDataMapBtn.FileName = filePath;
@@ -308,7 +320,7 @@ namespace ObreNo.Windows.Forms
 				// Enabled is assigned only when it differs, so a repeated check does not touch the
 				// button.
 				if(_okBtn.Enabled != b) _okBtn.Enabled = b;
-				if (FileButtonsVisible) { _leftBtnPanel.Hide(); } else { _leftBtnPanel.Show(); }
+				if (FileButtonsVisible) { _leftBtnPanel.Show(); }
 			}
 			catch (Exception X)
 			{
@@ -394,6 +406,11 @@ namespace ObreNo.Windows.Forms
 		{
 			try
 			{
+				// A new map keeps the program tables and drops every source link, field and value.
+				foreach (TextFileDataMap.TargetTableRow target in this.DataMap.TargetTable) { target.SetSourceTableNameNull(); }
+				this.DataMap.SourceColumnValue.Clear();
+				this.DataMap.SourceColumn.Clear();
+				this.DataMap.AcceptChanges();
 				LoadData("");
 			}
 			catch (Exception X)
