@@ -14,6 +14,7 @@ namespace Sfp
     internal class AssetClassConfigForm : SfpBaseForm
     {
         private SilverDataSet _silverData;
+        private bool _updateFailed;
         #region Form Fields
         #region Designer Generated
         private System.ComponentModel.IContainer components;
@@ -194,6 +195,10 @@ namespace Sfp
             try
             {
 
+                _updateFailed = false;
+                // Commits the grid's current row so its edits are seen by GetChanges.
+                _assetClassdataGridView.EndEdit();
+                _defaultAssetClassBindingSource.EndEdit();
                 // Nothing is merged or written when no asset class row changed, so a plain OK
                 // leaves the file and the dirty flags alone.
                 if (_silverData.DefaultAssetClass.GetChanges() != null)
@@ -217,6 +222,7 @@ namespace Sfp
             catch (Exception x)
             {
                 Manager.Log.Write(x, new Guid("493E2D84-96E0-4480-8FB5-EA606F29D04E"));
+                _updateFailed = true;
             }
             // The base is called even after a logged failure.
             return base.UpdateData();
@@ -230,8 +236,13 @@ namespace Sfp
             {
                 // Commit changes
                 UpdateData();
-                // UpdateData logs and swallows its own errors, so this line is reached even when
-                // saving failed.
+                // UpdateData logs and swallows its own errors, so a failed save is reported here
+                // and the dialog stays open.
+                if (_updateFailed)
+                {
+                    MessageBox.Show(this, "The changes could not be saved.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 DialogResult = DialogResult.OK;
 
             }
