@@ -125,9 +125,9 @@ namespace Sfp
       catch (Exception err)
       {
         Manager.Log.Write(err, new Guid("41A762D8-5D22-40AE-ACD2-0B483183B10C"));
+        return;
       }
-      // The dialog still returns OK when the save throws, because the exception is logged and
-      // swallowed above.
+      // The dialog returns OK only when the save above did not throw.
       DialogResult = DialogResult.OK;
       Close();
     }
