@@ -83,10 +83,11 @@ namespace Sfp.Controls
 			get { return _suffix; }
 			set
 			{
+				var current = this.ToDecimal();
 				_suffix = value;
 				if (!_initializing)
 				{
-					this.Text = this.ToDecimal().ToString(CultureInfo.InvariantCulture);
+					this.Text = current.ToString(CultureInfo.InvariantCulture);
 				}
 			}
 		}
@@ -99,10 +100,11 @@ namespace Sfp.Controls
 			get { return _prefix; }
 			set
 			{
+				var current = this.ToDecimal();
 				_prefix = value;
 				if (!_initializing)
 				{
-					this.Text = this.ToDecimal().ToString(CultureInfo.InvariantCulture);
+					this.Text = current.ToString(CultureInfo.InvariantCulture);
 				}
 			}
 		}
@@ -301,9 +303,9 @@ namespace Sfp.Controls
 
 				try
 				{
-					// Parsing uses the current culture and a failure leaves zero, so unparseable
+					// Parsing uses the invariant culture and a failure leaves zero, so unparseable
 					// text formats as "0".
-					tempDouble = double.Parse(s);
+					tempDouble = double.Parse(s, CultureInfo.InvariantCulture);
 				}
 					// ReSharper disable once EmptyGeneralCatchClause
 				catch
@@ -331,7 +333,7 @@ namespace Sfp.Controls
 
 					// A trailing space is always appended, which MakeNegativeAndReplaceSuffix
 					// trims off again on the next pass.
-					string returnString = this._prefix + tempDouble.ToString(sb.ToString()) + this._suffix + " ";
+					string returnString = this._prefix + tempDouble.ToString(sb.ToString(), CultureInfo.InvariantCulture) + this._suffix + " ";
 
 					if (this.TextAlign == HorizontalAlignment.Left)
 						returnString = returnString.PadLeft(returnString.Length + this._leftAlignPaddingSpaces, ' ');
@@ -403,11 +405,9 @@ namespace Sfp.Controls
 					{
 						e.Handled = true;
 					}
-
-					base.OnKeyPress(e);
 				}
 
-				// Runs for every key, so non-control keys reach the base handler twice.
+				// Runs for every key.
 				base.OnKeyPress(e);
 			}
 		}
@@ -444,7 +444,7 @@ namespace Sfp.Controls
 				try
 				{
 					decimal tempVal;
-					if (decimal.TryParse(val, out tempVal))
+					if (decimal.TryParse(val, NumberStyles.Number, CultureInfo.InvariantCulture, out tempVal))
 					{
 						// Range is checked only for programmatic text, so typing may go out of
 						// range until OnLeave clamps it.
@@ -478,8 +478,11 @@ namespace Sfp.Controls
 			Decimal returnValue;
 
 			bool isNegative = false;
-			// Only "$" and "%" are removed here, not the configured prefix or suffix.
-			var currentString = Text.Replace("$", "");
+			// The configured prefix and suffix are removed here, as are "$" and "%".
+			var currentString = Text;
+			if (0 < _prefix.Length) currentString = currentString.Replace(_prefix, "");
+			if (0 < _suffix.Length) currentString = currentString.Replace(_suffix, "");
+			currentString = currentString.Replace("$", "");
 			currentString = currentString.Replace("%", "");
 			currentString = currentString.Replace(",", "");
 			// Any "-" or a bracket pair makes the result negative, whatever its position in the
@@ -495,7 +498,7 @@ namespace Sfp.Controls
 			currentString = currentString.Replace(")", "");
 			currentString = currentString.Replace("-", "");
 
-			if (Decimal.TryParse(currentString, out returnValue) == false)
+			if (Decimal.TryParse(currentString, NumberStyles.Number, CultureInfo.InvariantCulture, out returnValue) == false)
 			{
 				return 0;
 			}
