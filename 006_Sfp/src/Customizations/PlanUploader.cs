@@ -129,8 +129,10 @@ namespace Sfp.Customizations {
 			bool result = false;
 			try {
 				if (File.Exists(planPDFFilePath)) { 
-					// Moves rather than copies, so the source file is gone afterwards; File.Move
-					// throws if the target already exists, which is logged and returns false.
+					// Moves rather than copies, so the source file is gone afterwards; an earlier
+					// plan PDF already at the target is replaced.
+					if (File.Exists(PlanPDFFilePath))
+						File.Delete(PlanPDFFilePath);
 					File.Move(planPDFFilePath, PlanPDFFilePath);
 					result = true;
 				}
