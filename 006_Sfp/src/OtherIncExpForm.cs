@@ -123,6 +123,9 @@ namespace Sfp
 
         private void _okButton_Click(object sender, EventArgs e)
         {
+            // The table as it was, changes of earlier dialogs since the last file save included,
+            // so a failed save below can put it back.
+            var saved = _context.Data.IncomeExpense.Copy();
             try
             {
                 var tlp = tableLayoutPanel1;
@@ -181,6 +184,10 @@ namespace Sfp
             catch (Exception ex)
             {
                 Manager.Log.Write(ex, new Guid("B2D0CD2C-83A3-4B42-8B95-9B12C4CFA86C"));
+                // Only this attempt is undone and the dialog stays open with the entries.
+                _context.Data.IncomeExpense.Clear();
+                _context.Data.IncomeExpense.Merge(saved);
+                return;
             }
 
             DialogResult = DialogResult.OK;
