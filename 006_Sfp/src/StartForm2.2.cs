@@ -457,11 +457,11 @@ namespace Sfp
                             catch (Exception ex)
                             {
                                 Manager.Log.Write(ex, new Guid("9C8CE4BE-5143-471F-B312-366CD9077D32"));
+                                return false;
                             }
 
-                            // Other write exceptions are only logged, and execution still reaches
-                            // this line. The data is then marked saved even though the write did
-                            // not finish.
+                            // Other write exceptions are logged and return false above, so the
+                            // data is marked saved only after the write finishes.
                             _scenarioContext.Data.AcceptChanges();
                             StateManager.SetInputChanged(false);
                         }
