@@ -123,6 +123,7 @@ namespace Sfp
         private Dictionary<Control, Font> _originalFont = new Dictionary<Control, Font>();
 
         private bool _isStretched = false;
+        private List<ColumnStyle> _stretchedColumns = new List<ColumnStyle>();
 
         private Size _originalSize;
         private float _columnWidth;
@@ -259,6 +260,7 @@ namespace Sfp
                                 // 100 column out of 400 becomes 25 percent.
                                 colStyle.Width = colStyle.Width / _columnWidth * 100.0F;
                                 colStyle.SizeType = SizeType.Percent;
+                                _stretchedColumns.Add(colStyle);
                             }
                         }
                         this._isStretched = stretch;
@@ -276,12 +278,13 @@ namespace Sfp
                         for (int i = 0; i < this.ColumnCount; i++)
                         {
                             ColumnStyle colStyle = this.ColumnStyles[i];
-                            if (colStyle.SizeType == SizeType.Percent)
+                            if (colStyle.SizeType == SizeType.Percent && _stretchedColumns.Contains(colStyle))
                             {
                                 // Reverses the stretch conversion using the same total, so 25
                                 // percent of 400 becomes 100 again.
                                 colStyle.Width = colStyle.Width / 100.0F * _columnWidth;
                                 colStyle.SizeType = SizeType.Absolute;
+                                _stretchedColumns.Remove(colStyle);
                             }
                         }
                         this._isStretched = stretch;
