@@ -268,10 +268,10 @@ namespace Sfp {
                 SSClaimingStrategy selectedStrategy = strategy.GetStrategyFromIndex(strategies, this.claimingStrategy.SelectedIndex);
                 row.SSClaimingStrategy = (int)selectedStrategy;
                 // Both partners' benefits are adjusted from the scenario's baseline benefit and
-                // start age to the start age now typed on the screen. The selector index is cast
-                // straight to the strategy type here, unlike the mapped value stored above.
-                row.Indiv1SocSecBenefit = morphBenefit((SSClaimingStrategy)this.claimingStrategy.SelectedIndex, this._Indiv1SocSecStartAge.ToInt32(), (double)this._scenarioContext.ScenarioRow.Indiv1SocSecBenefit, this._scenarioContext.ScenarioRow.Indiv1SocSecStartAge, this._scenarioContext.ContactRow.Indiv1Age);
-                row.Indiv2SocSecBenefit = morphBenefit((SSClaimingStrategy)this.claimingStrategy.SelectedIndex, this._Indiv2SocSecStartAge.ToInt32(), (double)this._scenarioContext.ScenarioRow.Indiv2SocSecBenefit, this._scenarioContext.ScenarioRow.Indiv2SocSecStartAge, this._scenarioContext.ContactRow.Indiv2Age);
+                // start age to the start age now typed on the screen, using the mapped strategy
+                // stored above.
+                row.Indiv1SocSecBenefit = morphBenefit(selectedStrategy, this._Indiv1SocSecStartAge.ToInt32(), (double)this._scenarioContext.ScenarioRow.Indiv1SocSecBenefit, this._scenarioContext.ScenarioRow.Indiv1SocSecStartAge, this._scenarioContext.ContactRow.Indiv1Age);
+                row.Indiv2SocSecBenefit = morphBenefit(selectedStrategy, this._Indiv2SocSecStartAge.ToInt32(), (double)this._scenarioContext.ScenarioRow.Indiv2SocSecBenefit, this._scenarioContext.ScenarioRow.Indiv2SocSecStartAge, this._scenarioContext.ContactRow.Indiv2Age);
 
                 // Each block below compares the typed total with the baseline total for its tax
                 // type and stores only the difference, or null when they match, so unchanged
