@@ -1142,6 +1142,7 @@ namespace Sfp
             _PreRetiredExpensesInflationRate.Text = "0% ";
             _PreRetiredExpensesInflationRate.TextAlign = HorizontalAlignment.Right;
             _PreRetiredExpensesInflationRate.WordWrap = false;
+            _PreRetiredExpensesInflationRate.Validated += new EventHandler(Generic_Validated);
             label13.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom);
             label13.AutoEllipsis = true;
             label13.AutoSize = true;
