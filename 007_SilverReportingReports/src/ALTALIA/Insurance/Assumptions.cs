@@ -125,7 +125,7 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
 		{
 			// Any exception stops the remaining assignments. Fields already set keep their data,
 			// and later ones keep their designer placeholder text (for example "$999,999,999").
-			// The failure is only logged.
+			// The failure is logged and then passed on, so such a page is not printed.
 			try
 			{
 				// The bookmark uses the title set in the constructor.
@@ -219,6 +219,7 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
 			catch (Exception ex)
 			{
 				Manager.Log.Write(ex, new Guid("8924546A-4358-44EA-9A37-54BE2B98A62F"));
+				throw;
 			}
 		}
 
