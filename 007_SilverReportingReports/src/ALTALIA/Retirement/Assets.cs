@@ -162,7 +162,8 @@ namespace Silver.Reporting.Reports.ALTALIA.Retirement
             catch(Exception ex)
             {
                 // Errors on a row are logged and swallowed so the rest of the report still
-                // renders; rowNumber is then left behind for later rows.
+                // renders; rowNumber still advances so later rows stay aligned.
+                rowNumber++;
                 Manager.Log.Write(ex, new Guid("6BAFA8C3-0F63-4154-993F-F6E5A8666F90"));
             }
         }
