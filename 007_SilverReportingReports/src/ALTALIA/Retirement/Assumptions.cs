@@ -720,13 +720,12 @@ namespace Silver.Reporting.Reports.ALTALIA.Retirement
                 // constructor.
                 ReportManager.AddBookMark(this, this._reportTitle);
 
-				// All four tables must have at least one row, including Pensions, which is never
-				// read below. If any is empty, every box keeps its designer text, so the page
+				// The three tables read below must each have at least one row. If any is empty,
+				// every box keeps its designer text, so the page
 				// shows placeholders such as "65" and "$1,000,000".
 				if(0 < _silverCalcData.Contact.Rows.Count &&
 					0 < _silverCalcData.Scenario.Rows.Count &&
-					0 < _silverCalcData.Rates.Rows.Count &&
-					0 < _silverCalcData.Pensions.Rows.Count)
+					0 < _silverCalcData.Rates.Rows.Count)
 				{
 					Silver.Data.SilverCalcDataSet.ContactRow contact = _silverCalcData.Contact.Rows[0] as Silver.Data.SilverCalcDataSet.ContactRow;
                     Silver.Data.SilverCalcDataSet.ScenarioRow scenario = _silverCalcData.Scenario.Rows[0] as Silver.Data.SilverCalcDataSet.ScenarioRow;
