@@ -58,12 +58,12 @@ namespace Silver.Reporting.Reports.ALTALIA.Retirement
 				ReportManager.AddBookMark(this, _reportTitle);
 
 
-				// Every row read below is the first of its table, so all four tables must have
-				// rows; if any is empty the page prints with only its designer defaults.
+				// Every row read below is the first of its table, so the contact, scenario and
+				// rates tables must have rows; if any is empty the page prints with only its
+				// designer defaults. The pension row is optional.
 				if (_silverCalcData.Contact.Rows.Count > 0
 					&& _silverCalcData.Scenario.Rows.Count > 0
-					&& _silverCalcData.Rates.Rows.Count > 0
-					&& _silverCalcData.Pensions.Rows.Count > 0)
+					&& _silverCalcData.Rates.Rows.Count > 0)
 				{
 					Silver.Data.SilverCalcDataSet.ContactRow cnt = _silverCalcData.Contact.Rows[0] as
 						Silver.Data.SilverCalcDataSet.ContactRow;
@@ -71,8 +71,8 @@ namespace Silver.Reporting.Reports.ALTALIA.Retirement
 						Silver.Data.SilverCalcDataSet.ScenarioRow;
 					Silver.Data.SilverCalcDataSet.RatesRow rts = _silverCalcData.Rates.Rows[0] as
 						Silver.Data.SilverCalcDataSet.RatesRow;
-					Silver.Data.SilverCalcDataSet.PensionsRow pns = _silverCalcData.Pensions.Rows[0] as
-						Silver.Data.SilverCalcDataSet.PensionsRow;
+					Silver.Data.SilverCalcDataSet.PensionsRow pns = _silverCalcData.Pensions.Rows.Count > 0 ? _silverCalcData.Pensions.Rows[0] as
+						Silver.Data.SilverCalcDataSet.PensionsRow : null;
 
 					TextBox_Age1.Value = cnt.Indiv1Age.ToString();
 					TextBox_RetAge1.Value = scn.Indiv1RetireAge.ToString();
