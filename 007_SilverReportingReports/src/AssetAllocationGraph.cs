@@ -280,9 +280,9 @@ namespace Silver.Reporting.Reports
 						string n = assetClassAllocations.Rows[i]["Name"] + " - " + amount.ToString("#0\\%");
 						int pt = series.Points.AddXY(n, amount);
 						// The color is picked by row index, not by slice number, so each class
-						// keeps the same color in both charts. There are twelve colors, so a
-						// thirteenth row would go past the end of the array.
-						series.Points[pt].Color = _colors[i];
+						// keeps the same color in both charts. There are twelve colors, so from
+						// the thirteenth row they repeat.
+						series.Points[pt].Color = _colors[i % _colors.Length];
 					}
 				}
 				chart.Series.Add(series);
@@ -318,7 +318,7 @@ namespace Silver.Reporting.Reports
 					{
 						string n = assetClassAllocations2.Rows[i]["Name"] + " - " + amount.ToString("#0\\%");
 						int pt = series2.Points.AddXY(n, amount);
-						series2.Points[pt].Color = _colors[i];
+						series2.Points[pt].Color = _colors[i % _colors.Length];
 					}
 				}
 				chart2.Series.Add(series2);
