@@ -30,6 +30,7 @@ namespace Silver.Reporting.Reports
         {
             this._dataSource = dataSource;
             this.InitializeComponent();
+            this.DataSource = dataSource;
         }
 
         /// <summary>
