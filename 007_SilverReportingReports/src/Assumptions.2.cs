@@ -40,7 +40,7 @@ namespace Silver.Reporting.Reports
 			this.Pension1Indiv2StartAge.Visible = false;
 			this.Pension1Indiv2PreRetirementRate.Visible = false;
 			this.Pension1Indiv2RetirementRate.Visible = false;
-			this.Pension1Indiv1SurvivorPercentage.Visible = false;
+			this.Pension1Indiv2SurvivorPercentage.Visible = false;
 
 			this.Pension2Indiv2Benefit.Visible = false;
 			this.Pension2Indiv2StartAge.Visible = false;
