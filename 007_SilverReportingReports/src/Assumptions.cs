@@ -284,16 +284,17 @@ namespace Silver.Reporting.Reports
 
                     // When a claiming strategy is in use, the start ages come from the visualizer
                     // row whose SocialSecurityType matches it. If several rows match, the last one
-                    // wins; if none match, both ages stay 0. Int32.Parse throws on non-numeric or
-                    // null age cells, which sends control to the outer catch and leaves the rest
-                    // of the page unfilled.
+                    // wins; if none match, both ages stay 0. An empty or non-numeric spouse age
+                    // cell gives 0. Int32.Parse throws on a non-numeric or null client age cell,
+                    // which sends control to the outer catch and leaves the rest of the page
+                    // unfilled.
                     foreach (DataRow row in _silverCalcData.SocialSecurityVisualizer.Rows)
                     {
                         if (row["SocialSecurityType"] != null && row["SocialSecurityType"] != DBNull.Value &&
                             Int32.Parse(row["SocialSecurityType"].ToString()) == scenario.ClaimingStrategy)
                         {
                             indiv1Age = Int32.Parse(row["retAvailableResourceClientSSAge"].ToString());
-                            indiv2Age = Int32.Parse(row["retAvailableResourceSpouseSSAge"].ToString());
+                            Int32.TryParse(row["retAvailableResourceSpouseSSAge"].ToString(), out indiv2Age);
                         }
                     }
 
