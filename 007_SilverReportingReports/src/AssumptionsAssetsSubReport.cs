@@ -31,7 +31,7 @@ namespace Silver.Reporting.Reports
 			// already scaled and the other not.
 			try
 			{
-				if ((txtCurrentAllocation.Value != null))
+				if ((txtCurrentAllocation.Value != null) && !(txtCurrentAllocation.Value is DBNull))
 				{
 					txtCurrentAllocation.Value = System.Convert.ToDouble(txtCurrentAllocation.Value) / 100;
 				}
