@@ -95,8 +95,8 @@ namespace Silver.Reporting.Reports.Charting.Graphs
             var preRetiredInflationRate = (double)(whatIf != null ? whatIf.PreRetiredExpensesInflationRate : _silverCalcData.Rates[0].PreRetiredExpensesInflationRate) / 100.0;
             var retiredInflationRate = (double)(whatIf != null ? whatIf.RetiredExpensesInflationRate : _silverCalcData.Rates[0].RetiredExpensesInflationRate) / 100.0;
 
-            var factor = (decimal)Math.Pow(1 + preRetiredInflationRate, Math.Min(year, longevity - startingAge))
-                       * (decimal)Math.Pow(1 + retiredInflationRate, Math.Max(year - (longevity - startingAge), 0));
+            var factor = (decimal)Math.Pow(1 + preRetiredInflationRate, Math.Min(year, Math.Max(longevity - startingAge, 0)))
+                       * (decimal)Math.Pow(1 + retiredInflationRate, Math.Max(year - Math.Max(longevity - startingAge, 0), 0));
             return value / factor;
         }
 
