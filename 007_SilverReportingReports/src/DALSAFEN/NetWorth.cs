@@ -126,6 +126,16 @@ namespace Silver.Reporting.Reports.DALSAFEN
                     TypeLittleLine3.Visible = true;
                     TypeLittleLine4.Visible = true;
                 }
+                else
+                {
+                    TypeTotalLabel.Visible = true;
+                    TypeBigLine.Visible = true;
+                    TypeLittleLine.Visible = true;
+                    TypeLittleLine2.Visible = true;
+                    TypeTotalTextBox.Visible = true;
+                    TypeLittleLine3.Visible = false;
+                    TypeLittleLine4.Visible = false;
+                }
                 // Only the first type footer of a run (ASSETS) keeps its total label, rule lines
                 // and subtotal. Every later type footer (LIABILITIES) shows just the two short
                 // lines.
