@@ -169,6 +169,7 @@ namespace Silver.Reporting.Reports.DALSAFEN {
             SetTopChart(chart, this.Picture1);
             MemoryStream stream = new MemoryStream();
             chart.SaveImage(stream, ChartImageFormat.Png);
+            stream.Position = 0;
             Picture1.Image = new Bitmap(stream);
             chart.Dispose();
 
@@ -177,6 +178,7 @@ namespace Silver.Reporting.Reports.DALSAFEN {
             SetBottomChart(chart, this.Picture2);
             stream = new MemoryStream();
             chart.SaveImage(stream, ChartImageFormat.Png);
+            stream.Position = 0;
             Picture2.Image = new Bitmap(stream);
             chart.Dispose();
         }
