@@ -275,31 +275,30 @@ namespace Silver.Reporting.Reports.DALSAFEN
 				float rowCount = 0;
 				for (i=0; i<_silverCalcData.Asset.Count; i++)
 				{
-					// Only the first 35 asset rows are shown; further rows are read by the loop
-					// but neither displayed nor added to the total. The designer holds 46 rows of
-					// text boxes, so rows 36 to 46 always stay blank.
-					if (i < 35) 
+					// Only the first 46 asset rows are shown, one per designer row of text boxes;
+					// further rows are read by the loop but neither displayed nor added to the total.
+					if (i < 46) 
 					{
 						Silver.Data.SilverCalcDataSet.AssetRow assetDetails = (Silver.Data.SilverCalcDataSet.AssetRow) _silverCalcData.Asset.Rows[i];
 						// An asset with an empty name is skipped entirely: no text is set, it is
-						// not counted, and its value is left out of the total. Its text boxes keep
-						// their blank designer text, so a gap shows at that row.
+						// not counted, and its value is left out of the total. The next listed
+						// asset takes the next free row, so no gap shows.
 						if (assetDetails.Name != "") 
 						{	
 							// rowCount counts listed assets, not loop positions, and it drives
 							// where the total row is drawn.
 							rowCount = rowCount + 1;
-							((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assDescription" + (i+1)]).Text = assetDetails.Name;
-							((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assCurrentAmt" + (i+1)]).Value = assetDetails.CurrentValue; 
+							((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assDescription" + (int)rowCount]).Text = assetDetails.Name;
+							((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assCurrentAmt" + (int)rowCount]).Value = assetDetails.CurrentValue; 
 							// If looking up the tax treatment throws, the row shows "Unknown"
 							// rather than aborting the rest of the table.
 							try
 							{
-								((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assTaxation" + (i+1)]).Value = AssetTaxType(assetDetails.AssetTaxTypeCode);
+								((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assTaxation" + (int)rowCount]).Value = AssetTaxType(assetDetails.AssetTaxTypeCode);
 							}
 							catch 
 							{
-								((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assTaxation" + (i+1)]).Value = "Unknown";
+								((DataDynamics.ActiveReports.TextBox)this.Detail.Controls["TextBox_assTaxation" + (int)rowCount]).Value = "Unknown";
 							}
 							// A failure while adding one value leaves the total as it was, so the
 							// other assets are still summed.
@@ -315,8 +314,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 				{
 					// The total row sits directly under the last filled row: top of row 1 plus one
 					// row height per listed asset. With 3 assets that is 0.75 + 0.188 * 3 = 1.314
-					// inches. This assumes the listed assets fill rows 1..n with no gaps, which
-					// holds only when no asset before them has an empty name.
+					// inches. The listed assets fill rows 1..n with no gaps.
 					this.Label506.Top = (this.TextBox_assDescription1.Top + (this.TextBox_assDescription1.Height * rowCount));
 					this.TextBox_assCurrentAmtTotal.Top = this.Label506.Top; 
 					this.Line31.Y1 = this.Label506.Top;
