@@ -1487,7 +1487,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 			this.TextBox_eduTotalCostTotal.Name = "TextBox_eduTotalCostTotal";
 			this.TextBox_eduTotalCostTotal.OutputFormat = resources.GetString("TextBox_eduTotalCostTotal.OutputFormat");
 			this.TextBox_eduTotalCostTotal.Style = "font-family: Times New Roman; font-size: 10.8pt; text-align: right";
-			this.TextBox_eduTotalCostTotal.SummaryType = DataDynamics.ActiveReports.SummaryType.PageCount;
+			this.TextBox_eduTotalCostTotal.SummaryType = DataDynamics.ActiveReports.SummaryType.None;
 			this.TextBox_eduTotalCostTotal.Text = " ";
 			this.TextBox_eduTotalCostTotal.Top = 3.75F;
 			this.TextBox_eduTotalCostTotal.Width = 0.6875F;
