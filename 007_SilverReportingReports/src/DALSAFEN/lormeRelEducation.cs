@@ -205,7 +205,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
                 // Children with a null or empty name are left off the table, and i advances only
                 // for named children. This keeps the filled rows contiguous with no gaps. The "as
                 // string" cast also treats DBNull as empty, so a null name does not throw.
-                if (!string.IsNullOrEmpty(childRow["Name"] as string))
+                if (!string.IsNullOrEmpty(childRow["Name"] as string) && i < 9)
                 {
                     iStr = i.ToString(CultureInfo.InvariantCulture);
                     ((TextBox)(controls["TextBox_student" + iStr])).Value = childRow.Name;
