@@ -60,6 +60,7 @@ namespace Silver.Reporting.Reports.DorleNor
             try
             {
                 ReportManager.AddBookMark(this, this._reportTitle);
+                this.ApplyCustomizations();
                 // Both the scenario and the contact tables need at least one row, because every
                 // section reads row 0 of each. If either table is empty the labels keep their
                 // XXX/YYY placeholder text and no action subreport is attached.
