@@ -26,15 +26,14 @@ namespace Silver.Reporting.Reports.Estate
                 SilverCalcDataSet.ContactRow contact = _silverCalcData.Contact[0];
 
 
-                // The current row is chosen by greatest gain in beneficiary amount, independently
-                // of the death order used for the alternative row below, so the two can come from
-                // different death orders.
+                // The current row is chosen by greatest gain in beneficiary amount, and the
+                // alternative row below uses the same death order.
                 SilverCalcDataSet.EstateFlowchartCalcRow currentRow = GetCurrentRow(contact);
 
                 int indiv1LifeExpectancy = _silverCalcData.Scenario.GetIndiv1LifeExpectancy(_silverCalcData.Scenario[0]);
                 int indiv2LifeExpectancy = _silverCalcData.Scenario.GetIndiv2LifeExpectancy(_silverCalcData.Scenario[0]);
                 //Determine Death Order Based on life expectancy
-                int deathTypeCode = contact.Indiv2Age > 0 && indiv2LifeExpectancy < indiv1LifeExpectancy ? 1 : 0;
+                int deathTypeCode = currentRow != null ? (int)currentRow.EstateSituationDeathTypeCode : (contact.Indiv2Age > 0 && indiv2LifeExpectancy < indiv1LifeExpectancy ? 1 : 0);
 
                 var alternativeScenario = _silverCalcData.EstateFlowchartCalc.Select($"EstateSituationDeathTypeCode={deathTypeCode} AND EstateSituationTypeCode={(int)SilverCalcDataSet.EstateSituationTypeCode.Alternative}");
 
