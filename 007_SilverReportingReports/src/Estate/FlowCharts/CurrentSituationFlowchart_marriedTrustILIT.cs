@@ -23,7 +23,7 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
 
         /// <summary>
         /// This property is write-only and must be set before the report runs. Otherwise the first
-        /// access in Detail_Format throws, and that exception is only logged.
+        /// access in Detail_Format throws, and that exception is logged and rethrown.
         /// </summary>
         public Silver.Data.SilverCalcDataSet SilverCalcData
         {
@@ -48,8 +48,8 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
             {
                 Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow firstDeathFlowchart = null;
                 Silver.Data.SilverCalcDataSet.EstateFlowchartCalcRow secondDeathFlowchart = null;
-                // Estate[0] throws when the table is empty. The catch below then leaves the whole
-                // page at its defaults.
+                // Estate[0] throws when the table is empty. The catch below then logs the
+                // exception and rethrows it.
                 SilverCalcDataSet.EstateRow estate = _silverCalcData.Estate[0];
 
                 // Only rows for the current situation are used. If several rows match, the
@@ -113,10 +113,11 @@ namespace Silver.Reporting.Reports.Estate.FlowCharts
             }
             catch (Exception ex)
             {
-                // Any failure here is logged and swallowed. The page still prints, but it shows
+                // Any failure here is logged and rethrown, so the page is not printed with
                 // the designer defaults: "$0" amounts, the fixed paragraph text and the literal
                 // Name1/Name2 tokens.
                 Manager.Log.Write(ex, new Guid("70597BC8-24B8-4AD9-BC27-FCA0A558EB66"));
+                throw;
             }
 
 
