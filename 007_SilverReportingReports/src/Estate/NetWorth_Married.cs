@@ -230,6 +230,10 @@ namespace Silver.Reporting.Reports.Estate
                 {
                     SubSectionHeader.Visible = false;
                 }
+                else
+                {
+                    SubSectionHeader.Visible = true;
+                }
             }
             catch (Exception ex)
             {
