@@ -1271,7 +1271,7 @@ namespace Silver.Reporting.Reports.EvdeVia.EmergingAffluent
 				// the factor of 12 before the total is divided back to a monthly figure.
 				decimal totalAnnualIncome = _silverCalcData.Scenario[0].Indiv1Income + _silverCalcData.Scenario[0].Indiv2Income + ( _silverCalcData.Scenario[0].OtherMonthlyIncomesAmt * 12 );
 
-				if ( rpcCalcArray.Length > 0 && tcCalcArray.Length > 0 )
+				if ( rpcCalcArray.Length > 0 && tcCalcArray.Length > 0 && ( decimal.Zero < _silverCalcData.CalcOptions[0].AdditionsFactor || ( rpcCalcArray.Length > 1 && tcCalcArray.Length > 1 ) ) )
 				{
 					// When AdditionsFactor is zero or negative the second projection row is used
 					// unscaled; otherwise the first row is divided by the factor. Checking this
