@@ -166,10 +166,14 @@ namespace Silver.Reporting.Reports.EvdeVia.InvestmentConsultant
         {
             try
             {
-                // This relies on a new Chart already having a legend named "Default". The legend
+                // A new Chart may have no legend named "Default". If one exists, the legend
                 // is hidden because the page draws its own key with Line and Line1 and the texts
                 // next to them.
-                chart.Legends["Default"].Enabled = false;
+                System.Windows.Forms.DataVisualization.Charting.Legend defaultLegend = chart.Legends.FindByName("Default");
+                if (defaultLegend != null)
+                {
+                    defaultLegend.Enabled = false;
+                }
                 // Create new chart area
                 ChartArea area = new ChartArea();
                 area.Area3DStyle.LightStyle = LightStyle.Realistic;
