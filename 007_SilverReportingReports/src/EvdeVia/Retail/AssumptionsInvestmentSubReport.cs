@@ -97,7 +97,8 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
             }
             catch (Exception exc)
             {
-                // An exception here skips the rowNumber increment for that row.
+                // An exception here still advances rowNumber past that row.
+                rowNumber++;
                 Manager.Log.Write(exc, new Guid("CD80FD15-AAF4-4A47-AEC1-12CFD5805070"));
             }
         }
