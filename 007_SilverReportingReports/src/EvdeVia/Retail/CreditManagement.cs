@@ -117,7 +117,8 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
 
             // Both row sets must be non-empty before any row is read. Otherwise the income is only
             // the two salaries plus the other monthly incomes.
-            if (rows.Length > 0 && taxableCalcRows.Length > 0)
+            if (rows.Length > 0 && taxableCalcRows.Length > 0 &&
+                (decimal.Zero < _silverCalcData.CalcOptions[0].AdditionsFactor || (rows.Length > 1 && taxableCalcRows.Length > 1)))
             {
                 // A non-positive AdditionsFactor takes pension, Social Security and taxable growth
                 // from the second row unscaled. A positive factor takes them from the first row
