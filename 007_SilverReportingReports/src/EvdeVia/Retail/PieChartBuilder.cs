@@ -56,7 +56,7 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
             try
             {
                 var point = new DataPoint();
-                point.Label = name;
+                point.LegendText = name;
                 point.YValues[0] = (double)amount;
                 point.Color = color;
 
