@@ -118,8 +118,8 @@ public class RetirementSummary : SilverReportingBase
                     firstIncomeFound = true;
 					
                     DataRow newRow = dt.NewRow();
-                    // The age is the age of the last skipped row, or of the first row, plus one
-                    // for each row already added. If the first row already has income at 60, the
+                    // The age is one more than the age of the last skipped row, or the age of the
+                    // first row, plus one for each row already added. If the first row already has income at 60, the
                     // columns read 60, 61, 62 and so on.
                     newRow[0] = currentAge + addToAge;
                     newRow[1] = (calcRow.Indiv1SocialSecurity + calcRow.Indiv2SocialSecurity);
@@ -137,7 +137,7 @@ public class RetirementSummary : SilverReportingBase
                 }
                 else
                 {
-                    currentAge = calcRow.Indiv1Age;
+                    currentAge = calcRow.Indiv1Age + 1;
                 }
             }
             // With no income found anywhere, zero rows are written for every projection year, so
