@@ -161,6 +161,13 @@ namespace Silver.Reporting.Reports.GARRIVIK
                 // Resets the footer suppression so that running the report again starts with the
                 // full ASSETS layout.
                 _newSection = true;
+                TypeTotalLabel.Visible = true;
+                TypeBigLine.Visible = true;
+                TypeLittleLine.Visible = true;
+                TypeLittleLine2.Visible = true;
+                TypeTotalTextBox.Visible = true;
+                TypeLittleLine3.Visible = false;
+                TypeLittleLine4.Visible = false;
                 // DataMember is cleared before the source is replaced. The new source is a DataRow
                 // array from Select(), not a DataSet with named tables.
                 this.DataMember = "";
