@@ -229,18 +229,18 @@ namespace Silver.Reporting.Reports.GARRIVIK
                     SilverCalcDataSet.ContactRow contact = _silverCalcData.Contact[0];
                     SilverCalcDataSet.RatesRow rates = _silverCalcData.Rates[0];
 
-                    _preRetiredAnnuityROR.Text = rates.PreRetiredAnnuityAssetRate.ToString("#.##") + "%";
-                    _preRetiredTaxableROR.Text = rates.PreRetiredTaxableAssetRate.ToString("#.##") + "%";
-                    _preRetiredTaxDefROR.Text = rates.PreRetiredTaxDeferredAssetRate.ToString("#.##") + "%";
-                    _preRetiredTaxFreeROR.Text = rates.PreRetiredTaxFreeAssetRate.ToString("#.##") + "%";
+                    _preRetiredAnnuityROR.Text = rates.PreRetiredAnnuityAssetRate.ToString("0.##") + "%";
+                    _preRetiredTaxableROR.Text = rates.PreRetiredTaxableAssetRate.ToString("0.##") + "%";
+                    _preRetiredTaxDefROR.Text = rates.PreRetiredTaxDeferredAssetRate.ToString("0.##") + "%";
+                    _preRetiredTaxFreeROR.Text = rates.PreRetiredTaxFreeAssetRate.ToString("0.##") + "%";
 
-                    _retiredAnnuityROR.Text = rates.RetiredAnnuityAssetRate.ToString("#.##") + "%";
-                    _retiredTaxableROR.Text = rates.RetiredTaxableAssetRate.ToString("#.##") + "%";
-                    _retiredTaxDefROR.Text = rates.RetiredTaxDeferredAssetRate.ToString("#.##") + "%";
-                    _retiredTaxFreeROR.Text = rates.RetiredTaxFreeAssetRate.ToString("#.##") + "%";
+                    _retiredAnnuityROR.Text = rates.RetiredAnnuityAssetRate.ToString("0.##") + "%";
+                    _retiredTaxableROR.Text = rates.RetiredTaxableAssetRate.ToString("0.##") + "%";
+                    _retiredTaxDefROR.Text = rates.RetiredTaxDeferredAssetRate.ToString("0.##") + "%";
+                    _retiredTaxFreeROR.Text = rates.RetiredTaxFreeAssetRate.ToString("0.##") + "%";
 
-                    _preRetiredTaxRate.Text = rates.PreRetiredTaxRate.ToString("#.##") + "%";
-                    _retiredTaxRate.Text = rates.RetiredTaxRate.ToString("#.##") + "%";
+                    _preRetiredTaxRate.Text = rates.PreRetiredTaxRate.ToString("0.##") + "%";
+                    _retiredTaxRate.Text = rates.RetiredTaxRate.ToString("0.##") + "%";
 
                     TextBox_expDuringRet.Value = scenario.RetiredExpenses;
                     TextBox_survExpDuringRet.Value = scenario.RetiredSurvExpenses;
