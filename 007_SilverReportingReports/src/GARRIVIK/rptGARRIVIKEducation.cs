@@ -334,7 +334,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
                 // filled slots contiguous: if the second child in SortOrder has no name, the third
                 // child goes into slot 2. The detail section declares eight sets of these text
                 // boxes, suffixes 1 to 8.
-                if (name != "" && name != null)
+                if (name != "" && name != null && i < 9)
                 {
 
                     // The suffix built here must match the designer field names exactly
