@@ -51,7 +51,7 @@ namespace Silver.Reporting.Reports
 
       ExpensesDescName1.Text = "Daily living expenses";
       ExpensesDescName2.Text = "(Adjusted for inflation)";
-      LifestyleDescName1.Text = "Daily income";
+      LifestyleDescName1.Text = "Annual income";
       LifestyleDescName2.Text = "(Adjusted for inflation)";
       GapName1.Text = "Daily gap";
       GapName2.Text = "(Adjusted for inflation)";
