@@ -103,7 +103,7 @@ namespace Silver.Reporting.Reports
 			try
 			{
 				// Only the first scenario row is read. If the table is empty, the exception is
-				// caught below and logged, and the section keeps its designer placeholder values.
+				// caught below and logged, and the section is hidden.
 				Silver.Data.SilverCalcDataSet.ScenarioRow drScenario = this.SilverCalcData.Scenario[0];
 				Silver.Data.SilverCalcDataSet.MonteCarloCalcRow row = this.SilverCalcData.MonteCarloCalc.FindBywhatIfRefId(drScenario.id);
 				if (row != null)
@@ -130,6 +130,7 @@ namespace Silver.Reporting.Reports
 			catch (Exception ex)
 			{
 				Manager.Log.Write(ex, new Guid("55FBB88F-64A2-4DBC-9EEC-4DDD771D0CA7"));
+				this.Detail.Visible = false;
 			}
 		}
 		private void PopulateReport(Silver.Data.SilverCalcDataSet.MonteCarloCalcRow row)
@@ -191,7 +192,7 @@ namespace Silver.Reporting.Reports
 			{
 				// Broker editions and custom type codes 1 and 22 swap the plan wording in the two
 				// intro paragraphs.
-				if (_globalReportSettings.IsBrokerVersion || (1 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode) || (22 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode))
+				if (_gloablReportSettings.IsBrokerVersion || (1 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode) || (22 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode))
 				{
 					TextBox6.Text = TextBox6.Text.Replace(" financial plans", " financial assets");
 					TextBox7.Text = TextBox7.Text.Replace("retirement plan", "retirement");
