@@ -82,10 +82,11 @@ namespace Report.Graphs.GARRIVIK
                         RiskAllocationDataSet.RiskAllocationSeriesRow oRow = ds.RiskAllocationSeries.Rows[x] as RiskAllocationDataSet.RiskAllocationSeriesRow;
                         ttSeries.Points.AddXY(oRow.Name, oRow.Value);
                     }
-                    // Requires at least two rows, or Points[1] throws. Rows beyond the second keep
+                    // Colours the first two points only. Rows beyond the second keep
                     // palette colours.
                     ttSeries.Points[0].Color = Color.DarkBlue;
-                    ttSeries.Points[1].Color = Color.LightGreen;
+                    if (1 < ttSeries.Points.Count)
+                        ttSeries.Points[1].Color = Color.LightGreen;
                     chart.Series.Add(ttSeries);
                 }
             }
