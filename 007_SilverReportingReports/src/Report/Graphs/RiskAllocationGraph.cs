@@ -83,11 +83,11 @@ namespace Report.Graphs
                         RiskAllocationDataSet.RiskAllocationSeriesRow oRow = ds.RiskAllocationSeries.Rows[x] as RiskAllocationDataSet.RiskAllocationSeriesRow;
                         ttSeries.Points.AddXY(oRow.Name, oRow.Value);
                     }
-                    // Needs at least two rows: with a single row, Points[1] throws and the error
-                    // surfaces wrapped. Only the first two slices get fixed colours, and the rest
-                    // use the palette.
+                    // A single row renders as one slice. Only the first two slices get fixed
+                    // colours, and the rest use the palette.
                     ttSeries.Points[0].Color = Color.DarkBlue;
-                    ttSeries.Points[1].Color = Color.LightGreen;
+                    if (ttSeries.Points.Count > 1)
+                        ttSeries.Points[1].Color = Color.LightGreen;
                     chart.Series.Add(ttSeries);
                 }
             }
