@@ -639,11 +639,14 @@ namespace Silver.Reporting.Reports
                 chart.SaveImage(srm, ChartImageFormat.Png);
 
                 picture.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
-                // Image.FromStream needs its stream open for the image's whole lifetime. This
-                // stream is disposed when the using block ends while the picture keeps the image.
-                System.Drawing.Image img = System.Drawing.Image.FromStream(srm);
+                // Image.FromStream needs its stream open for the image's whole lifetime, so the
+                // picture gets a copy that does not depend on this stream.
+                using (System.Drawing.Image srcImg = System.Drawing.Image.FromStream(srm))
+                {
+                    System.Drawing.Image img = new System.Drawing.Bitmap(srcImg);
 
-                picture.Image = img;
+                    picture.Image = img;
+                }
             }
         }
         /// <summary>
