@@ -36,6 +36,7 @@ namespace Silver.Reporting.Reports
         {
             _dataSource = dataSource;
             InitializeComponent();
+            this.DataSource = _dataSource;
         }
         private void GroupHeader1_Format(object sender, EventArgs eArgs)
         {
