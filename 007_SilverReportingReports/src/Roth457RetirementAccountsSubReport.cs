@@ -72,9 +72,9 @@ namespace Silver.Reporting.Reports
 		{
 			try
 			{
-				// Only the first 55 rows get formatted and counted; later rows keep the designer
-				// defaults and RowCount stops rising.
-				if (this.RowCount < 56)
+				// Rows up to the larger of 55 and the data row count get formatted and counted; later
+				// rows keep the designer defaults and RowCount stops rising.
+				if (this.RowCount < Math.Max(56, DataSourceRowCount))
 				{
 					// Set again on every row, so the grey shading does not rest on the designer's
 					// WhiteSmoke style.
