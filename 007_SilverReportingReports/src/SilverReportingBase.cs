@@ -98,7 +98,6 @@ namespace Silver.Reporting.Reports
 			if (indiv1NameStrings.Exists(x => text.Contains(x)))
 			{
 				indiv1NameStrings.ForEach(y => text = text.Replace(y, Indiv1Name));
-				return text;
 			}
 			if (indiv2NameStrings.Exists(x => text.Contains(x)))
 			{
