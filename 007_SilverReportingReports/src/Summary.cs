@@ -187,12 +187,12 @@ namespace Silver.Reporting.Reports
                 {
                     if (0 < assets[i].StartingYear)
                     {
-                        // An asset whose StartingYear has already arrived counts, and so does one
-                        // whose last year (StartingYear + NumberOfYears) has passed; a future
+                        // An asset whose StartingYear has already arrived counts for its
+                        // NumberOfYears (all later years when that is 0); a future
                         // start is skipped. Example: start 2030, 5 years, current year 2026 gives
-                        // no addition.
-                        if (currentYear >= assets[i].StartingYear ||
-                            currentYear >= assets[i].StartingYear + assets[i].NumberOfYears)
+                        // no addition, nor does current year 2035.
+                        if (currentYear >= assets[i].StartingYear &&
+                            (assets[i].NumberOfYears <= 0 || currentYear < assets[i].StartingYear + assets[i].NumberOfYears))
                         {
                             additions += (assets[i].AnnualEmployerAdditions + assets[i].AnnualPersonalAdditions);
                         }
