@@ -142,9 +142,9 @@ namespace Silver.Reporting.Reports
 					if (0 != contactRow.Indiv2Age && contactRow.Indiv2Age >= scenarioRow.Indiv2RetireAge)
 					{
 						TextBox41.Value = TextBox41.Text.Replace("PreExp", scenarioRow.RetiredSurvExpenses.ToString("C0"));
-						// In this branch the rate comes from the pre-retired inflation setting
-						// even though the expense amount is the retired one.
-						TextBox41.Value = TextBox41.Text.Replace("PreRate", ratesRow.PreRetiredSurvExpensesInflationRate.ToString("0.##\\%"));
+						// In this branch the rate comes from the retired inflation setting,
+						// matching the retired expense amount.
+						TextBox41.Value = TextBox41.Text.Replace("PreRate", ratesRow.RetiredSurvExpensesInflationRate.ToString("0.##\\%"));
 						TextBox41.Value = TextBox41.Text + ".";
 						TextBox42.Visible = false;
 					}
