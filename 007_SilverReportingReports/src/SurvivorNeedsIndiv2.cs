@@ -123,8 +123,8 @@ namespace Silver.Reporting.Reports
 
                     // Once the first individual has reached retirement age, only one rate applies:
                     // the sentence gets the retired expense figure and a trailing period, and the
-                    // "until retirement" line is hidden. The rate inserted here is still the
-                    // pre-retirement inflation rate.
+                    // "until retirement" line is hidden. The rate inserted here is the retired
+                    // inflation rate.
                     if (contactRow.Indiv1Age >= scenarioRow.Indiv1RetireAge)
                     {
                         TextBox41.Value = TextBox41.Text.Replace(
@@ -133,7 +133,7 @@ namespace Silver.Reporting.Reports
                         // rather than multiplied by 100; 3.5 prints as "3.5%".
                         TextBox41.Value =
                             TextBox41.Text.Replace(
-                                "PreRate", ratesRow.PreRetiredSurvExpensesInflationRate.ToString("0.##\\%"));
+                                "PreRate", ratesRow.RetiredSurvExpensesInflationRate.ToString("0.##\\%"));
 
                         TextBox41.Value = TextBox41.Text + ".";
                         TextBox42.Visible = false;
