@@ -172,6 +172,11 @@ namespace Silver.Reporting.Reports.TELMEREX
 		{
 			try
 			{
+			_typeGroupCount = 0;
+			DollarValueLabel.Visible = true;
+			PercentCapitalLabel.Visible = true;
+			SubTypeGroup.Visible = true;
+			TypeFooter.Visible = true;
 			// Read in parameter lists
 			if (_silverCalcData.Scenario.Rows.Count>0)
 			{
