@@ -93,7 +93,9 @@ namespace Silver.Reporting.Reports.TELMEREX
             for (int i = 0; i < personalAssetRows.Length; i++)
                 _totalOther += personalAssetRows[i].Amount;
 
-            // Total assets exclude liabilities and also exclude the life insurance cash value that
+            _totalOther += _silverCalcData.InsurancePolicy.GetCashValue(true, InsuranceOwnerTypeCode.Husband) + _silverCalcData.InsurancePolicy.GetCashValue(true, InsuranceOwnerTypeCode.Wife);
+
+            // Total assets exclude liabilities and include the life insurance cash value that
             // CreateOther adds as an other-asset row.
             _totalAssets = _totalSavings + _totalRetirement + _totalOther; ;
         }
@@ -188,8 +190,8 @@ namespace Silver.Reporting.Reports.TELMEREX
 
         void AddOtherRow(string assetName, decimal amount)
         {
-            // The cash value row also divides by _totalOther, so with no personal assets it is
-            // dropped even when the cash value is positive.
+            // The cash value row also divides by _totalOther, which includes the cash value, so
+            // it is kept even with no personal assets.
             if (_totalOther > 0 && amount > 0)
             {
                 DataRow row = _netWorthDataSet.NetWorth.NewRow();
@@ -201,8 +203,8 @@ namespace Silver.Reporting.Reports.TELMEREX
                 row[5] = amount;
                 row[6] = _scenarioRow.id;
                 row[7] = 100 * amount / _totalOther;
-                // Because the cash value is not in _totalOther, other-asset group percents can add
-                // up to more than 100.
+                // Because the cash value is in _totalOther, other-asset group percents add up to
+                // 100.
                 row[8] = _totalOther / _totalAssets;
                 _netWorthDataSet.NetWorth.Rows.Add(row);
             }
