@@ -72,9 +72,9 @@ namespace Silver.Reporting.Reports
         }
         private void Detail_Format(object sender, EventArgs eArgs)
         {
-            // Once 56 rows have been formatted, later rows skip all formatting and colouring. They
-            // still show their bound DataField values, but with the designer's styling.
-            if(this.RowCount >= 56)
+            // Once every data source row has been formatted, later rows skip all formatting and
+            // colouring. They still show their bound DataField values, but with the designer's styling.
+            if(this.RowCount >= DataSourceRowCount)
                 return;
 
             try
@@ -103,7 +103,7 @@ namespace Silver.Reporting.Reports
                 // column regardless of what SetColor did.
                 ann_balance.BackColor = Silver.Graphs.ColorPalette.BackGroundGrey;
                 // The counter advances only after a row formats without error. A row that throws
-                // is not counted toward the 56 limit.
+                // is not counted toward the row limit.
                 RowCount++;
             }
             catch (Exception exc)
