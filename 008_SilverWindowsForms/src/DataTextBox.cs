@@ -101,9 +101,9 @@ namespace Silver.Windows.Forms
 		/// <param name="e"></param>
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
-			// Only a multiline box receives the carriage return here. With BlockNewline off, Enter
-			// types a newline even when EnterShiftsFocus is true.
-			if (Multiline && _blockNewline && e.KeyChar == '\r') 
+			// A single-line box acts on the carriage return only when EnterShiftsFocus is true. With
+			// BlockNewline off, a multiline box types a newline even when EnterShiftsFocus is true.
+			if ((Multiline ? _blockNewline : _enterShiftsFocus) && e.KeyChar == '\r') 
 			{
 				if (_enterShiftsFocus)
 				{
