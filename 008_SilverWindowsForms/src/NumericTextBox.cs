@@ -119,9 +119,10 @@ namespace Silver.Windows.Forms
 
 			set 
 			{
+				decimal current = ToDecimal();
 				_suffix = value;
 				if (!_initializing)
-					Text = ToDecimal().ToString();
+					Text = current.ToString();
 			}
 		}
 
@@ -139,9 +140,10 @@ namespace Silver.Windows.Forms
 
 			set 
 			{
+				decimal current = ToDecimal();
 				_prefix = value;
 				if(!_initializing)
-					Text = ToDecimal().ToString();
+					Text = current.ToString();
 			}
 		}
 
@@ -410,7 +412,7 @@ namespace Silver.Windows.Forms
 					formatString.Append(";(" + formatString.ToString() + ")");
 
 					// The trailing space keeps the text off the right edge. Enable and Disable
-					// compare against "0 " because of it.
+					// compare against the formatted blank value, which includes it.
 					string fs = (_prefix + d.ToString(formatString.ToString()) + _suffix + " ");
 
 					if (TextAlign == HorizontalAlignment.Left)
@@ -541,9 +543,14 @@ namespace Silver.Windows.Forms
 			bool isNegative = false;
 			try
 			{
-				// Only "$" and "%" are removed here, not the configured prefix or suffix. A "-"
+				// The configured prefix and suffix, "$" and "%" are removed here. A "-"
 				// anywhere or a "(...)" pair makes the value negative.
-				string val = Text.Replace("$", "");
+				string val = Text;
+				if (0 < _suffix.Length)
+					val = val.Replace(_suffix, "");
+				if (0 < _prefix.Length)
+					val = val.Replace(_prefix, "");
+				val = val.Replace("$", "");
 				val = val.Replace("%", "");
 				val = val.Replace(",", "");
 
@@ -587,9 +594,9 @@ namespace Silver.Windows.Forms
 
 		public void Enable()
 		{
-			// The stored text is restored only when the box still shows the formatted zero that
-			// Disable left in it.
-			if (Text == "0 " && !string.IsNullOrEmpty(_textValue))
+			// The stored text is restored only when the box still shows the formatted blank value
+			// that Disable left in it.
+			if (Text == BlankText() && !string.IsNullOrEmpty(_textValue))
 			{
 				Text = _textValue;
 				_textValue = null;
@@ -601,12 +608,20 @@ namespace Silver.Windows.Forms
 		{
 			// Setting the text to empty runs it through OnLeave, which turns it into the blank
 			// value, so the real value is saved first.
-			if (Text != "0 ")
+			if (Text != BlankText())
 			{
 				_textValue = Text;
 				Text = string.Empty;
 			}
 			Enabled=false;
+		}
+
+		private string BlankText()
+		{
+			Color color = ForeColor;
+			string blank = FormatString(Math.Max(0, _min).ToString());
+			ForeColor = color;
+			return blank;
 		}
 
 		public void SetValue(double value)
