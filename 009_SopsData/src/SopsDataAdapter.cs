@@ -178,6 +178,7 @@ namespace Sops.Data
                             MTData options = new MTData();
 
                             options.AddUpdateExpression(table.TableName);
+                            sopsDataSet.Tables[table.TableName].Merge(table, false, MissingSchemaAction.Ignore);
 
                             resultCount = this.Update(sopsDataSet, options);
                             table.Merge(sopsDataSet.Tables[table.TableName], true, MissingSchemaAction.Ignore);
