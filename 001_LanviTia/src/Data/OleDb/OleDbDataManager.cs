@@ -332,7 +332,7 @@ namespace LanviTia.Data.OleDb
         if (fillData == null)
           throw new ArgumentNullException("fillData");
         fillData.FillExpression.DefaultView.Sort = fillData.FillExpression.FillOrderColumn.ColumnName;
-        rows += fillData.FillExpression.Cast<DornenoDataSet.FillExpressionRow>().Sum(fillExpression => Fill(dataSet, fillExpression));
+        rows += fillData.FillExpression.DefaultView.Cast<DataRowView>().Select(view => (DornenoDataSet.FillExpressionRow)view.Row).Sum(fillExpression => Fill(dataSet, fillExpression));
       }
       catch (Exception exception)
       {
