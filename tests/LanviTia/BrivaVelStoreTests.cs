@@ -177,6 +177,33 @@ namespace Sfp.Tests.LanviTia
         }
 
         [Fact]
+        public void AProductListsOnlyItsOwnUpdates()
+        {
+            var connection = SignedInToNewStore();
+            var data = new CLicData();
+            var family = data.NewProductFamilyRow(Guid.NewGuid().ToString());
+            data.ProductFamily.AddProductFamilyRow(family);
+            foreach (var code in new[] { "ABCDE", "FGHJK" })
+            {
+                data.Product.AddProductRow(data.NewProductRow(family.Id, code));
+                var update = data.ProductUpdate.NewProductUpdateRow();
+                update.Id = Guid.NewGuid().ToString();
+                update.ProductCode = code;
+                data.ProductUpdate.AddProductUpdateRow(update);
+            }
+            var cdata = new DornenoData();
+            cdata.AddUpdateExpression(data.ProductFamily.TableName);
+            cdata.AddUpdateExpression(data.Product.TableName);
+            cdata.AddUpdateExpression(data.ProductUpdate.TableName);
+            connection.Update(data, cdata);
+
+            var product = new ProductCtl { Connection = connection };
+            product.FillData("ABCDE");
+            product.FillData("FGHJK");
+            Assert.Single(((ListView)product.Controls.Find("_productUpdateList", true).Single()).Items);
+        }
+
+        [Fact]
         public void SystemSettingsKeepAChange()
         {
             var connection = SignedInToNewStore();
