@@ -83,5 +83,15 @@ namespace Sfp.Tests.LanviTia
                 box.SelectedText = c.ToString();
             Assert.Equal("NOT-A-GUID", box.Text);
         }
+
+        [Fact]
+        public void PasswordBackspaceOverASelectionOnlyRemovesIt()
+        {
+            var box = new PasswordTextBox { Text = "secret" };
+            box.Select(1, 3);
+            var backspace = System.Windows.Forms.Message.Create(IntPtr.Zero, 0x0102, (IntPtr)0x08, IntPtr.Zero);
+            typeof(PasswordTextBox).GetMethod("ProcessKeyMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { backspace });
+            Assert.Equal("set", box.Text);
+        }
     }
 }
