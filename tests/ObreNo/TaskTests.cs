@@ -52,5 +52,38 @@ namespace Sfp.Tests.ObreNoTests
             Assert.Throws<InvalidOperationException>(() => task.Run());
             Assert.Equal("after", log[log.Count - 1]);
         }
+
+        private sealed class CancelledFormTask : ObreNo.Windows.Forms.FormTask
+        {
+            public int Steps;
+
+            public CancelledFormTask()
+            {
+                ShowProgressForm = true;
+            }
+
+            protected override void OnRun()
+            {
+                for (int i = 1; i <= 4 && !IsCancelled; i++)
+                {
+                    Steps = i;
+                    OnRunProgress(new RunTaskEventArgs(this, "step", i * 25));
+                    if (i == 1)
+                        ProgressForm.CancelButton.PerformClick();
+                }
+            }
+        }
+
+        [Fact]
+        public void CancelOnTheProgressWindowStopsTheTask()
+        {
+            using (CancelledFormTask task = new CancelledFormTask())
+            {
+                task.Run();
+
+                Assert.True(task.IsCancelled);
+                Assert.Equal(2, task.Steps);
+            }
+        }
     }
 }
