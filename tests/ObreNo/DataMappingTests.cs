@@ -1,5 +1,6 @@
 using System;
 using ObreNo.Data.Common;
+using ObreNo.Windows.Forms.Data.Common;
 using Xunit;
 
 namespace Sfp.Tests.ObreNoTests
@@ -27,6 +28,22 @@ namespace Sfp.Tests.ObreNoTests
             map.SourceTableMapping.FindBySourceTable("b.txt").TargetTable = "Contact";
             Assert.False(map.SourceTableMapping.IsValid);
             Assert.Equal(2, map.SourceTableMapping.FindDuplicatedTargetTableMappings().Length);
+        }
+
+        [Fact]
+        public void ColumnMappingIsNotValidWhenTwoColumnsOfOneSourceShareATargetColumn()
+        {
+            DataMappingDataSet map = new DataMappingDataSet();
+            map.TargetTableMapping.Rows.Add("Contact");
+            map.TargetColumn.Rows.Add("Contact", "FirstName");
+            map.SourceTableMapping.Rows.Add("a.txt", "Contact");
+            map.SourceColumnMapping.Rows.Add("a.txt", "First", "FirstName");
+            map.SourceColumnMapping.Rows.Add("a.txt", "Given", "FirstName");
+
+            using (ColumnMappingCtl ctl = new ColumnMappingCtl { DataMap = map })
+            {
+                Assert.False(ctl.IsValid);
+            }
         }
     }
 }
