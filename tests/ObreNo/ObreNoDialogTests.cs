@@ -99,5 +99,33 @@ namespace Sfp.Tests.ObreNoTests
                 Assert.Equal(new[] { "First", "Last", "Tel" }, map.SourceColumn.Rows.Cast<TextFileDataMap.SourceColumnRow>().Select(r => r.SourceColumnName));
             }
         }
+
+        [Fact]
+        public void ProgressStepsStillAdvanceAfterReset()
+        {
+            using (var form = new ProgressForm())
+            {
+                form.Reset();
+                form.PerformCurrentStep();
+                form.PerformCurrentStep();
+                Assert.Equal(2, form.CurrentValue);
+            }
+        }
+
+        [Fact]
+        public void SelectingAFileAfterADeleteEnablesDelete()
+        {
+            using (var ctl = new OpenTextFilesCtl())
+            {
+                var list = (DataGridView)Field(ctl, "_fileList");
+                list.Rows.Add("a.txt", true);
+                list.ClearSelection();
+                Click(ctl, "_deleteFileBtn_Click");
+                Assert.False(((Control)Field(ctl, "_deleteFileBtn")).Enabled);
+
+                list.Rows[0].Selected = true;
+                Assert.True(((Control)Field(ctl, "_deleteFileBtn")).Enabled);
+            }
+        }
     }
 }
