@@ -53,6 +53,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.Albridge
         public AlbridgeInvestorListCtl()
         {
             InitializeComponent();
+            Initialize();
             _list.HideSelection = false;
             // Assume a context change event.
             this.OnChanged(new EventArgs());
