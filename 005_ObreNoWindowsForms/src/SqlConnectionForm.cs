@@ -149,8 +149,8 @@ namespace ObreNo.Windows.Forms {
                                 this.IntegratedSecurity = connStrBuilder.IntegratedSecurity;
                                 // UserID and Password come back from the builder as empty strings
                                 // when absent, so Trim is called on a string, never on null.
-                                this.UserName = connStrBuilder.UserID.Trim();
-                                this.Password = connStrBuilder.Password.Trim();
+                                this._userName.Text = connStrBuilder.UserID.Trim();
+                                this._password.Text = connStrBuilder.Password.Trim();
 
                                 this._attachDbFileName.Text = connStrBuilder.AttachDBFilename.Trim();
 
