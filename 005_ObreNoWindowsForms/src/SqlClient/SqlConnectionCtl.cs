@@ -90,6 +90,7 @@ namespace ObreNo.Windows.Forms.SqlClient
                     // checked, no catalog or file is set from the controls.
                     if (SelectDatabase)
                     {
+                        conn.Remove("AttachDbFilename");
                         if (!string.IsNullOrEmpty(DatabaseName))
                         {
                             conn.InitialCatalog = DatabaseName;
