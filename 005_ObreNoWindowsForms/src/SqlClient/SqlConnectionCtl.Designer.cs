@@ -132,7 +132,7 @@ namespace ObreNo.Windows.Forms.SqlClient
             // _browseDataFileBtn
             // 
             this._browseDataFileBtn.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this._browseDataFileBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this._browseDataFileBtn.DialogResult = System.Windows.Forms.DialogResult.None;
             this._browseDataFileBtn.Location = new System.Drawing.Point(247, 1);
             this._browseDataFileBtn.Name = "_browseDataFileBtn";
             this._browseDataFileBtn.Size = new System.Drawing.Size(75, 23);
