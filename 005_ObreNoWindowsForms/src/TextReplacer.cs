@@ -195,11 +195,11 @@ namespace ObreNo.Windows.Forms
                             String value = this._dictionary[key];
                             if (null == value)
                             {
-                                text = text.Replace(key, "");
+                                text = Regex.Replace(text, Regex.Escape(key), "", RegexOptions.IgnoreCase);
                             }
                             else
                             {
-                                text = text.Replace(key, value);
+                                text = Regex.Replace(text, Regex.Escape(key), value.Replace("$", "$$"), RegexOptions.IgnoreCase);
                             }
                         }
 
