@@ -343,15 +343,17 @@ namespace ObreNo.Windows.Forms
                 else
                 {
                     System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                    if (System.IO.File.Exists(this.DataMapFilePath))
-                    {
-                        // The old file is removed before writing, so WriteXml always produces a
-                        // fresh file.
-                        System.IO.File.Delete(this.DataMapFilePath);
-                    }
                     // IgnoreSchema writes only the data rows. ReadMapFile must rebuild the map
                     // from data alone.
-                    this.DataMap.WriteXml(this.DataMapFilePath, System.Data.XmlWriteMode.IgnoreSchema);
+                    string tempPath = this.DataMapFilePath + ".tmp";
+                    this.DataMap.WriteXml(tempPath, System.Data.XmlWriteMode.IgnoreSchema);
+                    if (System.IO.File.Exists(this.DataMapFilePath))
+                    {
+                        // The old file is removed only after the new content was written to a
+                        // temporary file, which then takes its place.
+                        System.IO.File.Delete(this.DataMapFilePath);
+                    }
+                    System.IO.File.Move(tempPath, this.DataMapFilePath);
                     // AcceptChanges comes after the write so HasChanges() reports false only once
                     // the file is written, which clears the "*" and the close prompt.
                     this.DataMap.AcceptChanges();
