@@ -468,8 +468,8 @@ namespace ObreNo.Windows.Forms
 					!string.IsNullOrEmpty(_saveAsDataMapBtn.FileName))
 				{
 					Cursor.Current = Cursors.WaitCursor;
-					this.DataMap.AcceptChanges();
 					this.DataMap.WriteXml(_saveAsDataMapBtn.FileName, XmlWriteMode.IgnoreSchema);
+					this.DataMap.AcceptChanges();
 					// After Save As, the open button takes the new name, so DataMapFilePath and
 					// plain Save target the file just written.
 					_openDataMapBtn.FileName = _saveAsDataMapBtn.FileName;
