@@ -352,6 +352,7 @@ namespace ObreNo.Windows.Forms
 
 		private void _okBtn_Click(object sender, EventArgs e)
 		{
+			bool closeForm = true;
 			try
 			{
 				// The prompt appears only when the file buttons are visible, prompting is enabled
@@ -368,6 +369,12 @@ namespace ObreNo.Windows.Forms
 					if (dr == DialogResult.Yes)
 					{
 						this.SaveDataMapFile();
+						if (this.DataMap.HasChanges())
+						{
+							closeForm = false;
+							this.DialogResult = DialogResult.None;
+							MessageBox.Show(this, "The data map was not saved.", this.Text);
+						}
 					}
 				}
 			}
@@ -377,10 +384,13 @@ namespace ObreNo.Windows.Forms
 			}
 			finally
 			{
-				// Runs in finally, so the dialog always closes with OK, whether the user declines
-				// to save or the save fails.
-				this.DialogResult = DialogResult.OK;
-				this.Close();
+				// Runs in finally, so the dialog closes with OK when the user declines to save or
+				// the save succeeds.
+				if (closeForm)
+				{
+					this.DialogResult = DialogResult.OK;
+					this.Close();
+				}
 			}
 		}
 
