@@ -127,5 +127,23 @@ namespace Sfp.Tests.ObreNoTests
                 Assert.True(((Control)Field(ctl, "_deleteFileBtn")).Enabled);
             }
         }
+
+        [Fact]
+        public void SelectingADatabaseDropsTheStoredDataFile()
+        {
+            using (var form = new SqlConnectionForm { ConnectionString = "Data Source=.;AttachDbFilename=junxure.sql;Initial Catalog=Junxure" })
+            {
+                form.SelectDatabase = true;
+                form.DatabaseName = "Pcrm";
+                var built = new System.Data.SqlClient.SqlConnectionStringBuilder(form.ConnectionString);
+                Assert.Equal("", built.AttachDBFilename);
+                Assert.Equal("Pcrm", built.InitialCatalog);
+
+                form.ConnectionString = "Data Source=.;AttachDbFilename=junxure.sql;Initial Catalog=Junxure";
+                form.ConnectionString = "Data Source=.;Initial Catalog=Pcrm";
+                Assert.True(form.SelectDatabase);
+                Assert.Equal("", new System.Data.SqlClient.SqlConnectionStringBuilder(form.ConnectionString).AttachDBFilename);
+            }
+        }
     }
 }
