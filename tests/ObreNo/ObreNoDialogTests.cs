@@ -145,5 +145,24 @@ namespace Sfp.Tests.ObreNoTests
                 Assert.Equal("", new System.Data.SqlClient.SqlConnectionStringBuilder(form.ConnectionString).AttachDBFilename);
             }
         }
+
+        [Fact]
+        public void OpenReadsTheXmlDataMapFileAndNewDropsItsSourceLinks()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "ObreNoDialogTests.map");
+            var map = new TextFileDataMap();
+            map.TargetTable.Rows.Add("Contact", "Clients");
+            map.WriteXml(file, System.Data.XmlWriteMode.IgnoreSchema);
+
+            using (var form = new XmlDataMapForm())
+            {
+                form.LoadData(file);
+                Assert.Equal("Clients", form.DataMap.TargetTable[0].SourceTableName);
+
+                Click(form, "_newDataMapBtn_Click");
+                Assert.Equal("Contact", form.DataMap.TargetTable[0].TargetTableName);
+                Assert.True(form.DataMap.TargetTable[0].IsSourceTableNameNull());
+            }
+        }
     }
 }
