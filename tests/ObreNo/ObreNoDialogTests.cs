@@ -164,5 +164,18 @@ namespace Sfp.Tests.ObreNoTests
                 Assert.True(form.DataMap.TargetTable[0].IsSourceTableNameNull());
             }
         }
+
+        [Fact]
+        public void AFailedMapSaveKeepsTheChangesUnsaved()
+        {
+            var map = new TextFileDataMap();
+            map.TargetTable.Rows.Add("Contact", null);
+            using (var form = new TextFileDataMapForm { DataMap = map })
+            {
+                ((OpenFileButton)Field(form, "_openDataMapBtn")).FileName = Path.Combine(Path.GetTempPath(), "no-such-folder", "a.map");
+                form.GetType().GetMethod("SaveData", Private).Invoke(form, null);
+                Assert.True(map.HasChanges());
+            }
+        }
     }
 }
