@@ -177,5 +177,13 @@ namespace Sfp.Tests.ObreNoTests
                 Assert.True(map.HasChanges());
             }
         }
+
+        [Fact]
+        public void ReplacerFindsASearchTextWithCapitals()
+        {
+            var replacer = new TextReplacer();
+            replacer.Add("Mr.", "Mister");
+            Assert.Equal("Mister Lee", replacer.Replace("Mr. Lee"));
+        }
     }
 }
