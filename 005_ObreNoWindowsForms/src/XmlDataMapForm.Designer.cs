@@ -87,7 +87,7 @@ namespace ObreNo.Windows.Forms
 			// _okBtn
 			// 
 			this._okBtn.AccessibleRole = AccessibleRole.PushButton;
-			this._okBtn.DialogResult = DialogResult.OK;
+			this._okBtn.DialogResult = DialogResult.None;
 			this._okBtn.Left = 3;
 			this._okBtn.Location = new Point(3, 3);
 			this._okBtn.Name = "_okBtn";
