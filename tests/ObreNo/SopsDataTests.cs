@@ -56,6 +56,39 @@ namespace Sfp.Tests.ObreNoTests
         }
 
         [Fact]
+        public void AdapterUpdateWritesTheTablesEditToTheSurveyFile()
+        {
+            string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ops");
+            try
+            {
+                using (SopsDataSet data = new SopsDataSet())
+                {
+                    SopsDataSet.ResponseRow row = data.Response.NewResponseRow();
+                    row.Indiv1FirstName = "Alan";
+                    data.Response.AddResponseRow(row);
+                    data.WriteXml(fileName, XmlWriteMode.IgnoreSchema);
+                }
+
+                SopsDataAdapter adapter = new SopsDataAdapter(new SopsConnection(fileName));
+                using (SopsDataSet target = new SopsDataSet())
+                {
+                    adapter.Fill(target.Response, "", "");
+                    target.Response[0].Indiv1FirstName = "Carol";
+                    Assert.Equal(1, adapter.Update(target.Response));
+                }
+                using (SopsDataSet data = new SopsDataSet())
+                {
+                    data.ReadXml(fileName, XmlReadMode.IgnoreSchema);
+                    Assert.Equal("Carol", data.Response[0].Indiv1FirstName);
+                }
+            }
+            finally
+            {
+                File.Delete(fileName);
+            }
+        }
+
+        [Fact]
         public void AdapterWithoutConnectionFillsNothing()
         {
             using (SopsDataSet target = new SopsDataSet())

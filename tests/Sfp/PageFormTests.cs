@@ -84,6 +84,28 @@ namespace Sfp.Tests.SfpTests
         }
 
         [Fact]
+        public void NumericBoxKeepsItsDecimalsUnderACommaCulture()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                using (Sfp.Controls.NumericTextBox box = new Sfp.Controls.NumericTextBox { DecimalPlaces = 2, MaxInclusive = 100000 })
+                {
+                    box.SetValue(2.5m);
+                    Assert.Equal(2.5m, box.ToDecimal());
+                    box.SetValue(90000m);
+                    box.Text = box.Text;
+                    Assert.Equal(90000m, box.ToDecimal());
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void WhatIfOverlayDrawsBothBarSetsAndTheOriginalInTodaysDollars()
         {
             WhatIfGraphType graphType = ProgramSettings.WhatIfGraphType;
