@@ -52,9 +52,9 @@ namespace Sfp
         }
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // Only multiline boxes would insert a newline for Enter; single-line ones are left to
-            // normal handling.
-            if (Multiline && _blockNewline && e.KeyChar == '\r')
+            // Only multiline boxes would insert a newline for Enter; a single-line one acts on it
+            // only when EnterShiftsFocus is true.
+            if ((Multiline ? _blockNewline : _enterShiftsFocus) && e.KeyChar == '\r')
             {
                 if (_enterShiftsFocus)
                 {
