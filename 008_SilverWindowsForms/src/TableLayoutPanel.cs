@@ -36,6 +36,7 @@ namespace Silver.Windows.Forms
 		}
 
 		private bool _isStretched = false;
+		private List<ColumnStyle> _stretchedColumns = new List<ColumnStyle>();
 		private Size _originalSize = Size.Empty;
 		private float _columnWidth = 0;
 		private float _rowHeight = 0;
@@ -217,6 +218,7 @@ namespace Silver.Windows.Forms
 								// from EndInit. For example, 50 of 200 becomes 25%.
 								proportion.Width = (proportion.Width/_columnWidth) *100;
 								proportion.SizeType = SizeType.Percent;
+								_stretchedColumns.Add(proportion);
 							}
 						}
 						_isStretched = stretch;
@@ -231,12 +233,13 @@ namespace Silver.Windows.Forms
 					for(int i = 0; i < ColumnCount; ++i)
 					{
 						ColumnStyle proportion = this.ColumnStyles[i];
-						if (proportion.SizeType == SizeType.Percent)	// only resize ones that were percent
+						if (proportion.SizeType == SizeType.Percent && _stretchedColumns.Contains(proportion))	// only resize ones the stretch made percent
 						{
 							// This reverses the percentage conversion using the same total, so 25%
 							// of 200 becomes 50 again.
 							proportion.Width = (proportion.Width/100) *_columnWidth;
 							proportion.SizeType = SizeType.Absolute;
+							_stretchedColumns.Remove(proportion);
 						}
 					}
 					_isStretched = stretch;
