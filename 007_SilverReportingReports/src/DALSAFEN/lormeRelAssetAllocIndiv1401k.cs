@@ -157,12 +157,14 @@ namespace Silver.Reporting.Reports.DALSAFEN {
             SetTopChart(chart, Picture1);
             MemoryStream ms = new MemoryStream();
             chart.SaveImage(ms, ChartImageFormat.Png);
+            ms.Position = 0;
             Picture1.Image = new Bitmap(ms);
             chart.Dispose();
             chart = new Chart();
             SetBottomChart(chart, Picture2);
             ms = new MemoryStream();
             chart.SaveImage(ms, ChartImageFormat.Png);
+            ms.Position = 0;
             Picture2.Image = new Bitmap(ms);
             chart.Dispose();
         }

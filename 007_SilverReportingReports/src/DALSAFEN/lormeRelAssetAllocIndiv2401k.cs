@@ -175,6 +175,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
             SetTopChart(topChart, Picture1);
             MemoryStream stream = new MemoryStream();
             topChart.SaveImage(stream, ChartImageFormat.Png);
+            stream.Position = 0;
             // The stream stays open because GDI+ needs the stream behind a Bitmap to stay alive
             // for as long as that Bitmap is in use.
             Picture1.Image = new Bitmap(stream);
@@ -185,6 +186,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
             SetBottomChart(bottomChart, Picture2);
             stream = new MemoryStream();
             bottomChart.SaveImage(stream, ChartImageFormat.Png);
+            stream.Position = 0;
             Picture2.Image = new Bitmap(stream);
             bottomChart.Dispose();
 

@@ -144,6 +144,7 @@ public class lormeRelAssetAllocIndiv2457 : DataDynamics.ActiveReports.ActiveRepo
         // The top chart is saved as Bmp and the bottom one as Png. The Bitmap is built from the
         // stream, so the stream has to stay alive for as long as the image is in use.
         chart.SaveImage(memoryStream, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Bmp);
+        memoryStream.Position = 0;
         Picture1.Image = new System.Drawing.Bitmap(memoryStream);
         chart.Dispose();
 
@@ -154,6 +155,7 @@ public class lormeRelAssetAllocIndiv2457 : DataDynamics.ActiveReports.ActiveRepo
         SetBottomChart(chart, Picture2);
         memoryStream = new System.IO.MemoryStream();
         chart.SaveImage(memoryStream, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
+        memoryStream.Position = 0;
         Picture2.Image = new System.Drawing.Bitmap(memoryStream);
         chart.Dispose();
     }

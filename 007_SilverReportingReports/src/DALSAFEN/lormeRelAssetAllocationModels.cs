@@ -155,6 +155,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
             SetExampleChart(chartPieAssetAllocation, Picture2, 20, 80);
             chartStream = new MemoryStream();
             chartPieAssetAllocation.SaveImage(chartStream, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
+            chartStream.Position = 0;
             Picture2.Image = new Bitmap(chartStream);
             chartPieAssetAllocation.Dispose();
 
@@ -162,6 +163,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
             SetExampleChart(chartPieAssetAllocation, Picture3, 40, 60);
             chartStream = new MemoryStream();
             chartPieAssetAllocation.SaveImage(chartStream, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
+            chartStream.Position = 0;
             Picture3.Image = new Bitmap(chartStream);
             chartPieAssetAllocation.Dispose();
 
@@ -169,6 +171,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
             SetExampleChart(chartPieAssetAllocation, Picture4, 60, 40);
             chartStream = new MemoryStream();
             chartPieAssetAllocation.SaveImage(chartStream, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
+            chartStream.Position = 0;
             Picture4.Image = new Bitmap(chartStream);
             chartPieAssetAllocation.Dispose();
 
@@ -176,6 +179,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
             SetExampleChart(chartPieAssetAllocation, Picture5, 80, 20);
             chartStream = new MemoryStream();
             chartPieAssetAllocation.SaveImage(chartStream, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
+            chartStream.Position = 0;
             Picture5.Image = new Bitmap(chartStream);
             chartPieAssetAllocation.Dispose();
         }

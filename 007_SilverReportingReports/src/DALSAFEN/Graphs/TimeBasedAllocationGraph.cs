@@ -38,6 +38,7 @@ namespace Silver.Reporting.Reports.DALSAFEN.Graphs
 
                 oms = new MemoryStream();
                 chart.SaveImage(oms, ChartImageFormat.Png);
+                oms.Position = 0;
                 chart.Dispose();
             }
             catch (Exception ex)
