@@ -197,6 +197,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 			// Bitmap built from it is alive.
 			MemoryStream ms1 = new MemoryStream();
 			chart1.SaveImage(ms1, ChartImageFormat.Png);
+			ms1.Position = 0;
 			this.Picture1.Image = new Bitmap(ms1);
 			chart1.Dispose();
 			
@@ -204,6 +205,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 			SetBottomChart(chart1, this.Picture2);
 			ms1 = new MemoryStream();
 			chart1.SaveImage(ms1, ChartImageFormat.Png);
+			ms1.Position = 0;
 			this.Picture2.Image = new Bitmap(ms1);
 			chart1.Dispose();
 		}

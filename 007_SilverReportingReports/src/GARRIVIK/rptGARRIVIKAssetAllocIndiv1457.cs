@@ -172,6 +172,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
             SetTopChart(chart, Picture1);
             MemoryStream stream = new MemoryStream();
             chart.SaveImage(stream, ChartImageFormat.Png);
+            stream.Position = 0;
             // GDI+ needs the source stream to stay open for the whole life of a Bitmap built from
             // it. That is why the stream is not disposed here.
             this.Picture1.Image = new System.Drawing.Bitmap(stream);
@@ -183,6 +184,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
             SetBottomChart(chart, Picture2);
             stream = new MemoryStream();
             chart.SaveImage(stream, ChartImageFormat.Png);
+            stream.Position = 0;
             this.Picture2.Image = new System.Drawing.Bitmap(stream);
             chart.Dispose();
         }

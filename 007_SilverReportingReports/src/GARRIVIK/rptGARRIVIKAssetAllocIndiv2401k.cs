@@ -192,6 +192,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 			MemoryStream imageStream = new MemoryStream();
 			//Save the chart as a png file
 			chart1.SaveImage(imageStream, ChartImageFormat.Png);
+			imageStream.Position = 0;
 
 			//set the picture's image to our new chart
 			this.Picture1.Image = new Bitmap(imageStream);
@@ -204,6 +205,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 			imageStream = new MemoryStream();
 			//Save the chart as a png file
 			chart2.SaveImage(imageStream, ChartImageFormat.Png);
+			imageStream.Position = 0;
 
 			//set the picture's image to our new chart
 			this.Picture2.Image = new Bitmap(imageStream);

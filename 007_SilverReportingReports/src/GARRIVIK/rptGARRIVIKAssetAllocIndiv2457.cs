@@ -185,6 +185,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
         MemoryStream ms = new MemoryStream();
 
         chart.SaveImage(ms, ChartImageFormat.Bmp);
+        ms.Position = 0;
 
         Picture1.Image = new Bitmap(ms);
 
@@ -198,6 +199,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
         ms = new MemoryStream();
 
         chart.SaveImage(ms, ChartImageFormat.Png);
+        ms.Position = 0;
 
         Picture2.Image = new Bitmap(ms);
 

@@ -190,6 +190,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
             SetExampleChart(c1, Picture2, 20, 80);
             stream1 = new MemoryStream();
             c1.SaveImage(stream1, ChartImageFormat.Png);
+            stream1.Position = 0;
             // A GDI+ Bitmap made from a stream needs that stream to stay open while the image is
             // used, so stream1 must not be disposed here.
             Picture2.Image = new System.Drawing.Bitmap(stream1);
@@ -201,6 +202,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
             SetExampleChart(c1, Picture3, 40, 60);
             stream1 = new MemoryStream();
             c1.SaveImage(stream1, ChartImageFormat.Png);
+            stream1.Position = 0;
             Picture3.Image = new System.Drawing.Bitmap(stream1);
             c1.Dispose();
 
@@ -208,6 +210,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
             SetExampleChart(c1, Picture4, 60, 40);
             stream1 = new MemoryStream();
             c1.SaveImage(stream1, ChartImageFormat.Png);
+            stream1.Position = 0;
             Picture4.Image = new System.Drawing.Bitmap(stream1);
             c1.Dispose();
 
@@ -215,6 +218,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
             SetExampleChart(c1, Picture5, 80, 20);
             stream1 = new MemoryStream();
             c1.SaveImage(stream1, ChartImageFormat.Png);
+            stream1.Position = 0;
             Picture5.Image = new System.Drawing.Bitmap(stream1);
             c1.Dispose();
 
