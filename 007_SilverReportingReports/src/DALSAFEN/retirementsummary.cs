@@ -172,16 +172,16 @@ namespace Silver.Reporting.Reports.DALSAFEN
 					SilverCalcDataSet.RatesRow rr = _silverCalcData.Rates[0];
 					// The custom format "#.##" prints nothing for zero, so a zero rate shows as
 					// just "%".
-					this._preRetiredAnnuityROR.Text = rr.PreRetiredAnnuityAssetRate.ToString("#.##") + "%";
-					this._preRetiredTaxableROR.Text = rr.PreRetiredTaxableAssetRate.ToString("#.##") + "%";
-					this._preRetiredTaxDefROR.Text = rr.PreRetiredTaxDeferredAssetRate.ToString("#.##") + "%";
-					this._preRetiredTaxFreeROR.Text = rr.PreRetiredTaxFreeAssetRate.ToString("#.##") + "%";
-					this._retiredAnnuityROR.Text = rr.RetiredAnnuityAssetRate.ToString("#.##") + "%";
-					this._retiredTaxableROR.Text = rr.RetiredTaxableAssetRate.ToString("#.##") + "%";
-					this._retiredTaxDefROR.Text = rr.RetiredTaxDeferredAssetRate.ToString("#.##") + "%";
-					this._retiredTaxFreeROR.Text = rr.RetiredTaxFreeAssetRate.ToString("#.##") + "%";
-					this._preRetiredTaxRate.Text = rr.PreRetiredTaxRate.ToString("#.##") + "%";
-					this._retiredTaxRate.Text = rr.RetiredTaxRate.ToString("#.##") + "%";
+					this._preRetiredAnnuityROR.Text = rr.PreRetiredAnnuityAssetRate.ToString("0.##") + "%";
+					this._preRetiredTaxableROR.Text = rr.PreRetiredTaxableAssetRate.ToString("0.##") + "%";
+					this._preRetiredTaxDefROR.Text = rr.PreRetiredTaxDeferredAssetRate.ToString("0.##") + "%";
+					this._preRetiredTaxFreeROR.Text = rr.PreRetiredTaxFreeAssetRate.ToString("0.##") + "%";
+					this._retiredAnnuityROR.Text = rr.RetiredAnnuityAssetRate.ToString("0.##") + "%";
+					this._retiredTaxableROR.Text = rr.RetiredTaxableAssetRate.ToString("0.##") + "%";
+					this._retiredTaxDefROR.Text = rr.RetiredTaxDeferredAssetRate.ToString("0.##") + "%";
+					this._retiredTaxFreeROR.Text = rr.RetiredTaxFreeAssetRate.ToString("0.##") + "%";
+					this._preRetiredTaxRate.Text = rr.PreRetiredTaxRate.ToString("0.##") + "%";
+					this._retiredTaxRate.Text = rr.RetiredTaxRate.ToString("0.##") + "%";
 					this.TextBox_expDuringRet.Value = sr.RetiredExpenses;
 					this.TextBox_survExpDuringRet.Value = sr.RetiredSurvExpenses;
 					// The inflation rates are held as percentages and converted to fractions for
