@@ -103,7 +103,7 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
 					ReportManager.SetColor(_incomeNPV);
 
 					//Get the Discount Rate
-					TextBox19.Text = TextBox19.Text.Replace("XX", rates.SurvivorNPVDiscountRate.ToString("#.###"));
+					TextBox19.Text = TextBox19.Text.Replace("XX", rates.SurvivorNPVDiscountRate.ToString("0.###"));
 				}
 
 			}

@@ -91,9 +91,9 @@ namespace Silver.Reporting.Reports.ALTALIA.Insurance
 					Silver.Reporting.Reports.ReportManager.SetColor(_ssNPV);
 					Silver.Reporting.Reports.ReportManager.SetColor(_incomeExpenseNPV);
 					Silver.Reporting.Reports.ReportManager.SetColor(_incomeNPV);
-					// "XX" is the placeholder in the footnote text. "#.###" drops a leading zero
-					// and trailing zeros, so 4.5 prints "4.5".
-					TextBox19.Text = TextBox19.Text.Replace("XX", rates.SurvivorNPVDiscountRate.ToString("#.###"));
+					// "XX" is the placeholder in the footnote text. "0.###" drops trailing zeros,
+					// so 4.5 prints "4.5" and zero prints "0".
+					TextBox19.Text = TextBox19.Text.Replace("XX", rates.SurvivorNPVDiscountRate.ToString("0.###"));
 
 					if (!_silverCalcData.Contact[0].IsMarried)
 					{
