@@ -166,8 +166,8 @@ namespace Silver.Reporting.Reports
                         }
                     }
                     assetType.Text = ReportManager.DomainData.AssetType.FindByCode(current.AssetTypeCode).Abbreviation;
-                    // This sits after every lookup, so a lookup that throws leaves rowNumber where
-                    // it was.
+                    // This sits after every lookup; a lookup that throws advances rowNumber in the
+                    // catch below.
                     rowNumber += 1;
                 }
                 else
@@ -177,6 +177,7 @@ namespace Silver.Reporting.Reports
             {
                 // Errors are logged and not rethrown, so one bad row does not stop the report from
                 // printing.
+                rowNumber++;
                 Manager.Log.Write(eX, new Guid("B70E9686-33A5-440A-BB03-318AA08918E3"));
             }
         }
