@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Export.Word.Section;
 using Silver.Data;
@@ -67,6 +68,67 @@ namespace Sfp.Tests.Reports
                 Assert.Contains("401(k) John", text);
                 Assert.Contains("$462,000", text);
             }
+        }
+
+        [Fact]
+        public void TheEducationPagesTotalCostIsTheSumOfTheStudentsCosts()
+        {
+            string text = Print(CalculatedSample(), "Silver.Reporting.Reports.DALSAFEN.lormeRelEducation");
+            // The total under the student table repeats the projected cost stated above it.
+            string total = Regex.Match(text, @"cost of education will be \\tab ([0-9.]+)").Groups[1].Value;
+            Assert.NotEqual("", total);
+            Assert.Equal(2, Regex.Matches(text, Regex.Escape(total)).Count);
+        }
+
+        [Fact]
+        public void TheEducationPagePrintsForAFamilyOfNineChildren()
+        {
+            SilverCalcDataSet plan = CalculatedSample();
+            for (int child = 3; child <= 9; child++)
+            {
+                plan.DependantChild.ImportRow(plan.DependantChild[0]);
+                plan.DependantChild[plan.DependantChild.Count - 1].Name = "Child" + child;
+            }
+            string text = Print(plan, "Silver.Reporting.Reports.DALSAFEN.lormeRelEducation");
+            Assert.Contains("Education Funding Illustration", text);
+            Assert.Contains("Child8", text);
+        }
+
+        [Fact]
+        public void TheAssetAssumptionsPageListsAndSumsFortyAssets()
+        {
+            SilverCalcDataSet plan = CalculatedSample();
+            decimal total = 0;
+            for (int asset = plan.Asset.Count + 1; asset <= 40; asset++)
+            {
+                plan.Asset.ImportRow(plan.Asset[0]);
+                plan.Asset[plan.Asset.Count - 1].Name = "Asset " + asset;
+            }
+            foreach (SilverCalcDataSet.AssetRow row in plan.Asset)
+                total += row.CurrentValue;
+            string text = Print(plan, "Silver.Reporting.Reports.DALSAFEN.lormeRelAssumptionsAssets");
+            Assert.Contains("Asset 40", text);
+            Assert.Contains("TOTAL\\tab  \\tab " + total.ToString("0"), text);
+        }
+
+        [Fact]
+        public void TheRetirementSummaryPrintsAZeroRateAsZeroPercent()
+        {
+            SilverCalcDataSet plan = CalculatedSample();
+            plan.Rates[0].PreRetiredAnnuityAssetRate = 0;
+            string text = Print(plan, "Silver.Reporting.Reports.GARRIVIK.RetirementSummary");
+            Assert.Contains("Annuity RORs:\\tab 0%\\tab", text);
+        }
+
+        [Fact]
+        public void TheNetWorthOtherAssetSharesIncludeTheInsuranceCashValue()
+        {
+            SilverCalcDataSet plan = CalculatedSample();
+            plan.InsurancePolicy[0].CurrentCashValue = 50000;
+            string text = Print(plan, "Silver.Reporting.Reports.TELMEREX.NetWorth");
+            // The home of $450,000 beside a cash value of $50,000 is 90% of the other assets.
+            Assert.Contains("Life Insurance Cash Values", text);
+            Assert.Contains("Home\\tab $450,000\\tab 90\\tab %", text);
         }
     }
 }
