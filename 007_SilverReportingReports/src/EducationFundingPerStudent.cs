@@ -75,6 +75,7 @@ namespace Silver.Reporting.Reports
             // constructor keeps an empty DataSet instead.
             this._dataSource = dataSource;
             this.InitializeComponent();
+            this.DataSource = dataSource;
         }
 
         /// <summary>Formats the currency text box.</summary>

@@ -21,6 +21,7 @@ namespace Silver.Reporting.Reports
             // Restarts the row count so the first detail row is counted as 1.
             count = 0;
             InitializeComponent();
+            this.DataSource = _dataSource;
         }
 
         int count;
