@@ -422,5 +422,33 @@ namespace Sfp.Tests.Reports
             Assert.Contains("Roth 401(k) Assets-John\\tab 10,000\\tab 100%\\par Roth 457 Assets-John\\tab 25,000\\tab 100%\\par Total Investment Assets\\tab $497,000", text);
             Assert.Contains("Roth Assets-John\\tab 35,000\\par Roth 401(k)/457-John\\tab 35,000\\par $400,000", text);
         }
-    }
+
+        /// <summary>
+        /// A couple of 25 has more yearly rows than 56 on the Roth 457 and annuity pages: every row gets its ages,
+        /// down to each one's life expectancy.
+        /// </summary>
+        [Fact]
+        public void LongAccountProjectionsPrintTheAgesOfEveryRow()
+        {
+            SilverDataSet sample = Sample();
+            sample.Contact.Rows[0]["Indiv1Age"] = 25;
+            sample.Contact.Rows[0]["Indiv2Age"] = 25;
+            foreach (AssetTaxTypeCode code in new[] { AssetTaxTypeCode.Roth457, AssetTaxTypeCode.Annuity })
+            {
+                DataRow asset = sample.Asset.NewRow();
+                asset.ItemArray = sample.Asset.Select("Name='Roth IRA John'")[0].ItemArray;
+                asset["id"] = Guid.NewGuid().ToString().ToUpper();
+                asset["AssetTaxTypeCode"] = (int)code;
+                sample.Asset.Rows.Add(asset);
+            }
+            SilverCalcDataSet plan = Calculate(sample);
+            int lifeExpectancy = plan.Scenario.GetIndiv1LifeExpectancy(plan.Scenario[0]);
+            Assert.True(plan.Roth457Calc.Count > 56 && plan.AnnuitiesCalc.Count > 56);
+            foreach (string page in new[] { "Roth457RetirementAccounts", "TaxDeferredAnnuities" })
+            {
+                string text = Print(plan, PageSet(page));
+                Assert.Contains(lifeExpectancy + "L", text);
+                Assert.DoesNotContain("100R", text);
+            }
+        }    }
 }
