@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Text.RegularExpressions;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Export.Word.Section;
 using Silver.Data;
@@ -450,5 +451,20 @@ namespace Sfp.Tests.Reports
                 Assert.Contains(lifeExpectancy + "L", text);
                 Assert.DoesNotContain("100R", text);
             }
+        }
+
+        /// <summary>
+        /// With both past their retirement age, each survivor page states the retired spending need at the
+        /// retired inflation rate.
+        /// </summary>
+        [Fact]
+        public void RetiredSurvivorNeedsStateTheRetiredInflationRate()
+        {
+            SilverDataSet sample = Sample();
+            sample.Scenario[0].Indiv1RetireAge = 45;
+            sample.Scenario[0].Indiv2RetireAge = 43;
+            sample.Rates[0].RetiredSurvExpensesInflationRate = 2m;
+            string text = Print(Calculate(sample), SectionSet("Insurance"));
+            Assert.Equal(2, Regex.Matches(text, @"based upon \S+50,000 per year, inflated at 2% each year\.").Count);
         }    }
 }
