@@ -466,5 +466,24 @@ namespace Sfp.Tests.Reports
             sample.Rates[0].RetiredSurvExpensesInflationRate = 2m;
             string text = Print(Calculate(sample), SectionSet("Insurance"));
             Assert.Equal(2, Regex.Matches(text, @"based upon \S+50,000 per year, inflated at 2% each year\.").Count);
-        }    }
+        }
+
+        /// <summary>
+        /// The summary adds up only the yearly additions of this year (40,000 in the sample): the brokerage's
+        /// 6,000, whose contributions ended last year, is left out; Mary's 401(k), with a start year and no
+        /// number of years, still counts.
+        /// </summary>
+        [Fact]
+        public void SummaryLeavesOutAdditionsThatHaveEnded()
+        {
+            SilverDataSet sample = Sample();
+            DataRow ended = sample.Asset.Select("Name='Brokerage'")[0];
+            ended["StartingYear"] = DateTime.Today.Year - 5;
+            ended["NumberOfYears"] = 5;
+            DataRow open = sample.Asset.Select("Name='401(k) Mary'")[0];
+            open["StartingYear"] = DateTime.Today.Year - 5;
+            string text = Print(Calculate(sample), PageSet("Summary"));
+            Assert.Matches(@"adding \S+34,000 per year", text);
+        }
+    }
 }
