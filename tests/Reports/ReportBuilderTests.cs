@@ -485,5 +485,21 @@ namespace Sfp.Tests.Reports
             string text = Print(Calculate(sample), PageSet("Summary"));
             Assert.Matches(@"adding \S+34,000 per year", text);
         }
+
+        /// <summary>A single client's assumptions list his own pension's survivor percentage.</summary>
+        [Fact]
+        public void SingleClientAssumptionsShowHisPensionSurvivorPercentage()
+        {
+            SilverDataSet sample = Sample();
+            sample.Contact.Rows[0]["Indiv2FirstName"] = "";
+            sample.Contact.Rows[0]["Indiv2Age"] = 0;
+            DataRow pension = sample.Pensions.Rows[0];
+            pension["Indiv1Pen1Benefit"] = pension["Indiv2Pen1Benefit"];
+            pension["Indiv1Pen1StartAge"] = pension["Indiv2Pen1StartAge"];
+            pension["Indiv1Pen1SurvPercent"] = 40;
+            pension["Indiv2Pen1Benefit"] = 0;
+            string text = Print(Calculate(sample), SectionSet("Assumptions"));
+            Assert.Contains("Pension Survivor %\\tab 40%", text);
+        }
     }
 }
