@@ -166,11 +166,12 @@ namespace Silver.Reporting.Reports.DorleNor
                 {
                     if (0 < dTable[i].StartingYear)
                     {
-                        // The first test alone decides this condition, so with a positive
-                        // StartingYear the additions count only once the start year has been
-                        // reached. For example, with a start year of 2030, nothing is added before
-                        // 2030. Assets with no start year (0 or less) always count.
-                        if (year >= dTable[i].StartingYear || year >= dTable[i].StartingYear + dTable[i].NumberOfYears)
+                        // With a positive StartingYear the additions count from the start year
+                        // for NumberOfYears (all later years when that is 0). For example, with a
+                        // start year of 2030 and 5 years, nothing is added before 2030 or after
+                        // 2034. Assets with no start year (0 or less) always count.
+                        if (year >= dTable[i].StartingYear &&
+                            (dTable[i].NumberOfYears <= 0 || year < dTable[i].StartingYear + dTable[i].NumberOfYears))
                         {
                             count += (dTable[i].AnnualEmployerAdditions + dTable[i].AnnualPersonalAdditions);
                         }
