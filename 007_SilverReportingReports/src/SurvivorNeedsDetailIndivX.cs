@@ -100,14 +100,14 @@ namespace Silver.Reporting.Reports
                     // designer height of 8.86 inches regardless of how many rows it gets.
                     this.ctlSubReport.Report = subReport;
                     // The "XX" placeholder is replaced only once, because a second call no longer
-                    // finds it. With "#.###" a rate of 0.065 prints as ".065" and a rate of zero
-                    // prints as an empty string, which leaves "%" with no number in front of it.
-                    txtDiscountRate.Text = txtDiscountRate.Text.Replace("XX", ratesRow.SurvivorNPVDiscountRate.ToString("#.###"));
+                    // finds it. With "0.###" a rate of 0.065 prints as "0.065" and a rate of zero
+                    // as "0".
+                    txtDiscountRate.Text = txtDiscountRate.Text.Replace("XX", ratesRow.SurvivorNPVDiscountRate.ToString("0.###"));
                     // The education note shares a line with the discount-rate text and is shown
                     // only when the DependantChild table has at least one row.
                     if(0 < _silverCalcData.DependantChild.Count)
                     {
-                        TextBoxEducNPV.Text = TextBoxEducNPV.Text.Replace("YY", ratesRow.EducationFundReturnRate.ToString("#.###"));
+                        TextBoxEducNPV.Text = TextBoxEducNPV.Text.Replace("YY", ratesRow.EducationFundReturnRate.ToString("0.###"));
                     }
                     else
                     {
@@ -435,10 +435,10 @@ namespace Silver.Reporting.Reports
                     SurvivorNeedsDetailSubReportIndiv2 subReport =
                         new SurvivorNeedsDetailSubReportIndiv2(_silverCalcData, showableRows);
                     this.ctlSubReport.Report = subReport;
-                    txtDiscountRate.Text = txtDiscountRate.Text.Replace("XX", ratesRow.SurvivorNPVDiscountRate.ToString("#.###"));
+                    txtDiscountRate.Text = txtDiscountRate.Text.Replace("XX", ratesRow.SurvivorNPVDiscountRate.ToString("0.###"));
                     if (0 < _silverCalcData.DependantChild.Count)
                     {
-                        TextBoxEducNPV.Text = TextBoxEducNPV.Text.Replace("YY", ratesRow.EducationFundReturnRate.ToString("#.###"));
+                        TextBoxEducNPV.Text = TextBoxEducNPV.Text.Replace("YY", ratesRow.EducationFundReturnRate.ToString("0.###"));
                     }
                     else
                     {
