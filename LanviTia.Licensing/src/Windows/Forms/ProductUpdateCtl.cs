@@ -395,7 +395,7 @@ namespace LanviTia.Licensing.Windows.Forms
 
 							if (_buildChanged)
 							{
-								productUpdate.Build = (Int32)_build.Value;
+								productUpdate.Build = _build.Value;
 
 							}
 
@@ -406,12 +406,12 @@ namespace LanviTia.Licensing.Windows.Forms
 
 							if (_majorChanged)
 							{
-								productUpdate.Major = (Int32)_major.Value;
+								productUpdate.Major = _major.Value;
 							}
 
 							if (_minorChanged)
 							{
-								productUpdate.Minor = (Int32)_minor.Value;
+								productUpdate.Minor = _minor.Value;
 							}
 
 							if (_productCodeChanged)
