@@ -549,14 +549,14 @@ namespace LanviTia.Licensing.Windows.Forms
 		{
 			get
 			{
-				string _v = "";
+				string filter = "";
 
 				lock( GetLockObject() )
 				{
-					_v = this._filter;
+					filter = this._filter;
 				}
 
-				return _v;
+				return filter;
 			}
 			set
 			{
@@ -689,10 +689,10 @@ namespace LanviTia.Licensing.Windows.Forms
 
 					foreach( ListViewItem item in this._productFamilyList.SelectedItems )
 					{
-						string _id													= (string)item.Tag;
-						if( 0 < _id.Length )
+						string id													= (string)item.Tag;
+						if( 0 < id.Length )
 						{
-							row														= Context.Data.ProductFamily.FindById(_id);
+							row														= Context.Data.ProductFamily.FindById(id);
 							if( null != row )
 							{
 								// Accepting changes first makes the row Unchanged, so Delete marks
