@@ -89,7 +89,7 @@ namespace LanviTia.Data.OleDb
     {
       try
       {
-        _adapter = new LockedOleDdDataAdapter(new OleDbCommand("", new OleDbConnection()))
+        _adapter = new LockedOleDbDataAdapter(new OleDbCommand("", new OleDbConnection()))
         {
           AcceptChangesDuringFill = true
         };
@@ -108,7 +108,7 @@ namespace LanviTia.Data.OleDb
       }
     }
 
-    public LockedOleDdDataAdapter Adapter
+    public LockedOleDbDataAdapter Adapter
     {
       get
       {
@@ -617,7 +617,7 @@ namespace LanviTia.Data.OleDb
     }
     public UpdateStatus RowUpdateStatusOnError { get; set; }
 
-    private LockedOleDdDataAdapter _adapter = null;
+    private LockedOleDbDataAdapter _adapter = null;
     private OleDbCommandBuilder _cmdBuilder = null;
 
     public override Int32 Update(DataSet dataSet)

@@ -10,12 +10,12 @@ namespace LanviTia.Data {
 	/// <summary>
 	/// The lock lives from construction until Dispose, so create this in a using block.
 	/// </summary>
-	public class LockedOleDdDataAdapter : IDisposable {
+	public class LockedOleDbDataAdapter : IDisposable {
 		//Declare a new special 'LockedFileStream' dataadapter we will use to handle files that must be locked.
 		//The lock file is opened when the adapter is created and closed when it is disposed.
 		private FileStream _fileStream;
 		public OleDbDataAdapter OleDbDataAdapter { get; private set; }
-		public LockedOleDdDataAdapter(OleDbCommand oleDbCommand) {
+		public LockedOleDbDataAdapter(OleDbCommand oleDbCommand) {
 			OleDbDataAdapter = new OleDbDataAdapter(oleDbCommand);
 			//This is the data source that will be used for all objects to connect to the data store. By
 			//default it will point to the global store of dorneno dataa
