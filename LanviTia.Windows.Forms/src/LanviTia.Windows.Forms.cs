@@ -315,11 +315,11 @@ namespace LanviTia.Windows.Forms
 
 	public class ListViewManager
 	{
-		private static object _this;
+		private static object _mutex;
 
 		static ListViewManager()
 		{
-			_this = new object();
+			_mutex = new object();
 
 			try
 			{
@@ -376,7 +376,7 @@ namespace LanviTia.Windows.Forms
 			get
 			{
                 Color colorTemp = Color.White;
-				lock(_this)
+				lock(_mutex)
 				{
 					colorTemp = _itemBackColor;
 				}
@@ -384,7 +384,7 @@ namespace LanviTia.Windows.Forms
 			}
 			set
 			{
-				lock(_this)
+				lock(_mutex)
 				{
 					_itemBackColor = value;
 				}
@@ -400,7 +400,7 @@ namespace LanviTia.Windows.Forms
 			get
 			{
                 Color colorTemp = Color.FromArgb(230, 230, 230);
-				lock(_this)
+				lock(_mutex)
 				{
 					colorTemp = _itemAltBackColor;
 				}
@@ -408,7 +408,7 @@ namespace LanviTia.Windows.Forms
 			}
 			set
 			{
-				lock(_this)
+				lock(_mutex)
 				{
 					_itemAltBackColor = value;
 				}
