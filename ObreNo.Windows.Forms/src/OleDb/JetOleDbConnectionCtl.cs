@@ -21,14 +21,14 @@ namespace ObreNo.Windows.Forms.OleDb
 
             // The ConnectionString and DataSource properties dereference _connectionString, so it
             // must be created before either is used.
-            Initialze();
+            Initialize();
         }
 
         #endregion
 
         #region Validate.
 
-        private void Initialze()
+        private void Initialize()
         {
             try
             {
