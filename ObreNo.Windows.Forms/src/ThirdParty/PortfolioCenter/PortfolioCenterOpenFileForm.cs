@@ -181,7 +181,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.PortfolioCenter
 
             public PortfolioListViewItem(string account)
             {
-                this.Initialze();
+                this.Initialize();
                 this.AccountNumber = account;
             }
 
@@ -189,7 +189,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.PortfolioCenter
 
             #region - - - - - - Methods - - - - - -
 
-            private void Initialze()
+            private void Initialize()
             {
                 try
                 {
