@@ -173,7 +173,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.PortfolioCenter
         /// <summary>
         /// One list row per account. The three sub-items match the columns by index: 0 account
         /// number, 1 last name, 2 first name. AccountNumberIndex, LastNameIndex and FirstNameIndex
-        /// name these, but the properties use the raw numbers.
+        /// name these.
         /// </summary>
         private class PortfolioListViewItem : ListViewItem
         {
@@ -210,40 +210,40 @@ namespace ObreNo.Windows.Forms.ThirdParty.PortfolioCenter
 
             public string AccountNumber
             {
-                get { return this.SubItems[0].Text; }
+                get { return this.SubItems[AccountNumberIndex].Text; }
                 set 
                 { 
                     if(String.IsNullOrEmpty(value))
                     {
                         // Null is stored as empty so reads always return a string.
-                        this.Text = this.SubItems[0].Text = "";
+                        this.Text = this.SubItems[AccountNumberIndex].Text = "";
                         return;
                     }
-                    this.Text = this.SubItems[0].Text = value;
+                    this.Text = this.SubItems[AccountNumberIndex].Text = value;
                 }
             }
             public string FirstName
             {
-                get { return this.SubItems[2].Text; }
+                get { return this.SubItems[FirstNameIndex].Text; }
                 set 
                 { 
                     if(String.IsNullOrEmpty(value))
                     {
-                        this.SubItems[2].Text = "";
+                        this.SubItems[FirstNameIndex].Text = "";
                         return;
                     }
-                    this.SubItems[2].Text = value;
+                    this.SubItems[FirstNameIndex].Text = value;
                 }
             }
             public string LastName
             {
-                get { return this.SubItems[1].Text; }
+                get { return this.SubItems[LastNameIndex].Text; }
                 set { if(String.IsNullOrEmpty(value))
                     {
-                        this.SubItems[1].Text = "";
+                        this.SubItems[LastNameIndex].Text = "";
                         return;
                     }
-                    this.SubItems[1].Text = value;
+                    this.SubItems[LastNameIndex].Text = value;
                 }
             }
 
