@@ -299,7 +299,7 @@ namespace ObreNo.Windows.Forms
     /// Changed event
     /// </summary>
     public event EventHandler SelectedTaskItemChanged;
-    private void OnSelectedTaskItemChangedChanged(EventArgs e)
+    private void OnSelectedTaskItemChanged(EventArgs e)
     {
       try
       {
@@ -369,7 +369,7 @@ namespace ObreNo.Windows.Forms
       }
 
       OnChanged(e);
-      OnSelectedTaskItemChangedChanged(e);
+      OnSelectedTaskItemChanged(e);
       // Pumps pending messages so the new text paints now; other queued handlers can run
       // re-entrantly at this point.
       Application.DoEvents();
