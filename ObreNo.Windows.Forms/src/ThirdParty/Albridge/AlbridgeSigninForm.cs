@@ -45,7 +45,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.Albridge {
 		/// Refresh runs before assigning so only the advisor id is overwritten and the other stored
 		/// settings are not replaced with stale copies.
 		/// </summary>
-		private void WriteSetttings() {
+		private void WriteSettings() {
 			try {
 				AlbridgeManager.UserSettings.Refresh();
 				AlbridgeManager.UserSettings.PartnerUserId = this._partnerUserId.Text;
@@ -155,7 +155,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.Albridge {
 				if( context != null ) {
 					context.Adapter.Connection.Connect( this._partnerUserId.Text, this._financialId.Text );
 					if( context.Adapter.Identity.IsAuthenticated ) {
-						this.WriteSetttings();
+						this.WriteSettings();
 					}
 				}
 			}
