@@ -18,7 +18,7 @@ namespace ObreNo.Windows.Forms
     {
         private const double MaxAllocation = 999.99;
         private const double MaxRate = 999.99;
-        private const double MinAllcation = -999.99;
+        private const double MinAllocation = -999.99;
         private const double MinRate = -999.99;
 
         /// <summary>
