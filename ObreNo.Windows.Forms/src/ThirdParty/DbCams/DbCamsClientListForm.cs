@@ -277,13 +277,13 @@ public class DbCamsClientListForm : BaseForm
 					objContext.fna.Fill(sFilter, objContext.fna.SortByfnamemilname);
 
 					// Go-through each row
-					foreach (DbCamsDataSet.fnaRow fnaBow in objContext.fna.Table)
+					foreach (DbCamsDataSet.fnaRow fnaRow in objContext.fna.Table)
 					{
 						// Instantiate a new list-item
-						ListViewItem item = new ListViewItem(fnaBow.Concatfnamemilname());
+						ListViewItem item = new ListViewItem(fnaRow.Concatfnamemilname());
 						
 						// Set Tag to record ID
-						item.Tag = fnaBow.recid;
+						item.Tag = fnaRow.recid;
 
 						// Add into the lst
 						_list.Items.Add(item).Selected = false;
