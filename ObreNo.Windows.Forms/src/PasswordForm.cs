@@ -152,9 +152,7 @@ namespace ObreNo.Windows.Forms
         {
             get
             {
-                bool valid = base.IsValid;
-
-                return valid;
+                return base.IsValid;
             }
         }
 
