@@ -711,7 +711,7 @@ namespace ObreNo.Windows.Forms.Data.Common
                     // Integer division runs left to right, so a 301-pixel client width gives 301 /
                     // 10 = 30, then 30 * 9 = 270, then 270 / 2 columns = 135 pixels per column.
                     // About a tenth of the width is left unused.
-                    newWidth = (int)(size.Width / 10 * 9 / _sourceColumnList.Columns.Count);
+                    newWidth = size.Width / 10 * 9 / _sourceColumnList.Columns.Count;
                     foreach (ColumnHeader header in _sourceColumnList.Columns)
                     {
                         header.Width = newWidth;
@@ -721,7 +721,7 @@ namespace ObreNo.Windows.Forms.Data.Common
                 if (0 < _targetColumnList.Columns.Count)
                 {
 					size = _targetColumnList.ClientSize;
-                    newWidth = (int)(size.Width / 10 * 9 / _targetColumnList.Columns.Count);
+                    newWidth = size.Width / 10 * 9 / _targetColumnList.Columns.Count;
                     foreach (ColumnHeader header in _targetColumnList.Columns)
                     {
                         header.Width = newWidth;
