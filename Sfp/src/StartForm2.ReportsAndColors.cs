@@ -213,7 +213,7 @@ namespace Sfp
         /// recalculates from the current scenario. On any failure the error is logged and null may
         /// be returned.
         /// </summary>
-        private SilverCalcDataSet GetQuickCalculationtDataSet()
+        private SilverCalcDataSet GetQuickCalculationDataSet()
         {
             SilverCalcDataSet calcTemp = null;
             try
@@ -257,9 +257,9 @@ namespace Sfp
         {
             try
             {
-                // The quick worksheets take their data from GetQuickCalculationtDataSet, so they
+                // The quick worksheets take their data from GetQuickCalculationDataSet, so they
                 // reflect unsaved edits once the calculation is marked dirty.
-                FormsManager.Reports.ShowReportForm(GetQuickCalculationtDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.EvdeVia.AssetAllocation", "Asset Worksheet"));
+                FormsManager.Reports.ShowReportForm(GetQuickCalculationDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.EvdeVia.AssetAllocation", "Asset Worksheet"));
             }
             catch (Exception ex) { Manager.Log.Write(ex, new Guid("B51E5D8C-76C8-48C1-A335-78301B0A1DC2")); }
         }
@@ -268,7 +268,7 @@ namespace Sfp
         {
             try
             {
-                FormsManager.Reports.ShowReportForm(GetQuickCalculationtDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.ALTALIA.Retirement.RetirementCapitalAnalysis", "Retirement Capital Analysis"));
+                FormsManager.Reports.ShowReportForm(GetQuickCalculationDataSet(), GetQuickReportDataSet("Silver.Reporting.Reports.dll", "Silver.Reporting.Reports.ALTALIA.Retirement.RetirementCapitalAnalysis", "Retirement Capital Analysis"));
             }
             catch (Exception ex) { Manager.Log.Write(ex, new Guid("2AAB4ABD-9F1F-412A-9464-58317BF911F3")); }
         }
