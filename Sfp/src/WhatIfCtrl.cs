@@ -400,7 +400,7 @@ namespace Sfp
         /// Follows the same layout rules as CreateViewMonteCarlo, but draws the area charts with
         /// SetMCDChart.
         /// </summary>
-        public void CreateViewMonteCartloAreaGraph(Silver.Data.SilverCalcDataSet ds)
+        public void CreateViewMonteCarloAreaGraph(Silver.Data.SilverCalcDataSet ds)
         {
             WhatifChartGenerator maker = new WhatifChartGenerator();
             if (IsFirstLoad)
@@ -626,7 +626,7 @@ namespace Sfp
                 }
                 else if (this._checkBoxViewMonteCarloAreaGraph.Checked)
                 {
-                    CreateViewMonteCartloAreaGraph(ds);
+                    CreateViewMonteCarloAreaGraph(ds);
                 }
                 else  //regular default/original scenario.
                 {
