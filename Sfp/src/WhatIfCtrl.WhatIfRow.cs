@@ -41,7 +41,7 @@ namespace Sfp {
         private decimal GetWhatIfLifeInsuranceTotal(InsuredTypeCode insured) {
             decimal num = 0M;
             try {
-                SilverDataSet.InsurancePolicyDataTable insurancePolicy = ((SilverContext) this._scenarioContext).Data.InsurancePolicy;
+                SilverDataSet.InsurancePolicyDataTable insurancePolicy = this._scenarioContext.Data.InsurancePolicy;
                 for (int i = 0; i < insurancePolicy.Count; i++) {
                     // The insured enum is compared with the stored integer code, so the enum
                     // values must match the codes held in the policy table.
@@ -91,19 +91,19 @@ namespace Sfp {
                 // until the next change check.
                 this._UseFatTails.Checked = row.UseFatTails;
                 this._UseFatTails.ForeColor = Color.Black;
-                this.SetTextBoxValue(this._Indiv1IRAAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1IRA), row.IsIndiv1IRAAdditionsNull() ? decimal.Zero : row.Indiv1IRAAdditions);
-                this.SetTextBoxValue(this._Indiv2IRAAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2IRA), row.IsIndiv2IRAAdditionsNull() ? decimal.Zero : row.Indiv2IRAAdditions);
-                this.SetTextBoxValue(this._Indiv1RothIRAAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1RothIRA), row.IsIndiv1RothIRAAdditionsNull() ? decimal.Zero : row.Indiv1RothIRAAdditions);
-                this.SetTextBoxValue(this._Indiv2RothIRAAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2RothIRA), row.IsIndiv2RothIRAAdditionsNull() ? decimal.Zero : row.Indiv2RothIRAAdditions);
-                this.SetTextBoxValue(this._Indiv1QPlanAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1QPlan), row.IsIndiv1QPlanAdditionsNull() ? decimal.Zero : row.Indiv1QPlanAdditions);
-                this.SetTextBoxValue(this._Indiv2QPlanAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2QPlan), row.IsIndiv2QPlanAdditionsNull() ? decimal.Zero : row.Indiv2QPlanAdditions);
-                this.SetTextBoxValue(this._SavingsInvestmentAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.SavingAndInvestment), row.IsSavingsInvestmentAdditionsNull() ? decimal.Zero : row.SavingsInvestmentAdditions);
+                this.SetTextBoxValue(this._Indiv1IRAAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1IRA), row.IsIndiv1IRAAdditionsNull() ? decimal.Zero : row.Indiv1IRAAdditions);
+                this.SetTextBoxValue(this._Indiv2IRAAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2IRA), row.IsIndiv2IRAAdditionsNull() ? decimal.Zero : row.Indiv2IRAAdditions);
+                this.SetTextBoxValue(this._Indiv1RothIRAAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1RothIRA), row.IsIndiv1RothIRAAdditionsNull() ? decimal.Zero : row.Indiv1RothIRAAdditions);
+                this.SetTextBoxValue(this._Indiv2RothIRAAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2RothIRA), row.IsIndiv2RothIRAAdditionsNull() ? decimal.Zero : row.Indiv2RothIRAAdditions);
+                this.SetTextBoxValue(this._Indiv1QPlanAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1QPlan), row.IsIndiv1QPlanAdditionsNull() ? decimal.Zero : row.Indiv1QPlanAdditions);
+                this.SetTextBoxValue(this._Indiv2QPlanAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2QPlan), row.IsIndiv2QPlanAdditionsNull() ? decimal.Zero : row.Indiv2QPlanAdditions);
+                this.SetTextBoxValue(this._SavingsInvestmentAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.SavingAndInvestment), row.IsSavingsInvestmentAdditionsNull() ? decimal.Zero : row.SavingsInvestmentAdditions);
                 this.SetTextBoxValue(this._Indiv1TermLifeAmt, this.GetWhatIfLifeInsuranceTotal(InsuredTypeCode.Indiv1), row.IsIndiv1TermLifeAmtNull() ? decimal.Zero : row.Indiv1TermLifeAmt);
                 this.SetTextBoxValue(this._Indiv2TermLifeAmt, this.GetWhatIfLifeInsuranceTotal(InsuredTypeCode.Indiv2), row.IsIndiv2TermLifeAmtNull() ? decimal.Zero : row.Indiv2TermLifeAmt);
-                this.SetTextBoxValue(this._AnnuityAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Annuity), row.IsAnnuityAdditionsNull() ? decimal.Zero : row.AnnuityAdditions);
-                this.SetTextBoxValue(this._SavingsInvestmentAdditionsTaxFree, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.TaxFreeSavingsInvestment), row.IsTaxFreeSavingsInvestmentAdditionsNull() ? decimal.Zero : row.TaxFreeSavingsInvestmentAdditions);
-                this.SetTextBoxValue(this._Indiv1Roth401kAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1Roth401k), row.IsIndiv1Roth401kAdditionsNull() ? decimal.Zero : row.Indiv1Roth401kAdditions);
-                this.SetTextBoxValue(this._Indiv2Roth401kAdditions, ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2Roth401k), row.IsIndiv2Roth401kAdditionsNull() ? decimal.Zero : row.Indiv2Roth401kAdditions);
+                this.SetTextBoxValue(this._AnnuityAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Annuity), row.IsAnnuityAdditionsNull() ? decimal.Zero : row.AnnuityAdditions);
+                this.SetTextBoxValue(this._SavingsInvestmentAdditionsTaxFree, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.TaxFreeSavingsInvestment), row.IsTaxFreeSavingsInvestmentAdditionsNull() ? decimal.Zero : row.TaxFreeSavingsInvestmentAdditions);
+                this.SetTextBoxValue(this._Indiv1Roth401kAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1Roth401k), row.IsIndiv1Roth401kAdditionsNull() ? decimal.Zero : row.Indiv1Roth401kAdditions);
+                this.SetTextBoxValue(this._Indiv2Roth401kAdditions, this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2Roth401k), row.IsIndiv2Roth401kAdditionsNull() ? decimal.Zero : row.Indiv2Roth401kAdditions);
                 this._PreRetiredAnnuityAssetRate.Text = row.PreRetiredAnnuityAssetRate.ToString();
                 this._RetiredAnnuityAssetRate.Text = row.RetiredAnnuityAssetRate.ToString();
                 this._Indiv2401kAdditionsIncreaseRate.Text = row.Indiv2401kAdditionsIncreaseRate.ToString();
@@ -276,77 +276,77 @@ namespace Sfp {
                 // Each block below compares the typed total with the baseline total for its tax
                 // type and stores only the difference, or null when they match, so unchanged
                 // fields stay null and are not shown red.
-                decimal additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1IRA);
+                decimal additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1IRA);
                 if (this._Indiv1IRAAdditions.ToDecimal() != additionValue) {
                     row.Indiv1IRAAdditions = this._Indiv1IRAAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetIndiv1IRAAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2IRA);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2IRA);
                 if (this._Indiv2IRAAdditions.ToDecimal() != additionValue) {
                     row.Indiv2IRAAdditions = this._Indiv2IRAAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetIndiv2IRAAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1RothIRA);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1RothIRA);
                 if (this._Indiv1RothIRAAdditions.ToDecimal() != additionValue) {
                     row.Indiv1RothIRAAdditions = this._Indiv1RothIRAAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetIndiv1RothIRAAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2RothIRA);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2RothIRA);
                 if (this._Indiv2RothIRAAdditions.ToDecimal() != additionValue) {
                     row.Indiv2RothIRAAdditions = this._Indiv2RothIRAAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetIndiv2RothIRAAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1QPlan);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1QPlan);
                 if (this._Indiv1QPlanAdditions.ToDecimal() != additionValue) {
                     row.Indiv1QPlanAdditions = this._Indiv1QPlanAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetIndiv1QPlanAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2QPlan);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2QPlan);
                 if (this._Indiv2QPlanAdditions.ToDecimal() != additionValue) {
                     row.Indiv2QPlanAdditions = this._Indiv2QPlanAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetIndiv2QPlanAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.SavingAndInvestment);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.SavingAndInvestment);
                 if (this._SavingsInvestmentAdditions.ToDecimal() != additionValue) {
                     row.SavingsInvestmentAdditions = this._SavingsInvestmentAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetSavingsInvestmentAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Annuity);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Annuity);
                 if (this._AnnuityAdditions.ToDecimal() != additionValue) {
                     row.AnnuityAdditions = this._AnnuityAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetAnnuityAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.TaxFreeSavingsInvestment);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.TaxFreeSavingsInvestment);
                 if (this._SavingsInvestmentAdditionsTaxFree.ToDecimal() != additionValue) {
                     row.TaxFreeSavingsInvestmentAdditions = this._SavingsInvestmentAdditionsTaxFree.ToDecimal() - additionValue;
                 } else {
                     row.SetTaxFreeSavingsInvestmentAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1Roth401k);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv1Roth401k);
                 if (this._Indiv1Roth401kAdditions.ToDecimal() != additionValue) {
                     row.Indiv1Roth401kAdditions = this._Indiv1Roth401kAdditions.ToDecimal() - additionValue;
                 } else {
                     row.SetIndiv1Roth401kAdditionsNull();
                 }
 
-                additionValue = ((SilverContext) this._scenarioContext).Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2Roth401k);
+                additionValue = this._scenarioContext.Data.Asset.GetAdditionsByTaxType(AssetTaxTypeCode.Indiv2Roth401k);
                 if (this._Indiv2Roth401kAdditions.ToDecimal() != additionValue) {
                     row.Indiv2Roth401kAdditions = this._Indiv2Roth401kAdditions.ToDecimal() - additionValue;
                 } else {
