@@ -39,7 +39,7 @@ namespace Sfp {
         /// before the failure.
         /// </summary>
         private decimal GetWhatIfLifeInsuranceTotal(InsuredTypeCode insured) {
-            decimal num = 0M;
+            decimal total = 0M;
             try {
                 SilverDataSet.InsurancePolicyDataTable insurancePolicy = this._scenarioContext.Data.InsurancePolicy;
                 for (int i = 0; i < insurancePolicy.Count; i++) {
@@ -47,7 +47,7 @@ namespace Sfp {
                     // values must match the codes held in the policy table.
                     if ((((int) insured) == insurancePolicy[i].InsuredTypeCode) && (2 != insurancePolicy[i].BeneficiaryTypeCode)) {
                         if (insurancePolicy[i].IncludePolicyInRetirementProjection) {
-                            num += insurancePolicy[i].DeathBenefit;
+                            total += insurancePolicy[i].DeathBenefit;
                         }
 
                     }
@@ -55,7 +55,7 @@ namespace Sfp {
             } catch (Exception exception) {
                 Manager.Log.Write(exception, new Guid("5012d65f-b564-42de-add6-9a9c3cac7842"));
             }
-            return num;
+            return total;
         }
 
         /// <summary>
