@@ -45,7 +45,7 @@ namespace Sfp {
                 for (int i = 0; i < insurancePolicy.Count; i++) {
                     // The insured enum is compared with the stored integer code, so the enum
                     // values must match the codes held in the policy table.
-                    if ((((int) insured) == insurancePolicy[i].InsuredTypeCode) && (2 != insurancePolicy[i].BeneficiaryTypeCode)) {
+                    if ((((int) insured) == insurancePolicy[i].InsuredTypeCode) && ((int) BeneficiaryTypeCode.Charity != insurancePolicy[i].BeneficiaryTypeCode)) {
                         if (insurancePolicy[i].IncludePolicyInRetirementProjection) {
                             total += insurancePolicy[i].DeathBenefit;
                         }
