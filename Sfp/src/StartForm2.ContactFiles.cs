@@ -296,14 +296,14 @@ namespace Sfp
                     int buttonIndex = this.itemPanel1.Items.IndexOf(button);
                     // For example, with the inputs label at 3 and the reports label at 10, buttons
                     // 5 to 9 can move back. Button 4 is the first input and stays where it is.
-                    int inputLabelIndex = this.itemPanel1.Items.IndexOf(this._inputsItemLabel) + 1;
-                    int reportLabelIndex = this.itemPanel1.Items.IndexOf(this._ReportsItemLabel) - 1;
-                    int graphLabelIndex = this.itemPanel1.Items.IndexOf(this._graphsItemLabel) + 1;
-                    int whatIfLabelIndex = this.itemPanel1.Items.IndexOf(this._whatIfItemlabel) - 1;
+                    int firstInputItemIndex = this.itemPanel1.Items.IndexOf(this._inputsItemLabel) + 1;
+                    int lastInputItemIndex = this.itemPanel1.Items.IndexOf(this._ReportsItemLabel) - 1;
+                    int firstGraphItemIndex = this.itemPanel1.Items.IndexOf(this._graphsItemLabel) + 1;
+                    int lastGraphItemIndex = this.itemPanel1.Items.IndexOf(this._whatIfItemlabel) - 1;
 
                     if (
-                        ((inputLabelIndex < buttonIndex) && (buttonIndex <= reportLabelIndex))
-                        || ((graphLabelIndex < buttonIndex) && (buttonIndex <= whatIfLabelIndex))
+                        ((firstInputItemIndex < buttonIndex) && (buttonIndex <= lastInputItemIndex))
+                        || ((firstGraphItemIndex < buttonIndex) && (buttonIndex <= lastGraphItemIndex))
                         )
                     {
                         ButtonItem previous = this.itemPanel1.Items[buttonIndex - 1] as ButtonItem;
@@ -335,11 +335,11 @@ namespace Sfp
                     // Unlike Previous, there is no +1 here and no lower bound is tested below. Any
                     // checked item before the reports label counts as being among the inputs.
                     int inputLabelIndex = this.itemPanel1.Items.IndexOf(this._inputsItemLabel);
-                    int reportLabelIndex = this.itemPanel1.Items.IndexOf(this._ReportsItemLabel) - 1;
-                    int graphLabelIndex = this.itemPanel1.Items.IndexOf(this._graphsItemLabel) + 1;
-                    int whatIfLabelIndex = this.itemPanel1.Items.IndexOf(this._whatIfItemlabel) - 1;
+                    int lastInputItemIndex = this.itemPanel1.Items.IndexOf(this._ReportsItemLabel) - 1;
+                    int firstGraphItemIndex = this.itemPanel1.Items.IndexOf(this._graphsItemLabel) + 1;
+                    int lastGraphItemIndex = this.itemPanel1.Items.IndexOf(this._whatIfItemlabel) - 1;
 
-                    if (buttonIndex < reportLabelIndex)
+                    if (buttonIndex < lastInputItemIndex)
                     {
                         //we are in inputs but not on last button
                         ButtonItem next = this.itemPanel1.Items[buttonIndex + 1] as ButtonItem;
@@ -348,12 +348,12 @@ namespace Sfp
                             GroupButton_Click(next, EventArgs.Empty);
                         }
                     }
-                    else if (buttonIndex == reportLabelIndex)
+                    else if (buttonIndex == lastInputItemIndex)
                     {
                         //we are last inputs button
                         GroupButton_Click(this._fullReportButton2, EventArgs.Empty);
                     }
-                    else if ((buttonIndex >= graphLabelIndex) && (buttonIndex < whatIfLabelIndex))
+                    else if ((buttonIndex >= firstGraphItemIndex) && (buttonIndex < lastGraphItemIndex))
                     {
                         //we are in Graphs but not on last button
                         ButtonItem next = this.itemPanel1.Items[buttonIndex + 1] as ButtonItem;
