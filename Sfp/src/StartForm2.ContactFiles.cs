@@ -211,8 +211,7 @@ namespace Sfp
         {
             try
             {
-                string text = "";
-                text = "New Client";
+                string text = "New Client";
                 if (StateManager.InputHasChanges)
                 {
                     text += "*";
