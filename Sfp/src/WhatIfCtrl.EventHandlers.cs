@@ -227,9 +227,8 @@ namespace Sfp {
                 whatIfRow.scenarioRefId = _scenarioContext.ScenarioId;
                 _currentWhatIfId = whatIfRow.id;
 
-                SilverCalcDataSet calcDS = null;
                 Silver.ReportSetCalculator.Calculator reportSetCalc = new Silver.ReportSetCalculator.Calculator(_scenarioContext, Manager.DefaultContext.Data);
-                calcDS = reportSetCalc.Calculate(whatIfRow);
+                SilverCalcDataSet calcDS = reportSetCalc.Calculate(whatIfRow);
 
                 Sfp.Progress.Progress.OnCalculationComplete(this, reportSetCalc.CalcTime);
 
@@ -250,9 +249,8 @@ namespace Sfp {
                 whatIfRow.scenarioRefId = _scenarioContext.ScenarioId;
                 _currentWhatIfId = whatIfRow.id;
 
-                SilverCalcDataSet calcDS = null;
                 Silver.ReportSetCalculator.Calculator reportSetCalc = new Silver.ReportSetCalculator.Calculator(_scenarioContext, Manager.DefaultContext.Data);
-                calcDS = reportSetCalc.Calculate(whatIfRow);
+                SilverCalcDataSet calcDS = reportSetCalc.Calculate(whatIfRow);
 
                 Sfp.Progress.Progress.OnCalculationComplete(this, reportSetCalc.CalcTime);
 
