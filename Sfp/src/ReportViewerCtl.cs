@@ -147,7 +147,7 @@ namespace Sfp
             Progress.Progress.OnProgressComplete( this );
         }
 
-        protected void ReportGenerator_ProgessChanged( object sender, ProgressEventArgs e )
+        protected void ReportGenerator_ProgressChanged( object sender, ProgressEventArgs e )
         {
             // The upper bound is padded by _calcSteps, the same as in calc_ProgressChanged, so
             // both progress sources use one scale.
@@ -389,7 +389,7 @@ namespace Sfp
         /// <summary>
         /// Same as AddDetailRow, but the new detail row is also tied to the given report section.
         /// </summary>
-        protected void AddDetailSubDetalRow( SilverReportDataSet ds, SilverReportDataSet.ReportDetailSubDetailRow row,
+        protected void AddDetailSubDetailRow( SilverReportDataSet ds, SilverReportDataSet.ReportDetailSubDetailRow row,
                                                 string whatIfId, string reportSectionRefId )
                 {
             // Check if it has already been added (same source loan or asset for two detail rows)
