@@ -157,7 +157,7 @@ namespace Sfp
 
             // These run after binding, because the grid has no rows to style until the data source
             // is set.
-            DisableDefaultAssetClasseActiveCheckbox();
+            DisableDefaultAssetClassActiveCheckbox();
             DisableNonActiveCells();
         }
 
@@ -165,7 +165,7 @@ namespace Sfp
         /// Locks the Active checkbox on the default classes, assumed to be the first 4 or 5 rows by
         /// code order, so they cannot be switched off.
         /// </summary>
-        private void DisableDefaultAssetClasseActiveCheckbox()
+        private void DisableDefaultAssetClassActiveCheckbox()
         {
             try
             {
