@@ -138,7 +138,7 @@ namespace Sfp
 
     private int GetRadioButtonValue(GroupBox groupBox)
     {
-      int num = 0;
+      int value = 0;
       try
       {
         RadioButton checkedRadioButton = GetCheckedRadioButton(groupBox);
@@ -146,14 +146,14 @@ namespace Sfp
         {
           // Tags are the stored type codes, so the tag text set in InitializeComponent must stay
           // in step with the codes used in the data.
-          num = Convert.ToInt16(checkedRadioButton.Tag);
+          value = Convert.ToInt16(checkedRadioButton.Tag);
         }
       }
       catch (Exception ex)
       {
         Manager.Log.Write(ex, new Guid("DD584DE2-67D0-47BF-8457-7D25B34FCEA7"));
       }
-      return num;
+      return value;
     }
 
     private RadioButton GetCheckedRadioButton(GroupBox groupBox)
