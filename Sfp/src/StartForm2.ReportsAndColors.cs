@@ -506,10 +506,9 @@ namespace Sfp
         {
             try
             {
-                // This value must keep the same ARGB as _zenvotixGreen, otherwise ChangeColorTable
-                // checks Black instead of Green.
-                Color c = Color.FromArgb(60, 142, 6);
-                ChangeColorTable(eOffice2007ColorScheme.Black, c);
+                // Green is Black with the _zenvotixGreen offset, which ChangeColorTable recognises
+                // to check Green instead of Black.
+                ChangeColorTable(eOffice2007ColorScheme.Black, _zenvotixGreen);
             }
             catch (Exception ex) { Manager.Log.Write(ex, new Guid("8FAB5968-C875-4900-B66F-9B2C8AEB405B")); }
         }
