@@ -183,7 +183,7 @@ namespace Sfp
         }
 
         /// <summary>
-        /// Nothing shown here reads or writes this field.
+        /// The result of the last what-if calculation, which the print buttons hand to the reports.
         /// </summary>
         Silver.Data.SilverCalcDataSet _lastCalcDS = null;
 
