@@ -5,7 +5,7 @@ using Silver.Data;
 namespace Silver.Reporting.Reports
 {
     /// <summary>
-    /// What the report-start piece of Assumptions (Assumptions.4.cs) reads and fills: the plan
+    /// What the report-start piece of Assumptions (Assumptions.ReportStart.cs) reads and fills: the plan
     /// (data.SilverCalcDataSet) and the sub-reports it makes, by name (Info.Data).
     /// </summary>
     public partial class Assumptions
