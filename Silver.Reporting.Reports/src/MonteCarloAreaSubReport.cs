@@ -44,7 +44,7 @@ namespace Silver.Reporting.Reports
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox tb_funds4;
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox26;
 		private GrapeCity.ActiveReports.SectionReportModel.TextBox _successIndication2;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _parentReportSettings;
 
 		#endregion
 
@@ -86,11 +86,11 @@ namespace Silver.Reporting.Reports
 		{
 			get
 			{
-				return _gloablReportSettings;
+				return _parentReportSettings;
 			}
 			set
 			{
-				_gloablReportSettings = value;
+				_parentReportSettings = value;
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace Silver.Reporting.Reports
 			{
 				// Broker editions and custom type codes 1 and 22 swap the plan wording in the two
 				// intro paragraphs.
-				if (_gloablReportSettings.IsBrokerVersion || (1 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode) || (22 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode))
+				if (_parentReportSettings.IsBrokerVersion || (1 == _parentReportSettings.CustomContext.SettingsRow.CustomTypeCode) || (22 == _parentReportSettings.CustomContext.SettingsRow.CustomTypeCode))
 				{
 					TextBox6.Text = TextBox6.Text.Replace(" financial plans", " financial assets");
 					TextBox7.Text = TextBox7.Text.Replace("retirement plan", "retirement");

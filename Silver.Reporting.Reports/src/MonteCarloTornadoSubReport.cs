@@ -27,11 +27,11 @@ namespace Silver.Reporting.Reports
             set { _calcData = value; }
         }
 
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _parentReportSettings;
         public ReportSettings GlobalReportSetting
         {
-            get { return _gloablReportSettings; }
-            set { _gloablReportSettings = value; }
+            get { return _parentReportSettings; }
+            set { _parentReportSettings = value; }
         }
 
         public MonteCarloTornadoSubReport()
