@@ -17,7 +17,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 
 		private SilverReportDataSet _silverReportData;
 		private SilverReportDataSet.ReportListRow _reportListRow = null;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _globalReportSettings;
 
 		string _reportTitle = "Retirement Expense Forecast";
 
@@ -468,11 +468,11 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		{
 			get
 			{
-				return _gloablReportSettings;
+				return _globalReportSettings;
 			}
 			set
 			{
-				_gloablReportSettings = value;
+				_globalReportSettings = value;
 			}
 		}
 

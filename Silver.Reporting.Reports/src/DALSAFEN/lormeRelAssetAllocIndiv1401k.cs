@@ -19,7 +19,7 @@ namespace Silver.Reporting.Reports.DALSAFEN {
         private Label label2;
         private string _reportTitle = "Title Page";
 
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
         private PageHeader PageHeader;
         private Detail Detail;
         private Label _riskToleranceQuizText;
@@ -54,8 +54,8 @@ namespace Silver.Reporting.Reports.DALSAFEN {
         }
 
         ReportSettings ISilverReport.GlobalReportSetting {
-            get { return _gloablReportSettings; }
-            set { _gloablReportSettings = value; }
+            get { return _globalReportSettings; }
+            set { _globalReportSettings = value; }
         }
 
         SilverReportDataSet ISilverReport.ReportDataSet {

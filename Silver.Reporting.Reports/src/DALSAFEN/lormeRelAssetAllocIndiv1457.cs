@@ -31,10 +31,10 @@ namespace Silver.Reporting.Reports.DALSAFEN {
 
         ReportSettings ISilverReport.GlobalReportSetting {
             get {
-                return _gloablReportSettings;
+                return _globalReportSettings;
             }
             set {
-                _gloablReportSettings = value;
+                _globalReportSettings = value;
             }
         }
 
@@ -847,7 +847,7 @@ namespace Silver.Reporting.Reports.DALSAFEN {
         private DataDynamics.ActiveReports.Label RiskToleranceEquityTotal;
         private DataDynamics.ActiveReports.Label label1;
         private DataDynamics.ActiveReports.Label label2;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
 
         private void PageFooter_Format(object sender, EventArgs e) {
             DALSAFENReportManager.LayoutFooter(this);

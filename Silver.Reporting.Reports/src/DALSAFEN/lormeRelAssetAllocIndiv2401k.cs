@@ -27,7 +27,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
         private Label RiskToleranceEquityTotal;
         private Label label1;
         private Label label2;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
         public lormeRelAssetAllocIndiv2401k()
         {
             InitializeComponent();
@@ -41,10 +41,10 @@ namespace Silver.Reporting.Reports.DALSAFEN
         ReportSettings ISilverReport.GlobalReportSetting
         {get
         {
-            return _gloablReportSettings;
+            return _globalReportSettings;
         }set
         {
-            _gloablReportSettings =value;
+            _globalReportSettings =value;
         }}
         SilverReportDataSet ISilverReport.ReportDataSet
         {

@@ -15,7 +15,7 @@ public class lormeRelAssetAllocIndiv2457 : DataDynamics.ActiveReports.ActiveRepo
     private string _reportTitle = "Title Page";
     private SilverReportDataSet _silverReportData;
     private SilverReportDataSet.ReportListRow _reportListRow;
-    private ReportSettings _gloablReportSettings;
+    private ReportSettings _globalReportSettings;
 
     public lormeRelAssetAllocIndiv2457() {
         //
@@ -30,11 +30,11 @@ public class lormeRelAssetAllocIndiv2457 : DataDynamics.ActiveReports.ActiveRepo
     {
       get
       {
-        return _gloablReportSettings;
+        return _globalReportSettings;
       }
       set
       {
-        _gloablReportSettings = value;
+        _globalReportSettings = value;
       }
     }
     #region ISilverReport members

@@ -16,7 +16,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
         private int _pageTotal;
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
         private string _reportTitle = "Title Page";
 
         public lormeRelAssetAllocationModels()
@@ -43,8 +43,8 @@ namespace Silver.Reporting.Reports.DALSAFEN
         ReportSettings ISilverReport.GlobalReportSetting
         {
 
-            get { return _gloablReportSettings; }
-            set { _gloablReportSettings = value; }
+            get { return _globalReportSettings; }
+            set { _globalReportSettings = value; }
 
         }
 

@@ -34,8 +34,8 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		/// </summary>
 		ReportSettings ISilverReport.GlobalReportSetting
 		{
-			get { return _gloablReportSettings; }
-			set { _gloablReportSettings = value; }
+			get { return _globalReportSettings; }
+			set { _globalReportSettings = value; }
 		}
 		SilverCalcDataSet _silverCalcData;
 		SilverReportDataSet _silverReportData;
@@ -129,7 +129,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		/// This is the backing field for the GlobalReportSetting property above. The name is used
 		/// as it stands by both accessors.
 		/// </summary>
-		ReportSettings _gloablReportSettings;
+		ReportSettings _globalReportSettings;
 		DataDynamics.ActiveReports.PageHeader PageHeader;
 
 		/// <summary>

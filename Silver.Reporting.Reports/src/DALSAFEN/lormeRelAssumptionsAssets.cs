@@ -29,7 +29,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		
 		SilverReportDataSet _silverReportData;
 		SilverReportDataSet.ReportListRow _reportListRow;
-		ReportSettings _gloablReportSettings;
+		ReportSettings _globalReportSettings;
 
 		private DataDynamics.ActiveReports.PageHeader PageHeader;
 		private DataDynamics.ActiveReports.Detail Detail;
@@ -340,8 +340,8 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		}	
 		ReportSettings ISilverReport.GlobalReportSetting
 		{
-			get{ return this._gloablReportSettings;}
-			set{ this._gloablReportSettings = value;}
+			get{ return this._globalReportSettings;}
+			set{ this._globalReportSettings = value;}
 		}	
 	
 		SilverReportDataSet ISilverReport.ReportDataSet

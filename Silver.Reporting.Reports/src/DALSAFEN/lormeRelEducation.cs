@@ -21,7 +21,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
         private int _pageTotal = 0;
         private SilverReportDataSet _silverReportData = null;
         private SilverReportDataSet.ReportListRow _reportListRow = null;
-        private ReportSettings _gloablReportSettings = null;
+        private ReportSettings _globalReportSettings = null;
         /// <summary>
         /// This fixed title is what ISilverReport.ReportTitle returns. There is no setter, so it
         /// cannot be changed from outside.
@@ -32,11 +32,11 @@ namespace Silver.Reporting.Reports.DALSAFEN
         {
             get
             {
-                return _gloablReportSettings;
+                return _globalReportSettings;
             }
             set
             {
-                _gloablReportSettings = value;
+                _globalReportSettings = value;
             }
         }
 

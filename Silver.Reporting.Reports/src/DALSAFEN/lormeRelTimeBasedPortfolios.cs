@@ -17,7 +17,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
         private string _reportTitle = "Title Page";
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
         protected System.Data.DataSet silverData;
         protected System.Data.DataSet inputData;
         private int pageTotal;
@@ -44,11 +44,11 @@ namespace Silver.Reporting.Reports.DALSAFEN
         {
             get
             {
-                return _gloablReportSettings;
+                return _globalReportSettings;
             }
             set
             {
-                _gloablReportSettings = value;
+                _globalReportSettings = value;
             }
         }
 

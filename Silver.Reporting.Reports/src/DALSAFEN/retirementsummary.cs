@@ -18,7 +18,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		private int _pageTotal;
 		private SilverReportDataSet _silverReportData;
 		private SilverReportDataSet.ReportListRow _reportListRow;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _globalReportSettings;
 		private string _reportTitle = "Retirement Summary Graph";
 
 		#region Constructor
@@ -64,7 +64,7 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		{
 			try
 			{
-				switch (_gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode)
+				switch (_globalReportSettings.CustomContext.SettingsRow.CustomTypeCode)
 				{
 					case (5):
 					case (7):
@@ -129,18 +129,18 @@ namespace Silver.Reporting.Reports.DALSAFEN
 				// Types 1 and 22 always show the action summary. Other types reach the switch only
 				// in the broker version, where the summary is hidden unless shortages are allowed.
 				// Outside these cases, visibility stays as the designer left it.
-				if (_gloablReportSettings.IsBrokerVersion || 
-					1 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode ||
-					22 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode)
+				if (_globalReportSettings.IsBrokerVersion || 
+					1 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode ||
+					22 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode)
 				{
-					switch (_gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode)
+					switch (_globalReportSettings.CustomContext.SettingsRow.CustomTypeCode)
 					{
 						case (1):
 						case (22):			
 							ActionSubReport.Visible = true;
 							break;
 						default:
-							if (!_gloablReportSettings.AllowShortages)
+							if (!_globalReportSettings.AllowShortages)
 							{
 								ActionSubReport.Visible = false;
 							}
@@ -439,11 +439,11 @@ namespace Silver.Reporting.Reports.DALSAFEN
 		{
 			get
 			{
-				return _gloablReportSettings;
+				return _globalReportSettings;
 			}
 			set
 			{
-				_gloablReportSettings = value;
+				_globalReportSettings = value;
 			}
 		}
 

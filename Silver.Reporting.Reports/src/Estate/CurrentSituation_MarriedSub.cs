@@ -23,7 +23,7 @@ namespace Silver.Reporting.Reports.Estate
         private GrapeCity.ActiveReports.SectionReportModel.Shape shape1;
         private GrapeCity.ActiveReports.SectionReportModel.Shape shape2;
         private GrapeCity.ActiveReports.SectionReportModel.Shape shape3;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
         private Silver.Data.SilverCalcDataSet _silverCalcData;
         private GrapeCity.ActiveReports.SectionReportModel.PageHeader PageHeader;
         private GrapeCity.ActiveReports.SectionReportModel.Detail Detail;
@@ -107,7 +107,7 @@ namespace Silver.Reporting.Reports.Estate
         /// This must be set before the report runs, because ApplyCustomizations reads it during
         /// Detail formatting.
         /// </summary>
-        public ReportSettings GlobalReportSetting { set { _gloablReportSettings = value; } get { return _gloablReportSettings; } }
+        public ReportSettings GlobalReportSetting { set { _globalReportSettings = value; } get { return _globalReportSettings; } }
 
         private void Detail_Format(object sender, EventArgs eArgs)
         {
@@ -225,8 +225,8 @@ namespace Silver.Reporting.Reports.Estate
                 // The alternate wording applies in the broker version or when the custom type code
                 // is 1 or 22. The settings must be assigned before formatting starts, or reading
                 // them throws and the catch logs it.
-                if (_gloablReportSettings.IsBrokerVersion || 1 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode ||
-                    22 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode)
+                if (_globalReportSettings.IsBrokerVersion || 1 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode ||
+                    22 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode)
                 {
                     TextBox2.Text = TextBox2.Text.Replace("estate plan", "estate illustrations");
                     TextBox32.Text = "Existing Estate Preservation";

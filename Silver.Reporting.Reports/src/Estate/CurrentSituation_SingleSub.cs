@@ -19,7 +19,7 @@ namespace Silver.Reporting.Reports.Estate
 		private GrapeCity.ActiveReports.SectionReportModel.Shape shape1;
 		private GrapeCity.ActiveReports.SectionReportModel.Shape shape2;
 		private GrapeCity.ActiveReports.SectionReportModel.Shape shape3;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _globalReportSettings;
 
 		#endregion
 
@@ -32,8 +32,8 @@ namespace Silver.Reporting.Reports.Estate
 
 		public ReportSettings GlobalReportSetting
 		{
-			get { return _gloablReportSettings; }
-			set { _gloablReportSettings = value; }
+			get { return _globalReportSettings; }
+			set { _globalReportSettings = value; }
 		}
 
 		#endregion
@@ -129,7 +129,7 @@ namespace Silver.Reporting.Reports.Estate
 			try
 			{
 				// customization types 1 and 22 get the same wording as the broker version
-				if (_gloablReportSettings.IsBrokerVersion == true || _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode == 1 || _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode == 22)
+				if (_globalReportSettings.IsBrokerVersion == true || _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode == 1 || _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode == 22)
 				{
 					// the broker version should not say "estate planning".
 					TextBox2.Text = TextBox2.Text.Replace("estate plan", "estate illustrations");

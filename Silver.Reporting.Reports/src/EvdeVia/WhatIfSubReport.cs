@@ -14,7 +14,7 @@ namespace Silver.Reporting.Reports.EvdeVia
 		private string _whatIfId = "";
 		private bool _showSuccessLabel = true;
         private SilverCalcDataSet _calcData;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
 
         private DataDynamics.ActiveReports.PageHeader PageHeader;
         private DataDynamics.ActiveReports.GroupHeader GroupHeader1;
@@ -50,8 +50,8 @@ namespace Silver.Reporting.Reports.EvdeVia
 
         public ReportSettings GlobalReportSetting
         {
-            get { return _gloablReportSettings; }
-            set { _gloablReportSettings = value; }
+            get { return _globalReportSettings; }
+            set { _globalReportSettings = value; }
         }
 		
 

@@ -24,7 +24,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 		private Label RiskToleranceEquityTotal;
 		private Label label1;
 		private Label label2;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _globalReportSettings;
 		private PageHeader PageHeader;
 		private Detail Detail;
 		private Label _riskToleranceQuizText;
@@ -61,11 +61,11 @@ namespace Silver.Reporting.Reports.GARRIVIK
 		{
 			get 
 			{
-				return _gloablReportSettings;
+				return _globalReportSettings;
 			}
 			set
 			{
-				_gloablReportSettings = value;
+				_globalReportSettings = value;
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 	 private DataDynamics.ActiveReports.Label RiskToleranceEquityTotal;
 	 private DataDynamics.ActiveReports.Label label1;
 	 private DataDynamics.ActiveReports.Label label2;
-		private ReportSettings _gloablReportSettings = null;
+		private ReportSettings _globalReportSettings = null;
 		public rptGARRIVIKAssetAllocIndiv1457()
 		{
 			//
@@ -40,8 +40,8 @@ namespace Silver.Reporting.Reports.GARRIVIK
 
 		ReportSettings ISilverReport.GlobalReportSetting 
 		{			
-			get { return _gloablReportSettings; }  
-			set { _gloablReportSettings = value; }  
+			get { return _globalReportSettings; }  
+			set { _globalReportSettings = value; }  
 			
 		}
 		

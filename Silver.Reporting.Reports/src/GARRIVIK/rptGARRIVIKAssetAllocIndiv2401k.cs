@@ -36,7 +36,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 		private DataDynamics.ActiveReports.Label RiskToleranceEquityTotal;
 		private DataDynamics.ActiveReports.Label label1;
 		private DataDynamics.ActiveReports.Label label2;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _globalReportSettings;
 
 		/// <summary>
 		/// Registration happens on construction, so every instance joins the report list even
@@ -59,11 +59,11 @@ namespace Silver.Reporting.Reports.GARRIVIK
 		{
 			get
 			{
-				return _gloablReportSettings;
+				return _globalReportSettings;
 			}
 			set
 			{
-				_gloablReportSettings = value;
+				_globalReportSettings = value;
 			}
 		}
 

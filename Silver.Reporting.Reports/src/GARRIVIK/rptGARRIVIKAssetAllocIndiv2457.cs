@@ -29,11 +29,11 @@ namespace Silver.Reporting.Reports.GARRIVIK
     {
       get
       {
-        return _gloablReportSettings;
+        return _globalReportSettings;
       }
       set
       {
-        _gloablReportSettings = value;
+        _globalReportSettings = value;
       }
     }
 
@@ -133,7 +133,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
     private DataDynamics.ActiveReports.Label RiskToleranceEquityTotal;
     private DataDynamics.ActiveReports.Label label1;
     private DataDynamics.ActiveReports.Label label2;
-    private ReportSettings _gloablReportSettings;
+    private ReportSettings _globalReportSettings;
 
     private void SetExampleChart(Chart chart, DataDynamics.ActiveReports.Picture picture, int equityPercent, int fixedPercent)
       {

@@ -20,7 +20,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 		private int _pageTotal = 0;
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
 
         private string _reportTitle = "Title Page";
 		#endregion
@@ -49,11 +49,11 @@ namespace Silver.Reporting.Reports.GARRIVIK
         {
             get
             {
-                return _gloablReportSettings;
+                return _globalReportSettings;
             }
             set
             {
-                _gloablReportSettings = value;
+                _globalReportSettings = value;
             }
         }
 

@@ -18,7 +18,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
         /// The field name is spelled as it stands. Only the explicit GlobalReportSetting property
         /// reads or writes it.
         /// </summary>
-        ReportSettings _gloablReportSettings;
+        ReportSettings _globalReportSettings;
 
         /// <summary>
         /// These section and control fields are assigned by InitializeComponent. The numbered Label
@@ -226,8 +226,8 @@ namespace Silver.Reporting.Reports.GARRIVIK
         /// </summary>
         ReportSettings ISilverReport.GlobalReportSetting
         {
-            get { return _gloablReportSettings; }
-            set { _gloablReportSettings = value; }
+            get { return _globalReportSettings; }
+            set { _globalReportSettings = value; }
         }
 
 

@@ -13,7 +13,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 		private int _pageTotal;
 		private SilverReportDataSet _silverReportData;
 		private SilverReportDataSet.ReportListRow _reportListRow;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _globalReportSettings;
 
         private DataDynamics.ActiveReports.PageHeader PageHeader;
         private DataDynamics.ActiveReports.Detail Detail;
@@ -219,8 +219,8 @@ namespace Silver.Reporting.Reports.GARRIVIK
         
         ReportSettings ISilverReport.GlobalReportSetting
         {
-        	get { return _gloablReportSettings; }
-        	set { _gloablReportSettings = value; }
+        	get { return _globalReportSettings; }
+        	set { _globalReportSettings = value; }
         }
 
         SilverReportDataSet ISilverReport.ReportDataSet

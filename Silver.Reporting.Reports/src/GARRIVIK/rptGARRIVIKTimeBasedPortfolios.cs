@@ -22,18 +22,18 @@ public partial class rptGARRIVIKTimeBasedPortfolios : ActiveReport,ISilverReport
 		private int _pageTotal;
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
 
         private string _reportTitle = "Title Page";
         ReportSettings ISilverReport.GlobalReportSetting
         {
             get
             {
-                return this._gloablReportSettings;
+                return this._globalReportSettings;
             }
             set
             {
-                this._gloablReportSettings = value;
+                this._globalReportSettings = value;
             }
         }
 

@@ -13,7 +13,7 @@ namespace Silver.Reporting.Reports.GARRIVIK
 
 		SilverReportDataSet _silverReportData;
 		SilverReportDataSet.ReportListRow _reportListRow;
-		ReportSettings _gloablReportSettings;
+		ReportSettings _globalReportSettings;
 
 		public rptGARRIVIKWithdrawingFunds()
 		{
@@ -29,8 +29,8 @@ namespace Silver.Reporting.Reports.GARRIVIK
 
 		ReportSettings ISilverReport.GlobalReportSetting
 		{
-			get { return _gloablReportSettings;}
-			set { _gloablReportSettings = value;}
+			get { return _globalReportSettings;}
+			set { _globalReportSettings = value;}
 		}
 
 		SilverReportDataSet ISilverReport.ReportDataSet 

@@ -45,7 +45,7 @@ namespace Silver.Reporting.Reports.Greenfields
 			base.Dispose(disposing);
         }
         SilverReportDataSet.ReportListRow _reportListRow;
-        ReportSettings _gloablReportSettings;
+        ReportSettings _globalReportSettings;
         string _reportTitle = "Title Page";
 
         /// <summary>
@@ -160,11 +160,11 @@ namespace Silver.Reporting.Reports.Greenfields
         {
             get
             {
-                return _gloablReportSettings;
+                return _globalReportSettings;
             }
             set
             {
-                _gloablReportSettings = value;
+                _globalReportSettings = value;
             }
         }
 

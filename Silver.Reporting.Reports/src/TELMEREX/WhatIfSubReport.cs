@@ -8,7 +8,7 @@ namespace Silver.Reporting.Reports.TELMEREX
 	{
 		#region Class Data Members
 		private Silver.Data.SilverCalcDataSet   _calcData = null;
-		private ReportSettings					_gloablReportSettings = null;
+		private ReportSettings					_globalReportSettings = null;
 		private string							_whatIfId = "";
 		private bool							_showSuccessLabel = true;
 		#endregion
@@ -50,8 +50,8 @@ namespace Silver.Reporting.Reports.TELMEREX
 
 		public ReportSettings GlobalReportSetting
 		{
-			get { return _gloablReportSettings; }
-			set { _gloablReportSettings = value; }
+			get { return _globalReportSettings; }
+			set { _globalReportSettings = value; }
 		}
 		#endregion
 		private void Detail_Format(object sender, System.EventArgs eArgs)
@@ -70,8 +70,8 @@ namespace Silver.Reporting.Reports.TELMEREX
 			{
 				// Broker versions and both insurance-agent custom types use the word "Program" in
 				// place of "Plan".
-				if(_gloablReportSettings.IsBrokerVersion || (int)CustomTypeCodeValues.InsuranceAgent1 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode ||
-					(int)CustomTypeCodeValues.InsuranceAgent2 == _gloablReportSettings.CustomContext.SettingsRow.CustomTypeCode)
+				if(_globalReportSettings.IsBrokerVersion || (int)CustomTypeCodeValues.InsuranceAgent1 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode ||
+					(int)CustomTypeCodeValues.InsuranceAgent2 == _globalReportSettings.CustomContext.SettingsRow.CustomTypeCode)
 				{	
 					this._successRateLabel.Text = this._successRateLabel.Text.Replace("Your Plan","Your Program");
 				

@@ -37,7 +37,7 @@ namespace Silver.Reporting.Reports.WELVEREN
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
         private string _reportTitle = "Title Page";
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
 
         public TitlePageAdvanced()
         {
@@ -382,8 +382,8 @@ namespace Silver.Reporting.Reports.WELVEREN
 
         ReportSettings ISilverReport.GlobalReportSetting
         {
-            get { return _gloablReportSettings; }
-            set { _gloablReportSettings = value; }
+            get { return _globalReportSettings; }
+            set { _globalReportSettings = value; }
         }
 
         SilverReportDataSet ISilverReport.ReportDataSet

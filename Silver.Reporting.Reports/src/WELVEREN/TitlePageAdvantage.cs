@@ -378,8 +378,8 @@ namespace Silver.Reporting.Reports.WELVEREN
 
         Silver.Reporting.ReportSettings ISilverReport.GlobalReportSetting
         {
-            get { return _gloablReportSettings; }
-            set { _gloablReportSettings = value; }
+            get { return _globalReportSettings; }
+            set { _globalReportSettings = value; }
         }
 
         Silver.Reporting.SilverReportDataSet ISilverReport.ReportDataSet
@@ -456,7 +456,7 @@ namespace Silver.Reporting.Reports.WELVEREN
         int _pageTotal;
         SilverReportDataSet _silverReportData;
         SilverReportDataSet.ReportListRow _reportListRow;
-        ReportSettings _gloablReportSettings;
+        ReportSettings _globalReportSettings;
         string _reportTitle = "Title Page";
     }
 }

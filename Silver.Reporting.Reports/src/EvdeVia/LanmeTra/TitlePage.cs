@@ -28,7 +28,7 @@ namespace Silver.Reporting.Reports.EvdeVia.LanmeTra
 		private int _pageTotal;
 		private SilverReportDataSet _silverReportData;
 		private SilverReportDataSet.ReportListRow _reportListRow;
-		private ReportSettings _gloablReportSettings;
+		private ReportSettings _globalReportSettings;
 
 		//______________________________________________________________________________
 		/// <summary>
@@ -123,8 +123,8 @@ namespace Silver.Reporting.Reports.EvdeVia.LanmeTra
 
 		ReportSettings ISilverReport.GlobalReportSetting
 		{
-			get { return _gloablReportSettings; }
-			set { _gloablReportSettings = value; }
+			get { return _globalReportSettings; }
+			set { _globalReportSettings = value; }
 		} //ReportSettings
 
 		SilverReportDataSet ISilverReport.ReportDataSet

@@ -16,7 +16,7 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
 
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
 
 		#endregion
 		#region Constructor
@@ -30,7 +30,7 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
 
 		#endregion
 		#region Report Support Methods
-		ReportSettings ISilverReport.GlobalReportSetting { get { return _gloablReportSettings; } set { _gloablReportSettings = value; } }
+		ReportSettings ISilverReport.GlobalReportSetting { get { return _globalReportSettings; } set { _globalReportSettings = value; } }
 		Silver.Reporting.SilverReportDataSet ISilverReport.ReportDataSet { get { return _silverReportData; } set { _silverReportData = value; } }
         SilverReportDataSet.ReportListRow ISilverReport.ReportListRow { get { return _reportListRow; } set { _reportListRow = value; } }
 		string ISilverReport.ReportTitle { get { return _reportTitle; } }

@@ -18,7 +18,7 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
         private int _pageTotal;
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
         private DataDynamics.ActiveReports.PageHeader PageHeader;
         private DataDynamics.ActiveReports.Detail Detail;
         private DataDynamics.ActiveReports.Label Label;
@@ -349,9 +349,9 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail
 
         ReportSettings ISilverReport.GlobalReportSetting
         {
-            get{return _gloablReportSettings;}
+            get{return _globalReportSettings;}
 
-            set{_gloablReportSettings = value;}
+            set{_globalReportSettings = value;}
         }
 
         SilverReportDataSet ISilverReport.ReportDataSet

@@ -387,14 +387,14 @@ namespace Silver.Reporting.Reports.EvdeVia.Retail {
         private int _pageTotal;
         private SilverReportDataSet _silverReportData;
         private SilverReportDataSet.ReportListRow _reportListRow;
-        private ReportSettings _gloablReportSettings;
+        private ReportSettings _globalReportSettings;
 
         ReportSettings ISilverReport.GlobalReportSetting {
             get {
-                return _gloablReportSettings;
+                return _globalReportSettings;
             }
             set {
-                _gloablReportSettings = value;
+                _globalReportSettings = value;
             }
         }
 
