@@ -297,7 +297,7 @@ namespace Sfp
 
                     viewer1.Document = new ReportBuilder().ProcessReport(calcResult, ds, rs, null).Document;
 
-                    // HACK - Only auto-set the zoom the first time this got quite funky... see SFP#2752
+                    // HACK - Only auto-set the zoom the first time this got quite funky...
                     // set the page index, since the toolbar resets it, argh
                     try
                     {
