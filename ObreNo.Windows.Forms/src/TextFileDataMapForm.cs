@@ -277,7 +277,6 @@ namespace ObreNo.Windows.Forms
                         if (this.DataMap.HasChanges())
                         {
                             closeForm = false;
-                            this.DialogResult = System.Windows.Forms.DialogResult.None;
                             System.Windows.Forms.MessageBox.Show(this, "The data map was not saved.", this.Text);
                             return;
                         }

@@ -189,19 +189,7 @@ namespace ObreNo.Windows.Forms
 
                     lock (this.GetLockObject())
                     {
-                        String text = textBox.Text;
-                        foreach (String key in this._dictionary.Keys)
-                        {
-                            String value = this._dictionary[key];
-                            if (null == value)
-                            {
-                                text = Regex.Replace(text, Regex.Escape(key), "", RegexOptions.IgnoreCase);
-                            }
-                            else
-                            {
-                                text = Regex.Replace(text, Regex.Escape(key), value.Replace("$", "$$"), RegexOptions.IgnoreCase);
-                            }
-                        }
+                        String text = this.Replace(textBox.Text);
 
                         // Text is only assigned when it differs, because the assignment raises
                         // TextChanged again. Once nothing more is replaced, the handler stops

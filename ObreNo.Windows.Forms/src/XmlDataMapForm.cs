@@ -320,7 +320,6 @@ namespace ObreNo.Windows.Forms
 				// Enabled is assigned only when it differs, so a repeated check does not touch the
 				// button.
 				if(_okBtn.Enabled != b) _okBtn.Enabled = b;
-				if (FileButtonsVisible) { _leftBtnPanel.Show(); }
 			}
 			catch (Exception X)
 			{
@@ -372,7 +371,6 @@ namespace ObreNo.Windows.Forms
 						if (this.DataMap.HasChanges())
 						{
 							closeForm = false;
-							this.DialogResult = DialogResult.None;
 							MessageBox.Show(this, "The data map was not saved.", this.Text);
 						}
 					}
