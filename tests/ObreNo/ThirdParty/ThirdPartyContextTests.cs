@@ -1,11 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using ObreNo.ThirdParty.Act;
 using ObreNo.ThirdParty.Act4Advisors;
 using ObreNo.ThirdParty.AdvisorsAssistant;
 using ObreNo.ThirdParty.DbCams;
 using ObreNo.ThirdParty.PortfolioCenter;
+using ObreNo.Windows.Forms.ThirdParty.AdvisorsAssistant;
 using Xunit;
 
 namespace Sfp.Tests.ObreNoTests.ThirdParty
@@ -73,6 +75,21 @@ namespace Sfp.Tests.ObreNoTests.ThirdParty
                 Assert.Equal("Paul", rows[1].FirstName);
                 Assert.True(rows[2].IsFirstNameNullOrEmpty());
                 Assert.False(rows[2].IsLastNameNullOrEmpty());
+            }
+        }
+
+        [Fact]
+        public void PlanningExportFormListsTheRememberedFile()
+        {
+            AdvisorsAssistantManager.LastImportFilePath = Sample("advisorsassistant.aapf");
+            try
+            {
+                using (var form = new AAImportClientListForm())
+                    Assert.Equal(3, ((ListView)form.Controls.Find("_list", true)[0]).Items.Count);
+            }
+            finally
+            {
+                AdvisorsAssistantManager.LastImportFilePath = "";
             }
         }
 

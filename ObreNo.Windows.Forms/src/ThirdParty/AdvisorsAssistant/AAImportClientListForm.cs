@@ -15,7 +15,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.AdvisorsAssistant
 	{
 		#region - Listing - Instance Members -
 
-		private AAPlanningExport _data = null;
+		private AAPlanningExport _data = new AAPlanningExport();
 		private object _mutex = null;
 		private bool _dataOwned = true;
 
@@ -165,8 +165,7 @@ namespace ObreNo.Windows.Forms.ThirdParty.AdvisorsAssistant
 
 		/// <summary>
 		/// Clears the list and export before reading, so a bad or empty path leaves both empty
-		/// rather than showing the previous file. The getter returns null until Data has been set
-		/// once, so Clear then throws and is logged.
+		/// rather than showing the previous file.
 		/// </summary>
 		public override void LoadData()
 		{
