@@ -156,7 +156,7 @@ namespace Sfp
 				tabControlPanel2.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Top;
 				tabControlPanel4.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Top;
 				// The cover date may only fall within two years either side of the moment the
-				// control is built. Stored dates beyond that range cannot be shown (see LoadData).
+				// control is built, or reach out to a stored date beyond that range (see LoadData).
 				_coverPageDate.MinDate = DateTime.Now.AddYears(-2);
 				_coverPageDate.MaxDate = DateTime.Now.AddYears(2);
 				ApplyCustomizations();
@@ -300,10 +300,15 @@ namespace Sfp
 					else
 					{
 						_useAlternateReportDate.Checked = true;
-						// A stored date outside the picker's range throws when assigned. That
-						// error is swallowed so the rest of the load goes on, and the picker keeps
-						// its previous value.
-						try { _coverPageDate.Value = scenarioRow.CoverPageDate; }
+						// A stored date outside the picker's range widens the range to it, so the
+						// picker shows it and a save keeps it. An error here is swallowed so the
+						// rest of the load goes on.
+						try
+						{
+							if (scenarioRow.CoverPageDate < _coverPageDate.MinDate) _coverPageDate.MinDate = scenarioRow.CoverPageDate;
+							if (scenarioRow.CoverPageDate > _coverPageDate.MaxDate) _coverPageDate.MaxDate = scenarioRow.CoverPageDate;
+							_coverPageDate.Value = scenarioRow.CoverPageDate;
+						}
 						catch {}
 					}
 					// The handler is called directly because setting Checked to a value it already
@@ -463,18 +468,19 @@ namespace Sfp
 
 
 				// SelectedValue is the "Code" member set in LoadData and is parsed as an int. A
-				// combo with no selection makes this line throw, and the catch below then skips
-				// every assignment after it.
-				contactRow.Indiv1GenderCode = int.Parse(Indiv1GenderCode.SelectedValue.ToString());
-				contactRow.Indiv2GenderCode = int.Parse(Indiv2GenderCode.SelectedValue.ToString());
+				// combo with no selection, because the loaded code is not in its list, keeps the
+				// stored code.
+				contactRow.Indiv1GenderCode = int.Parse((Indiv1GenderCode.SelectedValue ?? contactRow.Indiv1GenderCode).ToString());
+				contactRow.Indiv2GenderCode = int.Parse((Indiv2GenderCode.SelectedValue ?? contactRow.Indiv2GenderCode).ToString());
 
 
 				contactRow.Indiv1Email = _Indiv1Email.Text;
 				contactRow.Indiv1Address = _Indiv1Address.Text;
 				contactRow.Indiv1City = _Indiv1City.Text;
 				// SelectedItem is a state code string, or the leading "" entry that stands for no
-				// state. A null selection throws here and is caught by the handler below.
-				contactRow.Indiv1State = _Indiv1State.SelectedItem.ToString();
+				// state. No selection, because the loaded state is not in the list, keeps the
+				// stored state.
+				contactRow.Indiv1State = (_Indiv1State.SelectedItem ?? contactRow.Indiv1State).ToString();
 				contactRow.Indiv1PostalCode = _Indiv1PostalCode.Text;
 				contactRow.Indiv1Phone = _Indiv1Phone.Text;
 				contactRow.Indiv1Fax = _Indiv1Fax.Text;
@@ -483,7 +489,7 @@ namespace Sfp
 				contactRow.Indiv1CompanyJobTitle = _Indiv1CompanyJobTitle.Text;
 				contactRow.Indiv1CompanyAddress = _Indiv1CompanyAddress.Text;
 				contactRow.Indiv1CompanyCity = _Indiv1CompanyCity.Text;
-				contactRow.Indiv1CompanyState = _Indiv1CompanyState.SelectedItem.ToString();
+				contactRow.Indiv1CompanyState = (_Indiv1CompanyState.SelectedItem ?? contactRow.Indiv1CompanyState).ToString();
 				contactRow.Indiv1CompanyPostalCode = _Indiv1CompanyPostalCode.Text;
 				contactRow.Indiv1CompanyPhone = _Indiv1CompanyPhone.Text;
 				contactRow.Indiv1CompanyEmail = _Indiv1CompanyEmail.Text;
@@ -492,7 +498,7 @@ namespace Sfp
 				contactRow.Indiv2Email = _Indiv2Email.Text;
 				contactRow.Indiv2Address = _Indiv2Address.Text;
 				contactRow.Indiv2City = _Indiv2City.Text;
-				contactRow.Indiv2State = _Indiv2State.SelectedItem.ToString();
+				contactRow.Indiv2State = (_Indiv2State.SelectedItem ?? contactRow.Indiv2State).ToString();
 				contactRow.Indiv2PostalCode = _Indiv2PostalCode.Text;
 				contactRow.Indiv2Phone = _Indiv2Phone.Text;
 				contactRow.Indiv2Fax = _Indiv2Fax.Text;
@@ -501,7 +507,7 @@ namespace Sfp
 				contactRow.Indiv2CompanyJobTitle = _Indiv2CompanyJobTitle.Text;
 				contactRow.Indiv2CompanyAddress = _Indiv2CompanyAddress.Text;
 				contactRow.Indiv2CompanyCity = _Indiv2CompanyCity.Text;
-				contactRow.Indiv2CompanyState = _Indiv2CompanyState.SelectedItem.ToString();
+				contactRow.Indiv2CompanyState = (_Indiv2CompanyState.SelectedItem ?? contactRow.Indiv2CompanyState).ToString();
 				contactRow.Indiv2CompanyPostalCode = _Indiv2CompanyPostalCode.Text;
 				contactRow.Indiv2CompanyPhone = _Indiv2CompanyPhone.Text;
 				contactRow.Indiv2CompanyEmail = _Indiv2CompanyEmail.Text;

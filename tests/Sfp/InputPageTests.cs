@@ -154,6 +154,26 @@ namespace Sfp.Tests.SfpTests
         }
 
         [Fact]
+        public void NamesAgesSaveKeepsAnOldCoverDateAndAStateOrGenderNotInTheLists()
+        {
+            SilverScenarioContext scenario = Open(Sample);
+            DateTime coverDate = new DateTime(DateTime.Today.Year - 3, 5, 1);
+            scenario.ScenarioRow.CoverPageDate = coverDate;
+            scenario.ContactRow.Indiv1State = "ON";
+            scenario.ContactRow.Indiv2GenderCode = 2;
+            using (Form host = new Form())
+            {
+                NamesAgesCtrl page = ShowPage<NamesAgesCtrl>(host, scenario);
+                page.Controls.Find("_Indiv2CompanyEmploymentPeriod", true).Single().Text = "7";
+                page.UpdateData();
+            }
+
+            scenario.Adapter.Write(_path);
+            SilverScenarioContext reopened = Open(_path);
+            Assert.Equal(new object[] { "ON", 2, "7", coverDate }, new object[] { reopened.ContactRow.Indiv1State, reopened.ContactRow.Indiv2GenderCode, reopened.ContactRow.Indiv2CompanyEmploymentPeriod, reopened.ScenarioRow.CoverPageDate });
+        }
+
+        [Fact]
         public void BudgetWorksheetDoneSetsTheScenarioExpensesToItsYearlyTotalsAndCancelDoesNot()
         {
             SilverScenarioContext scenario = Open(Sample);
