@@ -2057,15 +2057,16 @@ namespace ObreNo.Windows.Forms
         {
             try
             {
-                // Deletion needs a selected table, a selected target column and at least one
-                // selected source value. It goes ahead only after the user answers Yes.
+                // Deletion needs a selected table, the selected source column whose values are
+                // listed and at least one selected source value. It goes ahead only after the user
+                // answers Yes.
                 if ( 1 == _targetTableList.SelectedItems.Count
-                    && 1 == _targetColumnList.SelectedItems.Count
+                    && 1 == _sourceColumnList.SelectedItems.Count
                     && 0 < _sourceValueList.SelectedItems.Count
                     && DialogResult.Yes == MessageBox.Show( this, "Are you sure you want to delete these selected itemss?", this.ParentForm.Text, MessageBoxButtons.YesNo ) )
                 {
                     string tableName = SelectedTableName;
-                    string columnName = _targetColumnList.SelectedItems[0].SubItems[_targetColumnColHeader.Index].Text;
+                    string columnName = SelectedSourceColumnName;
 
                     if ( !String.IsNullOrEmpty( tableName )
                         && !String.IsNullOrEmpty( columnName ) )
