@@ -82,6 +82,7 @@ namespace ObreNo.Windows.Forms
         private LabelX _lowRiskLabel;
         private LabelX _veryHighRiskLabel;
         private Int32 _currentListColumn = -1;
+        private Boolean _loadingSelection = false;
 
         #endregion Private Member Fields
 
@@ -391,9 +392,10 @@ namespace ObreNo.Windows.Forms
                     }
                     else
                     {
-                        // Setting each box fires its TextChanged handler, which parses the text
-                        // and writes it back to this same item. A stored rate of 5.126 is shown as
-                        // "5.13" and may be stored back as 5.13.
+                        // Setting each box fires its TextChanged handler; while the item is loaded
+                        // GetSelectedAssetClassListItem returns null, so the rounded text is not
+                        // written back: a stored rate of 5.126 is shown as "5.13" and stays 5.126.
+                        _loadingSelection = true;
                         _code.Text = item.Code;
                         _name.Text = item.Name;
                         // Format "##0.00" always gives two decimals and at least one integer
@@ -416,6 +418,7 @@ namespace ObreNo.Windows.Forms
             }
             finally
             {
+                _loadingSelection = false;
                 Visible = showing;
                 ResumeLayout();
                 OnChanged(e);
@@ -1414,9 +1417,10 @@ namespace ObreNo.Windows.Forms
             AssetClassListItem item = null;
             try
             {
-                // Returns null unless exactly one row is selected. Every edit handler relies on
-                // this to ignore input when there is no single target.
-                if (1 == _list.SelectedItems.Count)
+                // Returns null unless exactly one row is selected, and while that row is being
+                // loaded into the edit boxes. Every edit handler relies on this to ignore input
+                // when there is no single target.
+                if ((1 == _list.SelectedItems.Count) && !_loadingSelection)
                 {
                     item = _list.SelectedItems[0].Tag as AssetClassListItem;
                 }

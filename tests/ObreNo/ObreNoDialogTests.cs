@@ -66,6 +66,27 @@ namespace Sfp.Tests.ObreNoTests
             Assert.Equal(new[] { "CA", "California" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
         }
 
+        private static AssetClassListEditCtl.AssetClassListItem AssetClass(string name, double interest, double veryLowRisk)
+        {
+            return new AssetClassListEditCtl.AssetClassListItem(name) { Name = name, InterestRate = interest, VeryLowRiskPercent = veryLowRisk };
+        }
+
+        [Fact]
+        public void SelectingAnAssetClassKeepsItsStoredRate()
+        {
+            using (var form = new Form())
+            {
+                var ctl = new AssetClassListEditCtl();
+                form.Controls.Add(ctl);
+                form.Show();
+                var gamma = AssetClass("Gamma", 7.126, 0);
+                ctl.Add(gamma);
+                ((ListView)Field(ctl, "_list")).Items[0].Selected = true;
+                Assert.Equal("7.13", ((Control)Field(ctl, "_interest")).Text);
+                Assert.Equal(7.126, gamma.InterestRate);
+            }
+        }
+
         [Fact]
         public void SelectFileOpensTheContactFileAsChosen()
         {
