@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Threading;
 using DevComponents.DotNetBar;
@@ -1618,29 +1619,31 @@ namespace ObreNo.Windows.Forms
                         veryHighRisk += assetClass.VeryHighRiskPercent;
                     }
                 }
-                value = veryLowRisk.ToString("##0.00");
+                // The totals are formatted in the invariant culture, so they match the "0.00" and
+                // "100.00" that OnChanged and IsValid compare them with under any culture.
+                value = veryLowRisk.ToString("##0.00", CultureInfo.InvariantCulture);
                 // Each total is only assigned when its text changes. Its TextChanged handler then
                 // raises OnChanged, which refreshes the error icons.
                 if (_totalVeryLowRisk.Text != value)
                 {
                     _totalVeryLowRisk.Text = value;
                 }
-                value = lowRisk.ToString("##0.00");
+                value = lowRisk.ToString("##0.00", CultureInfo.InvariantCulture);
                 if (_totalLowRisk.Text != value)
                 {
                     _totalLowRisk.Text = value;
                 }
-                value = modRisk.ToString("##0.00");
+                value = modRisk.ToString("##0.00", CultureInfo.InvariantCulture);
                 if (_totalModerateRisk.Text != value)
                 {
                     _totalModerateRisk.Text = value;
                 }
-                value = highRisk.ToString("##0.00");
+                value = highRisk.ToString("##0.00", CultureInfo.InvariantCulture);
                 if (_totalHighRisk.Text != value)
                 {
                     _totalHighRisk.Text = value;
                 }
-                value = veryHighRisk.ToString("##0.00");
+                value = veryHighRisk.ToString("##0.00", CultureInfo.InvariantCulture);
                 if (_totalVeryHighRisk.Text != value)
                 {
                     _totalVeryHighRisk.Text = value;

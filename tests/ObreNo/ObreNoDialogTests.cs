@@ -88,6 +88,25 @@ namespace Sfp.Tests.ObreNoTests
         }
 
         [Fact]
+        public void AssetClassTotalsOfAHundredAreValidUnderACommaCulture()
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            try
+            {
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                using (var ctl = new AssetClassListEditCtl())
+                {
+                    ctl.Add(new[] { AssetClass("Alpha", 0, 60), AssetClass("Beta", 0, 40) });
+                    Assert.True(ctl.IsValid);
+                }
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void SelectFileOpensTheContactFileAsChosen()
         {
             Assert.Equal(3, ContactsListed(new OpenActContactFileForm(), ThirdPartyContextTests.Sample("act-contacts.txt")));
