@@ -306,14 +306,14 @@ namespace ObreNo.Windows.Forms
                 _currentListColumn = e.Column;
                 // Name and code sort as case-insensitive text; every other column holds a number
                 // and sorts numerically.
-                ListViewItemComparer comparer = new ListViewItemComparer(e.Column);
+                ListViewItemComparer comparer = new ListViewItemComparer(e.Column, _list.Sorting);
                 if ((e.Column == _nameListHeader.Index) || (e.Column == _codeListHeader.Index))
                 {
                     comparer.Type = ListViewItemCompareType.StringInsensitive;
                 }
                 else
                 {
-                    comparer.Type = ListViewItemCompareType.Int32;
+                    comparer.Type = ListViewItemCompareType.Decimal;
                 }
                 _list.ListViewItemSorter = comparer;
                 _list.Sort();

@@ -72,6 +72,24 @@ namespace Sfp.Tests.ObreNoTests
         }
 
         [Fact]
+        public void ClickingARateHeaderSortsTheRatesByValueEachWay()
+        {
+            using (var form = new Form())
+            {
+                var ctl = new AssetClassListEditCtl();
+                form.Controls.Add(ctl);
+                form.Show();
+                ctl.Add(new[] { AssetClass("Alpha", 10.5, 0), AssetClass("Beta", 2.25, 0), AssetClass("Gamma", 7, 0) });
+                var list = (ListView)Field(ctl, "_list");
+                var clickInterest = new object[] { null, new ColumnClickEventArgs(2) };
+                ctl.GetType().GetMethod("_list_ColumnClick", Private).Invoke(ctl, clickInterest);
+                Assert.Equal(new[] { "Beta", "Gamma", "Alpha" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                ctl.GetType().GetMethod("_list_ColumnClick", Private).Invoke(ctl, clickInterest);
+                Assert.Equal(new[] { "Alpha", "Gamma", "Beta" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+            }
+        }
+
+        [Fact]
         public void SelectingAnAssetClassKeepsItsStoredRate()
         {
             using (var form = new Form())
