@@ -97,13 +97,18 @@ namespace ObreNo.Windows.Forms
         private void AssetClassListEditCtl_Resize(Object sender, EventArgs e)
         {
             // The control is hidden while columns and edit boxes are repositioned so the
-            // intermediate layout is never painted; the finally block always shows it again, even
-            // if a step throws.
+            // intermediate layout is never painted; the finally block shows it again, even if a
+            // step throws. A control that is not showing, because it or its owner is hidden, is
+            // left as it is.
+            Boolean showing = Visible;
             try
             {
                 // The goal here is to control the resize of the control as a whole.
                 //
-                Visible = false;
+                if (showing)
+                {
+                    Visible = false;
+                }
                 // The list should automatically resize as per normal
                 //
                 Int32 width, padding, left, top;
@@ -267,7 +272,10 @@ namespace ObreNo.Windows.Forms
             }
             finally
             {
-                Visible = true;
+                if (showing)
+                {
+                    Visible = true;
+                }
                 Invalidate();
             }
         }
@@ -351,11 +359,14 @@ namespace ObreNo.Windows.Forms
         private void _list_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The current visibility is saved so that a control that was already hidden is not
-            // shown by the finally block.
+            // shown by the finally block, and one whose owner is hidden is not left hidden.
             Boolean showing = Visible;
             try
             {
-                Visible = false;
+                if (showing)
+                {
+                    Visible = false;
+                }
                 // The edit boxes only show a single item; with no selection or more than one they
                 // are reset to empty text and zero values.
                 if (1 != _list.SelectedItems.Count)
@@ -420,7 +431,10 @@ namespace ObreNo.Windows.Forms
             finally
             {
                 _loadingSelection = false;
-                Visible = showing;
+                if (showing)
+                {
+                    Visible = true;
+                }
                 ResumeLayout();
                 OnChanged(e);
             }

@@ -125,6 +125,28 @@ namespace Sfp.Tests.ObreNoTests
         }
 
         [Fact]
+        public void AssetClassListKeepsItsVisibilityAsSetWhenResizedOrARowIsSelected()
+        {
+            using (var form = new Form())
+            {
+                var shown = new AssetClassListEditCtl();
+                var hidden = new AssetClassListEditCtl { Visible = false };
+                form.Controls.AddRange(new Control[] { shown, hidden });
+                shown.Width += 100;
+                hidden.Width += 100;
+                form.Show();
+                Assert.True(shown.Visible);
+                Assert.False(hidden.Visible);
+
+                form.Hide();
+                shown.Add(AssetClass("Alpha", 0, 0));
+                ((ListView)Field(shown, "_list")).Items[0].Selected = true;
+                form.Show();
+                Assert.True(shown.Visible);
+            }
+        }
+
+        [Fact]
         public void SelectFileOpensTheContactFileAsChosen()
         {
             Assert.Equal(3, ContactsListed(new OpenActContactFileForm(), ThirdPartyContextTests.Sample("act-contacts.txt")));
