@@ -431,10 +431,10 @@ namespace Silver.Reporting.Reports
 							align = GrapeCity.ActiveReports.Document.Section.TextAlignment.Left;
 							break;
 						case HorizontalAlignment.Center:
-							align = GrapeCity.ActiveReports.Document.Section.TextAlignment.Right;
+							align = GrapeCity.ActiveReports.Document.Section.TextAlignment.Center;
 							break;
 						case HorizontalAlignment.Right:
-							align = GrapeCity.ActiveReports.Document.Section.TextAlignment.Center;
+							align = GrapeCity.ActiveReports.Document.Section.TextAlignment.Right;
 							break;
 					}
 					// align it

@@ -486,6 +486,30 @@ namespace Sfp.Tests.Reports
             Assert.Matches(@"adding \S+34,000 per year", text);
         }
 
+        /// <summary>The cover text prints as its setting aligns it: centred text between left- and right-aligned text.</summary>
+        [Fact]
+        public void CoverTextPrintsWhereItsAlignmentPutsIt()
+        {
+            SilverCalcDataSet plan = CalculatedSample();
+            plan.DefaultRatesAndValues[0].ReportCoverText = "Cover text";
+            var middle = new System.Collections.Generic.Dictionary<string, double>();
+            foreach (string alignment in new[] { "Left", "Center", "Right" })
+            {
+                plan.DefaultRatesAndValues[0].ReportCoverTextAlignment = alignment;
+                SectionDocument document = new ReportBuilder().ProcessReport(plan, PageSet("CoverPage"), new ReportSettings(null), null).Document;
+                // The mean column of the ink in the cover text's band, 5.73 to 7.93 inches down.
+                using (System.Drawing.Bitmap page = document.Pages[0].ToBitmap(50))
+                {
+                    double sum = 0, count = 0;
+                    for (int y = 287; y < 396; y++)
+                        for (int x = 0; x < page.Width; x++)
+                            if (page.GetPixel(x, y).R < 128) { sum += x; count++; }
+                    middle[alignment] = sum / count;
+                }
+            }
+            Assert.True(middle["Left"] < middle["Center"] && middle["Center"] < middle["Right"]);
+        }
+
         /// <summary>A single client's assumptions list his own pension's survivor percentage.</summary>
         [Fact]
         public void SingleClientAssumptionsShowHisPensionSurvivorPercentage()
