@@ -26,17 +26,15 @@ namespace Silver.Reporting.Reports
 		{
 			try
 			{
-				// The type code check sits inside this test, so a row with a null rate keeps its
-				// amount unsigned even when its type code is 1.
 				if ((incRate.Value != null))
 				{
 					incRate.Value = Convert.ToDouble(incRate.Value) / 100;
-					// Type code 1 rows are incomes and print as negative amounts, so 5000 shows as
-					// -5000. A null type code throws here and is logged.
-					if((int)TypeCode.Value == 1)
-					{
-						amtPerYear.Value = -Convert.ToDouble(amtPerYear.Value);
-					}
+				}
+				// Type code 1 rows are expenses and print as negative amounts, so 5000 shows as
+				// -5000, whether or not they have a rate. A null type code throws here and is logged.
+				if((int)TypeCode.Value == 1)
+				{
+					amtPerYear.Value = -Convert.ToDouble(amtPerYear.Value);
 				}
 			}
 			catch (Exception ex)

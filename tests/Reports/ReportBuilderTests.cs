@@ -486,6 +486,17 @@ namespace Sfp.Tests.Reports
             Assert.Matches(@"adding \S+34,000 per year", text);
         }
 
+        /// <summary>An expense the planner left without an increase rate still prints among the assumptions as an expense.</summary>
+        [Fact]
+        public void AssumptionsPrintAnExpenseWithoutARateAsAnExpense()
+        {
+            SilverCalcDataSet plan = CalculatedSample();
+            plan.IncomeExpense.Select("Description='New car'")[0]["IncreaseRate"] = DBNull.Value;
+            string text = Print(plan, SectionSet("Assumptions"));
+            Assert.Contains("New car", text);
+            Assert.Contains("($35,000)", text);
+        }
+
         /// <summary>The cover text prints as its setting aligns it: centred text between left- and right-aligned text.</summary>
         [Fact]
         public void CoverTextPrintsWhereItsAlignmentPutsIt()
