@@ -181,6 +181,36 @@ namespace Sfp.Tests.ObreNoTests
         }
 
         [Fact]
+        public void DeletingASourceValueDropsItFromTheMapUnderASourceColumnNamedApartFromItsTarget()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "ObreNoDialogMapTests.csv");
+            File.WriteAllText(file, "Name,State\nAnn,Calif\n");
+            var map = new TextFileDataMap();
+            map.TargetTable.Rows.Add("Contact", file);
+            map.TargetColumn.Rows.Add("Contact", "StateCode");
+            map.TargetColumnValue.Rows.Add("Contact", "StateCode", "CA", "California");
+            map.SourceColumn.Rows.Add("Contact", "State", "StateCode");
+            map.SourceColumnValue.Rows.Add("Contact", "State", "Calif", "CA");
+
+            using (var form = new TextFileDataMapForm { DataMap = map })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                var ctl = Field(form, "_dataMap");
+                Func<string, ListView> list = name => (ListView)Field(ctl, name);
+                list("_targetColumnList").Items[0].Selected = true;
+                list("_sourceColumnList").Items.Cast<ListViewItem>().First(i => i.Text == "State").Selected = true;
+                list("_sourceValueList").Items[0].Selected = true;
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                timer.Start();
+                Click(ctl, "_deleteSourceValueBtn_Click");
+
+                Assert.Empty(list("_sourceValueList").Items);
+                Assert.Null(map.SourceColumnValue.FindByTargetTableNameSourceColumnNameSourceValue("Contact", "State", "Calif"));
+            }
+        }
+
+        [Fact]
         public void ProgressStepsStillAdvanceAfterReset()
         {
             using (var form = new ProgressForm())
